@@ -1,0 +1,114 @@
+using System.Data;
+
+namespace BELLERIA.Framework
+{
+    public class DespesaDiversa
+    {
+        private DataTable MemoriaObjetoDespesaDiversa;
+        private DataRow RegistroObjetoAtual;
+        private IDataBase ItfTransacao = null;
+        private string pstr_caminho_arquivo_erro;
+        private string pstr_hierarquia_classe;
+        public DespesaDiversa()
+        {
+        }
+
+        /// <summary>
+        /// Stores the caller's IDataBase so this object's work can share that caller's transaction;
+        /// the parameterless constructor leaves ItfTransacao null.
+        /// </summary>
+        public DespesaDiversa(IDataBase itf_data_base_transacao)
+        {
+            this.ItfTransacao = itf_data_base_transacao;
+        }
+
+        public void Incluir()
+        {
+        }
+
+        public bool Alterar()
+        {
+            return true;
+        }
+
+        public bool Detalhe()
+        {
+            return true;
+        }
+
+        public void Desativar()
+        {
+        }
+
+        private void BipPaciencia(char a)
+        {
+        }
+
+        public DataTable Pesquisar(string str_des_div_dat_de, string str_des_div_dat_ate, string str_des_div_sit)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// dtb_painel_controle is passed by ref, so the method may replace the caller's table
+        /// reference as well as return one.
+        /// </summary>
+        public DataTable PesquisarPainelControle(ref DataTable dtb_painel_controle, System.DateTime dat_dt_ini, System.DateTime dat_dt_fim, bool bln_exibir_top50)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// byt_situacao is nullable, so callers can pass no situation value at all; the dates
+        /// arrive as strings, unlike PesquisarPainelControle.
+        /// </summary>
+        public DataTable RptPendenciaFinanceira(ref DataTable dtb_painel_controle, string str_dt_ini, string str_dt_fim, byte? byt_situacao)
+        {
+            return null;
+        }
+
+        public DataTable RptVisaoGrafico(string str_ref)
+        {
+            return null;
+        }
+
+        public DataTable RptFechamentoMensal(System.DateTime dat_ref)
+        {
+            return null;
+        }
+
+
+        public int _int_AgeCod { get; set; }
+
+        public int _int_DesDivCod { get; set; }
+
+        public System.DateTime _dat_DesDivDat { get; set; }
+
+        public string _str_DesDivDes { get; set; }
+
+        public decimal _dec_DesDivVal { get; set; }
+
+        public int _int_AgeGruDesRecCod { get; set; }
+
+        public short _sht_GruDesRecCod { get; set; }
+
+        public bool _bln_DesDivBai { get; set; }
+
+        public string _str_DesDivUsuAtu { get; set; }
+
+        public System.DateTime _dat_DesDivDatAtu { get; set; }
+
+        public bool _bln_DesDivAti { get; set; }
+
+        public byte[] _abyt_RowVer { get; set; }
+
+        /// <summary>
+        /// Returns the error-file-path field as it stands, so callers get a path or null rather
+        /// than message text.
+        /// </summary>
+        public string _str_error
+        {
+            get { return pstr_caminho_arquivo_erro; }
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+
+namespace BELLERIA.Framework
+{
+    /// <summary>
+    /// Holds one cheque, wire-transfer or instant-payment entry of a negotiation, and the report
+    /// queries over those entries.
+    /// </summary>
+    public class NegociacaoChequeTed
+    {
+        /// <summary>
+        /// Shared working fields; one instance should not be used from several threads at once.
+        /// </summary>
+        private DataTable DTB_Var_Classe = null;
+        private DataRow DRW_Var_Classe = null;
+        private IDataBase ITF_DB_DataBase = null;
+
+        private string STR_Var_SCrip_SQL = string.Empty;
+        private string STR_Var_SCrip_SQL_Operacao = string.Empty;
+
+        /// <summary>
+        /// Opens its own ClassDataBase, so this instance does not share a transaction with any
+        /// caller.
+        /// </summary>
+        public NegociacaoChequeTed()
+        {
+            this.ITF_DB_DataBase = new ClassDataBase();
+        }
+
+        /// <summary>
+        /// Use this overload to run inside a caller's transaction; the passed object is kept as
+        /// given, not copied or checked for null.
+        /// </summary>
+        public NegociacaoChequeTed(IDataBase itf_data_base_transacao)
+        {
+            this.ITF_DB_DataBase = itf_data_base_transacao;
+        }
+
+        public void Incluir()
+        {
+        }
+
+        public bool Alterar()
+        {
+            return true;
+        }
+
+        public bool Detalhe()
+        {
+            return true;
+        }
+
+        public bool Excluir()
+        {
+            return true;
+        }
+        
+	    public DataTable Pesquisar()
+	    {
+            return null;
+	    }
+
+        public DataTable PesquisarPainelControleContasReceber(ref DataTable dtb_negociacao_chegue_ted, DateTime dat_dt_ini, DateTime dat_dt_fim, bool bln_exibir_top50)
+        {
+            return null;
+        }
+
+        public DataTable PesquisarPainelControleContasPagar(ref DataTable dtb_negociacao_chegue_ted, DateTime dat_dt_ini, DateTime dat_dt_fim, bool bln_exibir_top50)
+        {
+            return null;
+        }
+
+        public DataTable RptPendenciaFinanceiraReceber(ref DataTable dtb_negociacao_chegue_ted, string str_dt_ini, string  str_dt_fim, byte? byt_situacao)
+        {
+            return null;
+        }
+
+        public DataTable RptPendenciaFinanceiraPagar(ref DataTable dtb_negociacao_chegue_ted, string str_dt_ini, string str_dt_fim, byte? byt_situacao)
+        {
+            return null;
+        }
+
+        public DataTable RptNotaPromissoriaAgencia()
+        {
+            return null;
+        } 
+        public DataTable RptNotaPromissoria()
+        {
+            return null;
+        }
+
+        public int _int_AgeCod{ get; set; }
+        public int _int_NegCod { get; set; }
+        /// <summary>
+        /// Stored as a byte, so this code can only hold 0 to 255.
+        /// </summary>
+        public byte _byt_NegCheTedCod { get; set; }
+        public string _str_NegCheTedTip { get; set; }
+        public DateTime _dat_NegCheTedDat { get; set; }
+        /// <summary>
+        /// Nullable, so an entry may have no number.
+        /// </summary>
+        public int? _int_NegCheTedNum { get; set; }
+        public string _str_NegCheTedBan { get; set; }
+        public string _str_NegCheTedAge { get; set; }
+        public string _str_NegCheTedCc { get; set; }
+        public decimal _dec_NegCheTedVal { get; set; }
+        public bool _bln_NegCheTedBai { get; set; }
+        public string _str_NegCheTedPixCha { get; set; }
+        public string _str_error { get; }
+    }
+}

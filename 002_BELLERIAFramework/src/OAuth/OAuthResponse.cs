@@ -1,0 +1,40 @@
+namespace BELLERIA.Framework.OAuth
+{
+    /// <summary>
+    /// Holds the raw text of an authorization server reply; responseValues is a lazily parsed view
+    /// of that text.
+    /// </summary>
+    public class OAuthResponse
+    {
+        private string allText;
+
+        public string AllText
+        {
+            get
+            {
+                return this.allText;
+            }
+            set
+            {
+                // Clearing responseValues here keeps any parsed values from outliving the text
+                // they came from.
+                this.responseValues = null;
+                this.allText = value;
+            }
+        }
+
+        public string this[string ix]
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        private System.Collections.Generic.Dictionary<string, string> responseValues;
+
+        internal OAuthResponse(string alltext)
+        {
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+
+
+namespace BELLERIA.Framework
+{
+    /// <summary>
+    /// Links one vehicle brand to a quote opportunity. Only Incluir reaches the database; the other
+    /// operations return fixed values.
+    /// </summary>
+    public class OportunidadeMarca
+    {
+        #region Propriedades
+        public int _int_AgeCod { get; set; }
+        public Int16 _sht_OpoCod { get; set; }
+        public Int16 _sht_MarCod { get; set; }
+        public String _str_error { get { return strErro; } }
+        #endregion
+
+        #region Atributos
+        private DataTable oDtrTabela;
+        private DataRow oDrwLinha;
+        private IDataBase itfDataBase;
+        private string strCommandText;
+        private string strErro;
+        #endregion
+
+        #region Construtor
+        public OportunidadeMarca()
+        {
+            this.itfDataBase = new Sql();
+        }
+
+        /// <summary>
+        /// Operations run on the given IDataBase instance, so several entities can share one
+        /// connection or transaction. A null argument is replaced with a new Sql when Incluir runs.
+        /// </summary>
+        public OportunidadeMarca(IDataBase itf_data_base_transacao)
+        {
+            this.itfDataBase = itf_data_base_transacao;
+           
+        }
+
+        #endregion
+
+        #region Métodos
+
+        #region Incluir Oportunidade Marca
+        public void Incluir()
+        {
+            {
+                // Covers the case where the transaction constructor received null.
+                if (itfDataBase == null)
+                    itfDataBase = new Sql();
+
+                this.strCommandText = " INSERT INTO TB_OPO_Oportunidade_Marca" +
+                                      "             ( AGE_Cod        " +
+                                      "             , OPO_Cod        " +
+                                      "             , MAR_Cod        )" +
+                                      "VALUES       (  :_int_AgeCod  " +
+                                      "             , :_sht_OpoCod   " +
+                                      "             , :_sht_MarCod   )";
+                // Abre Banco de Dados
+                itfDataBase.OpenDatabase();
+
+                // Define Comando SQL
+                this.itfDataBase.CommandText(this.strCommandText);
+
+                // Define Parâmetros
+                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int16, _int_AgeCod);
+                // Parameter order follows the column list in the INSERT.
+                this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+                this.itfDataBase.AddInParameter("@_sht_MarCod", DbType.Int16, _sht_MarCod);
+                
+                // Execução da Inclusão
+                this.itfDataBase.ExecNonQuery();
+
+                // Not reached if ExecNonQuery throws. The exception goes to the caller and
+                // _str_error keeps its earlier value, because this method never sets strErro.
+                this.itfDataBase.CloseDatabase();
+                   
+                
+            }
+        }
+
+        #endregion
+
+        #region Alterar Oportunidade Marca
+
+        /// <summary>
+        /// Returns true without touching the database.
+        /// </summary>
+        public bool Alterar()
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region Detalhe Oportunidade Marca
+        public bool Detalhe()
+        {
+            return true;
+        }
+        #endregion
+
+        #region Pesquisar Oportunidade Marca
+        
+        /// <summary>
+        /// Always returns an empty table with no columns.
+        /// </summary>
+        public DataTable Pesquisar()
+        {   
+            return new DataTable();
+        }
+
+
+        #endregion
+
+        #region Excluir Oportunidade Marca
+        public bool Excluir()
+        {
+            return true;
+        }
+        #endregion
+
+
+        #region Relatorio Detalhe Cotação
+        /// <summary>
+        /// The argument is ignored, and an empty table is returned.
+        /// </summary>
+        public DataTable RptOportunidadeMarcaDetalhe(Int16 sht_opo_cod)
+        {
+            return new DataTable();
+
+
+        }
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Data;
+
+
+namespace BELLERIA.Framework
+{
+    /// <summary>
+    /// Adds a model description to a quote opportunity and reads back the code the database
+    /// generates for it. Unlike the brand and fuel classes, failures are caught and stored in
+    /// _str_error instead of being thrown.
+    /// </summary>
+    public class OportunidadeModelo
+    {
+        #region Propriedades
+        public int _int_AgeCod { get; set; }
+        /// <summary>
+        /// Filled by Incluir with the OPO_MOD_Cod of the new row. It keeps its previous value if
+        /// the insert fails.
+        /// </summary>
+        public Int32 _int_OpoModCod { get; set; }
+        public Int16 _sht_OpoCod { get; set; }
+        public String _str_OpoModDes { get; set; }
+        public String _str_error { get { return strErro; } }
+        #endregion
+
+        #region Atributos
+        private DataTable oDtrTabela;
+        private DataRow oDrwLinha;
+        private IDataBase itfDataBase;
+        private string strCommandText;
+        private string strErro;
+        #endregion
+
+        #region Construtor
+        public OportunidadeModelo()
+        {
+            this.itfDataBase = new Sql();
+        }
+
+        public OportunidadeModelo(IDataBase itf_data_base_transacao)
+        {
+            this.itfDataBase = itf_data_base_transacao;
+           
+        }
+
+        #endregion
+
+        #region Métodos
+
+        #region Incluir 
+        public void Incluir()
+        {
+            {
+                // Covers the case where the transaction constructor received null.
+                if (itfDataBase == null)
+                    itfDataBase = new Sql();
+
+
+                try
+                {
+
+                    this.strCommandText = " INSERT INTO TB_OPO_Oportunidade_Modelo" +
+                                          "             ( AGE_Cod       " +
+                                          "             , OPO_Cod       " +
+                                          "             , OPO_MOD_Des   )" +
+                                          " OUTPUT      INSERTED.OPO_MOD_Cod " +
+                                          " VALUES      (  :_int_AgeCod " +
+                                          "             , :_sht_OpoCod  " +
+                                          "             , :_str_OpoModDes)";
+                    // Abre Banco de Dados
+                    itfDataBase.OpenDatabase();
+
+                    // Define Comando SQL
+                    this.itfDataBase.CommandText(this.strCommandText);
+
+                    // Define Parâmetros
+                    this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int16, _int_AgeCod);
+                    this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+                    this.itfDataBase.AddInParameter("@_str_OpoModDes", DbType.String, _str_OpoModDes);
+
+                    DataTable dtb =  this.itfDataBase.SelectCommand();
+
+                    // Takes only the first row, since one inserted row yields one output row.
+                    DataRow dr = dtb.Rows[0];
+
+                    // The value is parsed through its text form, for example 42 becomes "42" and
+                    // then 42. A DBNull value makes int.Parse throw, which lands in the catch.
+                    _int_OpoModCod = int.Parse(dr["OPO_MOD_Cod"].ToString());
+
+                    // Any exception before this line skips it, so the database is left for the
+                    // caller's IDataBase to close.
+                    this.itfDataBase.CloseDatabase();
+                   
+
+                }
+                catch (Exception exc)
+                {
+                    // Only the message is kept; the exception is not rethrown. Callers must check
+                    // _str_error after Incluir.
+                    strErro = exc.Message.ToString();
+                }
+            }
+
+
+        }
+
+        #endregion
+
+        #region Alterar 
+
+        public bool Alterar()
+        {
+            return true;
+        }
+
+        #endregion
+
+        #region Pesquisar 
+        
+        public DataTable Pesquisar()
+        {   
+            return new DataTable();
+        
+        }
+
+
+        #endregion
+
+        #region Excluir 
+        /// <summary>
+        /// The argument is ignored, and the method returns true.
+        /// </summary>
+        public bool Excluir(Int16 sht_opo_cod)
+        {
+            return true;
+        }
+        #endregion
+
+
+        #region Relatorio Detalhe Cotação
+        /// <summary>
+        /// Always returns an empty table, whatever code is passed in.
+        /// </summary>
+        public DataTable RptOportunidadeModeloDetalhe(Int16 sht_opo_cod)
+        {
+            return new DataTable();
+         
+
+        }
+        #endregion
+
+        #endregion
+    }
+}

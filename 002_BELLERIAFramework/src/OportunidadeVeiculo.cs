@@ -1,0 +1,135 @@
+using System;
+using System.Data;
+
+namespace BELLERIA.Framework
+{
+    /// <summary>
+    /// Each instance handles one link between an opportunity and a vehicle, with an optional
+    /// discount value.
+    /// </summary>
+    public class OportunidadeVeiculo
+    {
+        #region Atributos
+
+        private DataTable dt_sql_query_result;
+        private DataRow dr_new_row;
+        private IDataBase itf_data_base;
+        private string str_query_final;
+        private string str_err;
+
+        #endregion
+
+        #region Construtores
+
+        public OportunidadeVeiculo()
+        {
+        }
+
+        /// <summary>
+        /// The passed database handle is not stored, so this instance behaves the same as one built
+        /// with no arguments.
+        /// </summary>
+        public OportunidadeVeiculo(IDataBase itf_data_base_transacao)
+        {
+        }
+
+        #endregion
+
+        #region Métodos
+
+        public void Incluir()
+        {
+        }
+
+        public bool Alterar()
+        {
+            return true;
+        }
+
+        public bool Detalhe()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns null for every code, so callers must check for null before reading rows.
+        /// </summary>
+        public DataTable Pesquisar(Int16 sht_opo_cod)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Reports true for any opportunity code, including 0 or a code that does not exist.
+        /// </summary>
+        public bool Excluir(Int16 sht_opo_cod)
+        {
+            return true;
+        }
+
+        public DataTable RptOportunidadeVeiculoDetalhe(Int16 sht_opo_cod)
+        {
+            return null;
+        }
+
+        #endregion
+
+        #region Prop
+
+        public Int16 _sht_OpoCod
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        public Int16 _sht_VeiCod
+        {
+            get
+            {
+                return 0;
+            }
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Null stands for an absent discount rather than zero. The getter always yields null,
+        /// whatever was assigned.
+        /// </summary>
+        public decimal? _dec_VeiValDes
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public string _str_error
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The getter always returns 0 and assignments have no effect.
+        /// </summary>
+        public int _int_AgeCod
+        {
+            get { return 0; }
+            set { }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace BELLERIA.Desktop
+{
+    /// <summary>
+    /// Starts at 1, so a zero value matches no selection type.
+    /// </summary>
+    public enum enmTipoSelecaoVeiculo : byte
+    {
+        NegociacaoEntrada = 1,
+        Campanha = 2
+    }
+}

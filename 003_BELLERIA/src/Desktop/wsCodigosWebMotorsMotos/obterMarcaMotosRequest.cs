@@ -1,0 +1,30 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace BELLERIA.Desktop.wsCodigosWebMotorsMotos
+{
+    [MessageContract(IsWrapped = false)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class obterMarcaMotosRequest : object
+    {
+        [MessageBodyMember(Name = "obterMarcaMotos", Namespace = "www.webmotors.com.br/wsCodigosWebMotorsMotos", Order = 0)]
+        public obterMarcaMotosRequestBody Body;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public obterMarcaMotosRequest()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public obterMarcaMotosRequest(obterMarcaMotosRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+}
