@@ -15,7 +15,7 @@ using DevExpress.XtraEditors;
 
 namespace BELLERIA.Framework
 {
-    public sealed class Access : IDataBase
+    public sealed class Access : DataBase, IDataBase
     {
         #region Global Members
 

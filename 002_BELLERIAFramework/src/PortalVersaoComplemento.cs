@@ -1,6 +1,5 @@
 using System.Data;
 #region using próprios
-using BELLERIA.Framework.Log;
 using BELLERIA.Framework;
 #endregion
 

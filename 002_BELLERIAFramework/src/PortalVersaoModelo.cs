@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 #region using próprios
-using BELLERIA.Framework.Log;
 using BELLERIA.Framework;
 #endregion
 

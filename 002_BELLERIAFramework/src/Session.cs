@@ -1,0 +1,6 @@
+namespace BELLERIA.Framework
+{
+    public class Session
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BELLERIA.Framework
+{
+    /// <summary>The data-access object on SQL Server.</summary>
+    public class Sql : DataBase
+    {
+    }
+}
