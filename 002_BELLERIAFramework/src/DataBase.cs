@@ -34,7 +34,7 @@ namespace BELLERIA.Framework
         /// <summary>Opens the connection that a connectionStrings entry names, or the connection string itself.</summary>
         public DataBase(string str_conexao)
         {
-            ConnectionStringSettings config = ConfigurationManager.ConnectionStrings[string.IsNullOrEmpty(str_conexao) ? NomeConexaoPadrao : str_conexao];
+            ConnectionStringSettings config = System.Configuration.ConfigurationManager.ConnectionStrings[string.IsNullOrEmpty(str_conexao) ? NomeConexaoPadrao : str_conexao];
             this.stringConexao = config != null ? config.ConnectionString : str_conexao;
             this.fabrica = DbProviderFactories.GetFactory(config == null || string.IsNullOrEmpty(config.ProviderName) ? "System.Data.SqlClient" : config.ProviderName);
         }
