@@ -1,0 +1,72 @@
+// Stand-in for the obfuscator's runtime that 003_BELLERIA and 004_MyDownloader call. The program hides its
+// own strings behind it; none is decoded here: a string call gives back the id itself as text, the guard
+// answers false, the start-up hook does nothing, and a type-handle call resolves the metadata token in the
+// calling module.
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.ServiceProcess;
+
+namespace urDc8jdjE8nsaOviMh
+{
+    public static class nG33uQXE9lSEndUqdF
+    {
+        public static string SWQGaCFimZ0(int id)
+        {
+            return id.ToString();
+        }
+
+        public static bool nddGaTyj6qS(int id)
+        {
+            return false;
+        }
+
+        public static void nt7GamskUDv()
+        {
+        }
+    }
+}
+
+namespace TeKbWxO6rf5xgRAC4m
+{
+    public static class MDS34UcDgWpbPGPAsb
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static RuntimeTypeHandle OjgfeRapqwCEd(int token)
+        {
+            return Assembly.GetCallingAssembly().ManifestModule.ResolveType(token).TypeHandle;
+        }
+    }
+}
+
+namespace ah
+{
+    public static class ha
+    {
+        /// <summary>Whether a service is the one the program looks for; the name is hidden, so none is.</summary>
+        public static bool hc(ServiceController service)
+        {
+            return false;
+        }
+    }
+}
+
+public static class StringTable
+{
+    public static string Get(int id)
+    {
+        return id.ToString();
+    }
+}
+
+public static class TypeResolver
+{
+    public static class Handles
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static RuntimeTypeHandle GetTypeHandle(int token)
+        {
+            return Assembly.GetCallingAssembly().ManifestModule.ResolveType(token).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using BELLERIA.Framework;
+using Xunit;
+
+namespace BELLERIA.Tests.Framework
+{
+    /// <summary>The document checks that the customer and supplier forms rest on.</summary>
+    public class GlobalTests
+    {
+        [Theory]
+        [InlineData("11222333000181", true)]
+        [InlineData("11222333000182", false)]
+        [InlineData("11222333000191", false)]
+        [InlineData("11.222.333/0001-81", false)]
+        [InlineData("1122233300018", false)]
+        public void ValidarCnpj_checks_both_digits_and_the_form(string cnpj, bool valido)
+        {
+            Assert.Equal(valido, new Global().ValidarCnpj(cnpj));
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData("   ")]
+        [InlineData("00000000000")]
+        [InlineData("1234567890")]
+        public void ValidarCpf_refuses_empty_zeros_and_wrong_length(string cpf)
+        {
+            Assert.False(new Global().ValidarCpf(cpf));
+        }
+    }
+}
