@@ -806,5 +806,47 @@ namespace BELLERIA.Framework
                 return GetInstance().Error;
             }
         }
+
+        /// <summary>
+        /// The connectionStrings name (or the connection string) that the classes open with
+        /// new DataBase(Global._str_database).
+        /// </summary>
+        public static string _str_database = DataBase.NomeConexaoPadrao;
+
+        /// <summary>
+        /// Shows message number int_mensagem (its text from String.Mensagem), with the complement
+        /// after it, in a box whose icon follows the kind of message.
+        /// </summary>
+        public static void ExibirMensagem(Constants.TipoMensagem enm_tipo, int int_mensagem, string str_complemento)
+        {
+            string str_texto = String.Mensagem(int_mensagem.ToString());
+            if (!string.IsNullOrEmpty(str_complemento))
+                str_texto += " (" + str_complemento + ")";
+
+            MessageBoxIcon icone = enm_tipo == Constants.TipoMensagem.Erro ? MessageBoxIcon.Error
+                : enm_tipo == Constants.TipoMensagem.Aviso ? MessageBoxIcon.Warning
+                : MessageBoxIcon.Information;
+            MessageBox.Show(str_texto, Application.ProductName, MessageBoxButtons.OK, icone);
+        }
+
+        /// <summary>Tables read once from the database and kept for the whole process.</summary>
+        public static class Cache
+        {
+            private static DataTable dtb_mesorregiao;
+
+            /// <summary>The mesorregiao table, read on first use.</summary>
+            public static DataTable tbl_mesorregiao
+            {
+                get
+                {
+                    if (dtb_mesorregiao == null)
+                    {
+                        using (DataBase dataBase = new DataBase(_str_database))
+                            dtb_mesorregiao = dataBase.ExecuteDataTable("SELECT * FROM mesorregiao");
+                    }
+                    return dtb_mesorregiao;
+                }
+            }
+        }
     }
 }
