@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 
 namespace BELLERIA.Framework
@@ -10,23 +9,12 @@ namespace BELLERIA.Framework
     /// </summary>
     public static class StringExtensions
     {
-        /// <summary>The messages of the Framework by key; Global.ExibirMensagem uses the number as the key.</summary>
-        private static readonly Dictionary<string, string> mensagens = new Dictionary<string, string>
-        {
-            { "zTT7x", "Registro não encontrado." },
-            { "zTSeJ", "Código inválido." },
-            { "zTHcD", "Erro: Registro não encontrado" },
-            { "zTNNK", "Erro ao excluir os registros." },
-            { "20", "Opção não disponível nesta versão." }
-        };
-
         extension(string)
         {
-            /// <summary>The text of a message; a key with no message gives the key itself.</summary>
+            /// <summary>The message of a key. The program keeps its message texts hidden behind the keys, so the key itself is shown.</summary>
             public static string Mensagem(string chave)
             {
-                string texto;
-                return mensagens.TryGetValue(chave, out texto) ? texto : chave;
+                return chave;
             }
 
             /// <summary>
