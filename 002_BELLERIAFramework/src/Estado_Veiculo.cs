@@ -223,5 +223,10 @@ namespace BELLERIA.Framework
                 return str_error;
             }
         }
+
+        /// <summary>
+        /// The row that holds the values of the properties above.
+        /// </summary>
+        private readonly BD BD = new BD();
     }
 }

@@ -42,7 +42,7 @@ namespace BELLERIA.Framework {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Incluir() {
-            _int_LanCod=itf_data_base.SQL_gerarNumeroCodigo("pedido_lancamento","lan_cod",(_int_LanCodOutProSer*1000000)+_int_PedCod);
+            _int_LanCod=itf_data_base.SQL_gerarNumeroCodigo("pedido_lancamento","lan_cod",((_int_LanCodOutProSer ?? 0)*1000000)+_int_PedCod);
             string s = "insert into "+
                     "pedido_lancamento "+
                     "(ped_cod, "+
