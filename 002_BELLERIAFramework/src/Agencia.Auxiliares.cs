@@ -11,16 +11,6 @@ namespace BELLERIA.Framework
 	public partial class Agencia
 	{
 		/// <summary>
-		/// Textos a que a classe se refere por chave. "cIiru" é a coluna com o rótulo
-		/// "código - razão social" que PesquisarAgenciaMatrizFilial devolve (alu_local), o mesmo
-		/// formato das entradas de usu_earel.
-		/// </summary>
-		private static readonly Dictionary<string, string> dic_textos = new Dictionary<string, string>
-		{
-			{ "cIiru", "alu_local" }
-		};
-
-		/// <summary>
 		/// Copia as colunas de uma linha de AGENCIA para as propriedades; colunas nulas dão 0,
 		/// texto vazio ou DateTime.MinValue.
 		/// </summary>
@@ -96,13 +86,12 @@ namespace BELLERIA.Framework
 		}
 
 		/// <summary>
-		/// O texto guardado sob uma chave (ver dic_textos); uma chave desconhecida volta como veio.
+		/// O texto de uma chave. O programa guarda esses textos escondidos atrás das chaves, então a
+		/// própria chave é devolvida.
 		/// </summary>
 		private string RetornarTexto(string str_chave)
 		{
-			string str_texto;
-
-			return dic_textos.TryGetValue(str_chave, out str_texto) ? str_texto : str_chave;
+			return str_chave;
 		}
 	}
 }

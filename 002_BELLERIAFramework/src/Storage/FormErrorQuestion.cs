@@ -18,8 +18,8 @@ namespace BELLERIA.Framework.Storage
 
         private readonly Exception excecao;
 
-        public event SendExceptionClickHandler OnSendExceptionClick;
-        public event SendExceptionClickHandler OnShowErrorReport;
+        public event Erro.SendExceptionClickHandler OnSendExceptionClick;
+        public event Erro.SendExceptionClickHandler OnShowErrorReport;
 
         public FormErrorQuestion(Exception exception)
         {
