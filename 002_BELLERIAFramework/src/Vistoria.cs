@@ -218,13 +218,13 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("sp_Pesquisa_Visoria", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@str_vis_mot", System.Data.SqlDbType.VarChar, str_vis_mot),
-                    new Parametro("@str_ven_nom", System.Data.SqlDbType.VarChar, str_ven_nom),
-                    new Parametro("@str_vis_cod", System.Data.SqlDbType.VarChar, str_vis_cod),
-                    new Parametro("@str_vei_nom", System.Data.SqlDbType.VarChar, str_vei_nom),
-                    new Parametro("@str_vis_dat_de", System.Data.SqlDbType.VarChar, str_vis_dat_de),
-                    new Parametro("@str_vis_dat_ate", System.Data.SqlDbType.VarChar, str_vis_dat_ate),
-                    new Parametro("@str_vei_pla", System.Data.SqlDbType.VarChar, str_vei_pla));
+                    new BancoDados.Parametro("@str_vis_mot", System.Data.SqlDbType.VarChar, str_vis_mot),
+                    new BancoDados.Parametro("@str_ven_nom", System.Data.SqlDbType.VarChar, str_ven_nom),
+                    new BancoDados.Parametro("@str_vis_cod", System.Data.SqlDbType.VarChar, str_vis_cod),
+                    new BancoDados.Parametro("@str_vei_nom", System.Data.SqlDbType.VarChar, str_vei_nom),
+                    new BancoDados.Parametro("@str_vis_dat_de", System.Data.SqlDbType.VarChar, str_vis_dat_de),
+                    new BancoDados.Parametro("@str_vis_dat_ate", System.Data.SqlDbType.VarChar, str_vis_dat_ate),
+                    new BancoDados.Parametro("@str_vei_pla", System.Data.SqlDbType.VarChar, str_vei_pla));
             }
             catch (Exception e)
             {
@@ -237,7 +237,7 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("sp_Pesquisa_Visoria", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@vei_cod", (int_veicod != null) ? ((int?)int_veicod) : (int?)null));
+                    new BancoDados.Parametro("@vei_cod", (int_veicod != null) ? ((int?)int_veicod) : (int?)null));
             }
             catch (Exception e)
             {
@@ -250,8 +250,8 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("spr_rpt_visoria_novo", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@age_cod", this._int_AgeCod),
-                    new Parametro("@vis_cod", this._int_VisCod));
+                    new BancoDados.Parametro("@age_cod", this._int_AgeCod),
+                    new BancoDados.Parametro("@vis_cod", this._int_VisCod));
             }
             catch (Exception e)
             {
@@ -264,8 +264,8 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("Spr_Rpt_VisoriaEquipamento", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@age_cod", this._int_AgeCod),
-                    new Parametro("@vis_cod", this._int_VisCod));
+                    new BancoDados.Parametro("@age_cod", this._int_AgeCod),
+                    new BancoDados.Parametro("@vis_cod", this._int_VisCod));
             }
             catch (Exception e)
             {
@@ -278,8 +278,8 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("Spr_Rpt_VisoriaAvaria", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@age_cod", this._int_AgeCod),
-                    new Parametro("@vis_cod", this._int_VisCod));
+                    new BancoDados.Parametro("@age_cod", this._int_AgeCod),
+                    new BancoDados.Parametro("@vis_cod", this._int_VisCod));
             }
             catch (Exception e)
             {
@@ -292,8 +292,8 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("Spr_Rpt_VisoriaPneu", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@age_cod", this._int_AgeCod),
-                    new Parametro("@vis_cod", this._int_VisCod));
+                    new BancoDados.Parametro("@age_cod", this._int_AgeCod),
+                    new BancoDados.Parametro("@vis_cod", this._int_VisCod));
             }
             catch (Exception e)
             {
@@ -306,8 +306,8 @@ namespace BELLERIA.Framework
             try
             {
                 return Acesso.Executar("Spr_Rpt_VisoriaOpcional", System.Data.CommandType.StoredProcedure,
-                    new Parametro("@age_cod", this._int_AgeCod),
-                    new Parametro("@vis_cod", this._int_VisCod));
+                    new BancoDados.Parametro("@age_cod", this._int_AgeCod),
+                    new BancoDados.Parametro("@vis_cod", this._int_VisCod));
             }
             catch (Exception e)
             {
