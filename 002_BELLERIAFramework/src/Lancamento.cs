@@ -761,5 +761,403 @@ namespace BELLERIA.Framework
         }
 
         #endregion
+
+        #region Documento
+
+        // The members below describe one launch document (Codigo) of an order (Pedido): they are
+        // filled by DetalheDocumento and read back to post its reversal. Names in two styles
+        // (Movimento/_int_MovCod, DataBaixa/_dat_LanDatBai, DataTransacao/_dat_LanDatSis,
+        // EspecieCodigo/_str_LanEspCod, EspecieTipoCodigo/_chr_LanEspTip) are the same value.
+
+        private int int_mov_cod;
+        private DateTime? dat_lan_dat_bai;
+        private DateTime dat_lan_dat_sis;
+        private string str_lan_esp_cod;
+        private char chr_lan_esp_tip;
+
+        /// <summary>
+        /// The connection the launch works on: the one given (in the constructor or here) or,
+        /// when none was, a connection of its own opened on first use.
+        /// </summary>
+        public IDataBase _itf_data_base
+        {
+            get
+            {
+                if (itf_data_base_transacao == null)
+                    itf_data_base_transacao = new DataBase();
+                return itf_data_base_transacao;
+            }
+            set { itf_data_base_transacao = value; }
+        }
+
+        /// <summary>
+        /// Sets the status of the launch document Codigo of the order (SPT_260_A01).
+        /// </summary>
+        public bool AlterarStatus(enmLancamentoStatus enm_status)
+        {
+            try
+            {
+                IDataBase itf_banco = _itf_data_base;
+                itf_banco.ExecuteInstruction("SPT_260_A01");
+                itf_banco.AddInstructionParameter("p_ped_cod", Pedido._int_PedCod);
+                itf_banco.AddInstructionParameter("p_lan_doc_cod", Codigo);
+                itf_banco.AddInstructionParameter("p_lan_sta_cod", (byte)enm_status);
+                itf_banco.Execute();
+                Status = enm_status;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                str_error = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Loads the launch document Codigo of the order (SPT_260_P02) into the members below and
+        /// merges the rows read into dtb_documento. A cancelled document is found only when
+        /// bln_incluir_cancelado is true. False, with the error kept, when it is not found.
+        /// </summary>
+        public bool DetalheDocumento(DataTable dtb_documento, bool bln_incluir_cancelado)
+        {
+            try
+            {
+                IDataBase itf_banco = _itf_data_base;
+                itf_banco.ExecuteInstruction("SPT_260_P02");
+                itf_banco.AddInstructionParameter("p_ped_cod", Pedido._int_PedCod);
+                itf_banco.AddInstructionParameter("p_lan_doc_cod", Codigo);
+                itf_banco.AddInstructionParameter("p_bln_incluir_cancelado", bln_incluir_cancelado);
+                DataTable dtb_resultado = itf_banco.Execute();
+
+                if (dtb_resultado.Rows.Count == 0)
+                {
+                    str_error = "Lançamento não encontrado!";
+                    return false;
+                }
+
+                dtb_documento.Merge(dtb_resultado);
+
+                DataRow dtr = dtb_resultado.Rows[0];
+                _chr_LanCreDeb = Letra(dtr["lan_cre_deb"]);
+                _chr_LanConTip = Letra(dtr["lan_con_tip"]);
+                _str_LanConCod = Texto(dtr["lan_con_cod"]);
+                _dat_LanDatSis = Convert.ToDateTime(dtr["lan_dat_sis"]);
+                _dat_LanDatBai = dtr["lan_dat_bai"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(dtr["lan_dat_bai"]);
+                _lng_PesCod = dtr["pes_cod"] == DBNull.Value ? 0 : Convert.ToInt64(dtr["pes_cod"]);
+                _str_ConBco = Texto(dtr["con_bco"]);
+                _str_ConAge = Texto(dtr["con_age"]);
+                _str_ConNum = Texto(dtr["con_num"]);
+                _byt_EmpCod = dtr["emp_cod"] == DBNull.Value ? (byte)0 : Convert.ToByte(dtr["emp_cod"]);
+                _int_MovCod = dtr["mov_cod"] == DBNull.Value ? 0 : Convert.ToInt32(dtr["mov_cod"]);
+                EspecieTipoCodigo = Letra(dtr["lan_esp_tip"]);
+                _str_LanEspCod = Texto(dtr["lan_esp_cod"]);
+                _bln_LanExiCaixa = dtr["lan_exi_cai"] != DBNull.Value && Convert.ToBoolean(dtr["lan_exi_cai"]);
+                Tipo = (enmLancamentoTipo)Convert.ToByte(dtr["lan_tip_cod"]);
+                Status = (enmLancamentoStatus)Convert.ToByte(dtr["lan_sta_cod"]);
+                Observacao = Texto(dtr["lan_obs"]);
+                ObservacaoExterna = Texto(dtr["lan_obs_ext"]);
+                Empresa = Letra(dtr["lan_emp"]);
+                TrabalharCaixa = Letra(dtr["lan_tra_cai"]);
+                Contador = dtr["lan_ctd"] == DBNull.Value ? 0 : Convert.ToInt32(dtr["lan_ctd"]);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                str_error = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Lists the installments of the launch document Codigo with their payments (SPT_260_P03)
+        /// into _dtb_table: columns lan_par_cod, lan_cor_cod, lan_par_val, lan_par_dat_vct and
+        /// lan_sit_cod. Only a Credito or Debito side in _chr_LanCreDeb filters the list. The flags
+        /// say whether settled and pending installments are listed.
+        /// </summary>
+        public bool ListarPagamento(bool bln_baixados, bool bln_pendentes)
+        {
+            try
+            {
+                bool bln_filtrar_lado = _chr_LanCreDeb == (char)enmLancamentoCreDeb.Credito || _chr_LanCreDeb == (char)enmLancamentoCreDeb.Debito;
+
+                IDataBase itf_banco = _itf_data_base;
+                itf_banco.ExecuteInstruction("SPT_260_P03");
+                itf_banco.AddInstructionParameter("p_ped_cod", Pedido._int_PedCod);
+                itf_banco.AddInstructionParameter("p_lan_doc_cod", Codigo);
+                itf_banco.AddInstructionParameter("p_lan_cre_deb", bln_filtrar_lado ? _chr_LanCreDeb.ToString() : null);
+                itf_banco.AddInstructionParameter("p_bln_baixados", bln_baixados);
+                itf_banco.AddInstructionParameter("p_bln_pendentes", bln_pendentes);
+                _dtb_table = itf_banco.Execute();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                str_error = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Posts the reversal of the launch document int_lan_doc_cod on _itf_data_base, without
+        /// beginning or committing a transaction:
+        /// the reversing document is written with the values given (SPT_260_I02, which returns
+        /// its lan_doc_cod); its installments are the rows of dtb_lancamento_pagamento or, when
+        /// that has none, of dtb_lancamento_parcela, plus any rows of dtb_lancamento_contra_partida
+        /// (SPT_260_I03); each installment of dtb_lancamento_original is marked as reversed by the
+        /// new document (SPT_260_A02); and each settlement of dtb_lancamento_baixa is undone with
+        /// the reason str_lan_bai_des_est_mot (SPT_260_A03). Installment rows need lan_par_cod,
+        /// lan_cor_cod, lan_par_val, lan_par_dat_vct and lan_sit_cod; the other tables need
+        /// lan_par_cod. False, with the error kept, when a step fails.
+        /// </summary>
+        public bool EditarReverter(
+            DataTable dtb_lancamento_baixa,
+            DataTable dtb_lancamento_contra_partida,
+            int int_lan_doc_cod,
+            string str_lan_des,
+            string str_lan_fis,
+            byte byt_lan_sta_cod,
+            char chr_lan_con_tip,
+            string str_lan_con_cod,
+            string str_lan_mes_ano_ref,
+            DateTime dat_lan_dat_sis,
+            DateTime? dat_lan_dat_bai,
+            long lng_pes_cod,
+            int int_con_bco,
+            int int_con_age,
+            string str_con_num,
+            byte byt_emp_cod,
+            int int_mov_cod,
+            DateTime dat_lan_dat_atu,
+            byte? byt_lan_ori_tip_cod,
+            int? int_lan_ori_cod,
+            byte byt_lan_tip_cod,
+            char chr_lan_esp_tip,
+            string str_lan_esp_cod,
+            char chr_lan_cre_deb,
+            bool bln_lan_exi_caixa,
+            DataTable dtb_lancamento_original,
+            DataTable dtb_lancamento_parcela,
+            DataTable dtb_lancamento_pagamento,
+            string str_lan_bai_des_est_mot)
+        {
+            try
+            {
+                IDataBase itf_banco = _itf_data_base;
+
+                itf_banco.ExecuteInstruction("SPT_260_I02");
+                itf_banco.AddInstructionParameter("p_ped_cod", Pedido._int_PedCod);
+                itf_banco.AddInstructionParameter("p_lan_doc_cod_ori", int_lan_doc_cod);
+                itf_banco.AddInstructionParameter("p_lan_des", itf_banco.FormatarValor(str_lan_des));
+                itf_banco.AddInstructionParameter("p_lan_fis", itf_banco.FormatarValor(str_lan_fis));
+                itf_banco.AddInstructionParameter("p_lan_sta_cod", byt_lan_sta_cod);
+                itf_banco.AddInstructionParameter("p_lan_con_tip", chr_lan_con_tip.ToString());
+                itf_banco.AddInstructionParameter("p_lan_con_cod", itf_banco.FormatarValor(str_lan_con_cod));
+                itf_banco.AddInstructionParameter("p_lan_mes_ano_ref", itf_banco.FormatarValor(str_lan_mes_ano_ref));
+                itf_banco.AddInstructionParameter("p_lan_dat_sis", dat_lan_dat_sis);
+                itf_banco.AddInstructionParameter("p_lan_dat_bai", dat_lan_dat_bai);
+                itf_banco.AddInstructionParameter("p_pes_cod", lng_pes_cod);
+                itf_banco.AddInstructionParameter("p_con_bco", int_con_bco);
+                itf_banco.AddInstructionParameter("p_con_age", int_con_age);
+                itf_banco.AddInstructionParameter("p_con_num", itf_banco.FormatarValor(str_con_num));
+                itf_banco.AddInstructionParameter("p_emp_cod", byt_emp_cod);
+                itf_banco.AddInstructionParameter("p_mov_cod", int_mov_cod);
+                itf_banco.AddInstructionParameter("p_lan_dat_atu", dat_lan_dat_atu);
+                itf_banco.AddInstructionParameter("p_lan_ori_tip_cod", byt_lan_ori_tip_cod);
+                itf_banco.AddInstructionParameter("p_lan_ori_cod", int_lan_ori_cod);
+                itf_banco.AddInstructionParameter("p_lan_tip_cod", byt_lan_tip_cod);
+                itf_banco.AddInstructionParameter("p_lan_esp_tip", chr_lan_esp_tip.ToString());
+                itf_banco.AddInstructionParameter("p_lan_esp_cod", itf_banco.FormatarValor(str_lan_esp_cod));
+                itf_banco.AddInstructionParameter("p_lan_cre_deb", chr_lan_cre_deb.ToString());
+                itf_banco.AddInstructionParameter("p_lan_exi_cai", bln_lan_exi_caixa);
+                int int_lan_doc_cod_est = Convert.ToInt32(itf_banco.ExecuteScalar());
+
+                DataTable dtb_parcela = dtb_lancamento_pagamento.Rows.Count > 0 ? dtb_lancamento_pagamento : dtb_lancamento_parcela;
+                foreach (DataRow dtr in dtb_parcela.Rows)
+                    IncluirParcelaEstorno(itf_banco, int_lan_doc_cod_est, dtr);
+
+                if (dtb_lancamento_contra_partida != null)
+                    foreach (DataRow dtr in dtb_lancamento_contra_partida.Rows)
+                        IncluirParcelaEstorno(itf_banco, int_lan_doc_cod_est, dtr);
+
+                foreach (DataRow dtr in dtb_lancamento_original.Rows)
+                {
+                    itf_banco.ExecuteInstruction("SPT_260_A02");
+                    itf_banco.AddInstructionParameter("p_lan_doc_cod", int_lan_doc_cod);
+                    itf_banco.AddInstructionParameter("p_lan_par_cod", dtr["lan_par_cod"]);
+                    itf_banco.AddInstructionParameter("p_lan_doc_cod_est", int_lan_doc_cod_est);
+                    itf_banco.Execute();
+                }
+
+                foreach (DataRow dtr in dtb_lancamento_baixa.Rows)
+                {
+                    itf_banco.ExecuteInstruction("SPT_260_A03");
+                    itf_banco.AddInstructionParameter("p_lan_doc_cod", int_lan_doc_cod);
+                    itf_banco.AddInstructionParameter("p_lan_par_cod", dtr["lan_par_cod"]);
+                    itf_banco.AddInstructionParameter("p_lan_bai_des_est_mot", itf_banco.FormatarValor(str_lan_bai_des_est_mot));
+                    itf_banco.Execute();
+                }
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                str_error = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>Writes one installment of a reversing document (SPT_260_I03).</summary>
+        private static void IncluirParcelaEstorno(IDataBase itf_banco, int int_lan_doc_cod_est, DataRow dtr_parcela)
+        {
+            itf_banco.ExecuteInstruction("SPT_260_I03");
+            itf_banco.AddInstructionParameter("p_lan_doc_cod", int_lan_doc_cod_est);
+            itf_banco.AddInstructionParameter("p_lan_par_cod", dtr_parcela["lan_par_cod"]);
+            itf_banco.AddInstructionParameter("p_lan_cor_cod", dtr_parcela["lan_cor_cod"]);
+            itf_banco.AddInstructionParameter("p_lan_par_val", dtr_parcela["lan_par_val"]);
+            itf_banco.AddInstructionParameter("p_lan_par_dat_vct", dtr_parcela["lan_par_dat_vct"]);
+            itf_banco.AddInstructionParameter("p_lan_sit_cod", dtr_parcela["lan_sit_cod"]);
+            itf_banco.Execute();
+        }
+
+        /// <summary>The first letter of a column value; '\0' for DBNull or empty text.</summary>
+        private static char Letra(object obj_valor)
+        {
+            string str_valor = Convert.ToString(obj_valor);
+            return string.IsNullOrEmpty(str_valor) ? '\0' : str_valor[0];
+        }
+
+        /// <summary>A column value as text; null for DBNull.</summary>
+        private static string Texto(object obj_valor)
+        {
+            return obj_valor == DBNull.Value ? null : Convert.ToString(obj_valor);
+        }
+
+        /// <summary>The order the launch belongs to.</summary>
+        public Pedido Pedido { get; set; }
+
+        /// <summary>The launch document code (lan_doc_cod).</summary>
+        public int Codigo { get; set; }
+
+        public enmLancamentoStatus Status { get; set; }
+
+        public enmLancamentoTipo Tipo { get; set; }
+
+        public string Observacao { get; set; }
+
+        public string ObservacaoExterna { get; set; }
+
+        /// <summary>The rows ListarPagamento read; null before it runs.</summary>
+        public DataTable _dtb_table { get; private set; }
+
+        /// <summary>Credit or debit side, as the letter of enmLancamentoCreDeb.</summary>
+        public char _chr_LanCreDeb { get; set; }
+
+        /// <summary>Type letter of the account the launch posts to.</summary>
+        public CodigoLetra _chr_LanConTip { get; set; }
+
+        /// <summary>Code of the account the launch posts to.</summary>
+        public string _str_LanConCod { get; set; }
+
+        /// <summary>Date the launch was recorded.</summary>
+        public DateTime _dat_LanDatSis
+        {
+            get { return dat_lan_dat_sis; }
+            set { dat_lan_dat_sis = value; }
+        }
+
+        public DateTime DataTransacao
+        {
+            get { return dat_lan_dat_sis; }
+            set { dat_lan_dat_sis = value; }
+        }
+
+        /// <summary>Settlement date; null while the launch is not settled.</summary>
+        public DateTime? _dat_LanDatBai
+        {
+            get { return dat_lan_dat_bai; }
+            set { dat_lan_dat_bai = value; }
+        }
+
+        public DateTime? DataBaixa
+        {
+            get { return dat_lan_dat_bai; }
+            set { dat_lan_dat_bai = value; }
+        }
+
+        /// <summary>Code of the person (supplier) the launch is made out to; 0 for none.</summary>
+        public long _lng_PesCod { get; set; }
+
+        /// <summary>The supplier of _lng_PesCod; null when the launch has none.</summary>
+        public Fornecedor Fornecedor
+        {
+            get { return _lng_PesCod == 0 ? null : new Fornecedor(_lng_PesCod); }
+        }
+
+        public string _str_ConBco { get; set; }
+
+        public string _str_ConAge { get; set; }
+
+        public string _str_ConNum { get; set; }
+
+        /// <summary>The account of _str_ConBco, _str_ConAge and _str_ConNum; null when no bank is set.</summary>
+        public ContaBancaria ContaBancaria
+        {
+            get { return string.IsNullOrEmpty(_str_ConBco) ? null : new ContaBancaria(_str_ConBco, _str_ConAge, _str_ConNum); }
+        }
+
+        public byte _byt_EmpCod { get; set; }
+
+        /// <summary>Company letter of the launch; '\0' when unset.</summary>
+        public char Empresa { get; set; }
+
+        /// <summary>Movement code the launch is tied to; 0 for none.</summary>
+        public int _int_MovCod
+        {
+            get { return int_mov_cod; }
+            set { int_mov_cod = value; }
+        }
+
+        public int Movimento
+        {
+            get { return int_mov_cod; }
+            set { int_mov_cod = value; }
+        }
+
+        /// <summary>Type letter of the payment species.</summary>
+        public char EspecieTipoCodigo
+        {
+            get { return chr_lan_esp_tip; }
+            set { chr_lan_esp_tip = value; }
+        }
+
+        public CodigoLetra _chr_LanEspTip
+        {
+            get { return chr_lan_esp_tip; }
+            set { chr_lan_esp_tip = value; }
+        }
+
+        /// <summary>Code of the payment species.</summary>
+        public string EspecieCodigo
+        {
+            get { return str_lan_esp_cod; }
+            set { str_lan_esp_cod = value; }
+        }
+
+        public string _str_LanEspCod
+        {
+            get { return str_lan_esp_cod; }
+            set { str_lan_esp_cod = value; }
+        }
+
+        /// <summary>Whether the launch must go through the cash register.</summary>
+        public bool _bln_LanExiCaixa { get; set; }
+
+        /// <summary>Cash-register letter of the launch; '\0' when it does not use the register.</summary>
+        public char TrabalharCaixa { get; set; }
+
+        /// <summary>Sequence number of the launch in its document.</summary>
+        public int Contador { get; set; }
+
+        #endregion
     }
 }
