@@ -167,5 +167,9 @@ namespace BELLERIA.Framework
         {
             get { return str_error; }
         }
+
+        /// <summary>Type and code of the person as the destination of a vehicle movement.</summary>
+        public byte Tipo { get; set; }
+        public long PesCod { get; set; }
     }
 }
