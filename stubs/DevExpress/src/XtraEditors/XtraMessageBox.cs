@@ -1,13 +1,21 @@
 // Stand-in for DevExpress.XtraEditors.XtraMessageBox: shows a plain WinForms MessageBox.
+// AllowCustomLookAndFeel is kept; the plain box has no skin to follow.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
     public static class XtraMessageBox
     {
+        public static bool AllowCustomLookAndFeel { get; set; }
+
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        {
+            return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
     }
 }

@@ -1,16 +1,23 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit: the settings of a
-// LookUpEdit, handed on to the ComboBox that the stand-in editor is.
+// LookUpEdit, handed on to the ComboBox that the stand-in editor is (DataSource, DisplayMember,
+// ValueMember). NullText, AutoHeight, the drop-down's Columns, ShowHeader and ShowLines are kept;
+// the plain combo box list shows DisplayMember only.
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEdit
+    public class RepositoryItemLookUpEdit : RepositoryItem
     {
         private readonly ComboBox owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
         {
             this.owner = owner;
+            this.Columns = new LookUpColumnInfoCollection();
+            this.AutoHeight = true;
+            this.ShowHeader = true;
+            this.ShowLines = true;
         }
 
         public object DataSource
@@ -32,5 +39,13 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public string NullText { get; set; }
+
+        public bool AutoHeight { get; set; }
+
+        public LookUpColumnInfoCollection Columns { get; }
+
+        public bool ShowHeader { get; set; }
+
+        public bool ShowLines { get; set; }
     }
 }
