@@ -231,4 +231,8 @@ namespace Comzept.Genesis.NetRix.Events
 }
 
 // Namespaces that the program imports and takes nothing from.
-namespace Comzept.Genesis.NetRix.WebEditing { public class HtmlFormatter { } }
+namespace Comzept.Genesis.NetRix.WebEditing { internal class Marcador { } }
+namespace Comzept.Genesis.Publics { internal class Marcador { } }
+namespace Comzept.Genesis.Desktop { internal class Marcador { } }
+namespace Comzept.GenesisSecure { internal class Marcador { } }
+namespace Comzept.NetRix.Standard.Editor { internal class Marcador { } }

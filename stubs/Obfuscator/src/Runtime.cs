@@ -51,22 +51,27 @@ namespace ah
     }
 }
 
-public static class StringTable
+// The updater calls these two without a using; they sit in its namespace, so that the launcher's own alias
+// named StringTable meets no type of that name.
+namespace BELLERIA.Update
 {
-    public static string Get(int id)
+    public static class StringTable
     {
-        return id.ToString();
-    }
-}
-
-public static class TypeResolver
-{
-    public static class Handles
-    {
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static RuntimeTypeHandle GetTypeHandle(int token)
+        public static string Get(int id)
         {
-            return Assembly.GetCallingAssembly().ManifestModule.ResolveType(token).TypeHandle;
+            return id.ToString();
+        }
+    }
+
+    public static class TypeResolver
+    {
+        public static class Handles
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public static RuntimeTypeHandle GetTypeHandle(int token)
+            {
+                return Assembly.GetCallingAssembly().ManifestModule.ResolveType(token).TypeHandle;
+            }
         }
     }
 }
