@@ -28,7 +28,7 @@ namespace BELLERIA.Framework
 
         private static int LancamentoCaixa(IDataBase itf_data_base, int int_AgeCod, short sht_CaiAbeFecCod)
         {
-            object lancamento = itf_data_base.LoadObject(SqlLancamentoCaixa, int_AgeCod, sht_CaiAbeFecCod);
+            object lancamento = itf_data_base.ExecScalar(SqlLancamentoCaixa, int_AgeCod, sht_CaiAbeFecCod);
             return lancamento == null ? 0 : Convert.ToInt32(lancamento);
         }
     }

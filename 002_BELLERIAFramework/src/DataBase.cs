@@ -25,6 +25,7 @@ namespace BELLERIA.Framework
         private DbTransaction transacao;
         private DbCommand comandoAtual;
         private readonly List<Bag> comandos = new List<Bag>();
+        private string comandoSql;
         private int tempoLimite = 30;
 
         public DataBase() : this(NomeConexaoPadrao)
@@ -51,7 +52,7 @@ namespace BELLERIA.Framework
 
         #region Connection and errors
 
-        private DbConnection Conexao
+        protected DbConnection Conexao
         {
             get
             {
@@ -93,7 +94,7 @@ namespace BELLERIA.Framework
             return true;
         }
 
-        private void RegistrarErro(Exception ex)
+        protected void RegistrarErro(Exception ex)
         {
             DbException db = ex as DbException;
             this.ErrorNumber = db != null ? db.ErrorCode.ToString() : "0";
@@ -101,7 +102,7 @@ namespace BELLERIA.Framework
             this.http_error = ex is System.Net.WebException;
         }
 
-        private void LimparErro()
+        protected void LimparErro()
         {
             this.ErrorNumber = null;
             this.ErrorMessage = null;
@@ -135,7 +136,7 @@ namespace BELLERIA.Framework
         {
             DbParameter parametro = this.fabrica.CreateParameter();
             parametro.ParameterName = nome.StartsWith("@") || nome.StartsWith(":") ? "@" + nome.Substring(1) : "@" + nome;
-            parametro.Value = valor ?? DBNull.Value;
+            parametro.Value = valor is ValorSql ? ((ValorSql)valor).Valor : valor ?? DBNull.Value;
             return parametro;
         }
 
@@ -291,15 +292,27 @@ namespace BELLERIA.Framework
             return valor == null ? 0 : Convert.ToInt32(valor);
         }
 
+        /// <summary>
+        /// The statement with the values written in, in the order of the @names that it holds (each
+        /// value as its SQL literal, see FormatarValor), ready to be run.
+        /// </summary>
         public object LoadObject(string sql, params object[] values)
         {
-            return this.Escalar(this.ComandoPosicional(sql, values));
+            List<string> nomes = Regex.Matches(sql, @"@\w+").Cast<Match>().Select(m => m.Value).Distinct().ToList();
+            return Regex.Replace(sql, @"@\w+", m => Convert.ToString(this.FormatarValor(values[nomes.IndexOf(m.Value)])));
         }
 
-        /// <summary>The value as a parameter takes it: null and empty text become DBNull.</summary>
+        /// <summary>
+        /// The value as the database keeps it: null and empty text are no value, a yes/no is 'S' or
+        /// 'N'. A parameter takes it as it is; written into a statement it is its SQL literal.
+        /// </summary>
         public object FormatarValor(object value)
         {
-            return value == null || (value is string && ((string)value).Length == 0) ? DBNull.Value : value;
+            if (value is ValorSql)
+                return value;
+            if (value == null || (value is string && ((string)value).Length == 0))
+                return new ValorSql(DBNull.Value);
+            return new ValorSql(value is bool ? ((bool)value ? "S" : "N") : value);
         }
 
         public string TratarTexto(object value)
@@ -548,19 +561,19 @@ namespace BELLERIA.Framework
 
         #region The command list
 
-        /// <summary>Starts the command list again with one whole statement.</summary>
+        /// <summary>
+        /// A whole statement, which ExecutarSql and ExecutarSqlDataTable run while the command list
+        /// holds no fragment; cleared with the list.
+        /// </summary>
         public string ComandoSql
         {
-            set
-            {
-                this.ComandoSqlLimpar();
-                this.comandos.Add(new Bag { Comando = value, Tipo = ComandosSql.SELECIONAR });
-            }
+            set { this.comandoSql = value; }
         }
 
         public void ComandoSqlLimpar()
         {
             this.comandos.Clear();
+            this.comandoSql = null;
         }
 
         public void AdicionarComandoSql(string sql, ComandosSql kind)
@@ -571,7 +584,7 @@ namespace BELLERIA.Framework
         /// <summary>Adds a fragment; its value goes to the first @name that the fragment holds.</summary>
         public void AdicionarComandoSql(string sql, ComandosSql kind, object value)
         {
-            this.comandos.Add(new Bag { Comando = sql, Tipo = kind, Valor = value });
+            this.comandos.Add(new Bag { Comando = sql, Tipo = kind, Valor = value ?? DBNull.Value });
         }
 
         public Bag[] RetornarComandosSql()
@@ -581,7 +594,7 @@ namespace BELLERIA.Framework
 
         private DbCommand ComandoDaLista()
         {
-            DbCommand comando = this.NovoComando(string.Join(" ", this.comandos.Select(b => b.Comando)));
+            DbCommand comando = this.NovoComando(this.comandos.Count == 0 ? this.comandoSql : string.Join(" ", this.comandos.Select(b => b.Comando)));
             foreach (Bag bag in this.comandos.Where(b => b.Valor != null))
             {
                 Match nome = Regex.Match(bag.Comando, @"@\w+");

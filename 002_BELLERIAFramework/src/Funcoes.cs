@@ -42,7 +42,7 @@ namespace BELLERIA.Framework
         {
             using (DataBase banco = new DataBase())
             {
-                return banco.LoadObject("SELECT COUNT(*) FROM " + str_tabela + " WHERE G_EMP_FIL = @empresa AND " + str_coluna_agencia + " = @agencia AND " + str_coluna_codigo + " = @codigo",
+                return banco.ExecScalar("SELECT COUNT(*) FROM " + str_tabela + " WHERE G_EMP_FIL = @empresa AND " + str_coluna_agencia + " = @agencia AND " + str_coluna_codigo + " = @codigo",
                     obj_empresa, int_age_cod, sht_cod);
             }
         }
@@ -55,7 +55,7 @@ namespace BELLERIA.Framework
         {
             using (DataBase banco = new DataBase())
             {
-                return (byte[])banco.LoadObject("SELECT RDB$DB_KEY FROM " + str_tabela + " WHERE G_EMP_FIL = @empresa AND " + str_coluna_agencia + " = @agencia AND " + str_coluna_codigo + " = @codigo",
+                return (byte[])banco.ExecScalar("SELECT RDB$DB_KEY FROM " + str_tabela + " WHERE G_EMP_FIL = @empresa AND " + str_coluna_agencia + " = @agencia AND " + str_coluna_codigo + " = @codigo",
                     obj_empresa, int_age_cod, sht_cod);
             }
         }

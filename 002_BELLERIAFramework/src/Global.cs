@@ -638,8 +638,8 @@ namespace BELLERIA.Framework
         /// </summary>
         public static IDataBase GetInstance()
         {
-            // Only Access creates an instance. Any other enmBancoDados value returns whatever
-            // cls_data_base already holds, which is null if nothing was created before.
+            // Access and SqlServer each create their instance. Any other enmBancoDados value returns
+            // whatever cls_data_base already holds, which is null if nothing was created before.
             switch (enm_banco_dados)
             {
                 case enmBancoDados.Access:
@@ -648,6 +648,9 @@ namespace BELLERIA.Framework
                     {
                         cls_data_base = new DataBaseAccess();
                     }
+                    break;
+                case enmBancoDados.SqlServer:
+                    cls_data_base = cls_data_base ?? new Sql();
                     break;
                 default:
                     break;
@@ -668,6 +671,9 @@ namespace BELLERIA.Framework
                         cls_data_base = new DataBaseAccess();
                     }
                     break;
+                case enmBancoDados.SqlServer:
+                    cls_data_base = cls_data_base ?? new Sql();
+                    break;
                 default:
                     break;
             }
@@ -682,7 +688,7 @@ namespace BELLERIA.Framework
         public static void DestroyInstance()
         {
             // After this runs, the next GetInstance or GetInstanceTransacao call builds a new
-            // DataBaseAccess, so callers must not keep a reference to the disposed object.
+            // instance, so callers must not keep a reference to the disposed object.
             if (cls_data_base != null)
             {
                 cls_data_base.Dispose();
