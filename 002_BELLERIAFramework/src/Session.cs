@@ -63,5 +63,21 @@ namespace BELLERIA.Framework
             dataSet.Tables.Add(DataBase.Consultar(sql, tipo));
             return dataSet;
         }
+
+        /// <summary>
+        /// Set when GravarNegociacao must write the deal's changes to the database; a screen clears
+        /// it when the deal was just inserted and holds nothing newer.
+        /// </summary>
+        public static bool bAtualizarNegociacao;
+
+        /// <summary>
+        /// Saves the deal a screen works on: while bAtualizarNegociacao is set its fields are
+        /// written over the stored deal (Negociacao.Alterar); otherwise there is nothing to write.
+        /// </summary>
+        public static void GravarNegociacao(Negociacao negociacao)
+        {
+            if (bAtualizarNegociacao && negociacao != null)
+                negociacao.Alterar();
+        }
     }
 }

@@ -1,0 +1,44 @@
+using System.Data;
+using DevExpress.XtraReports.UI;
+
+namespace BELLERIA.Desktop
+{
+    /// <summary>
+    /// Ligação dos rótulos do relatório às colunas da tabela.
+    /// </summary>
+    public partial class rpt_pedido_contrato_veiculo_refinanciamento
+    {
+        /// <summary>
+        /// Liga à tabela os rótulos da coleção (e dos painéis dentro dela), e o relatório passa a
+        /// percorrer as linhas da tabela quando ainda não tem fonte de dados. O rótulo que já está
+        /// ligado a uma coluna pelo nome fica como está; os outros tomam as colunas na ordem, a
+        /// partir da coluna int_coluna, até acabarem as colunas. Chamar de novo não liga duas vezes.
+        /// </summary>
+        public void DataBindingControl(XRControlCollection xr_control, DataTable dtb_binding, int int_coluna)
+        {
+            if (dtb_binding == null)
+                return;
+
+            if (this.DataSource == null)
+                this.DataSource = dtb_binding;
+
+            foreach (XRControl xr_controle in xr_control)
+            {
+                if (xr_controle is XRPanel)
+                {
+                    this.DataBindingControl(xr_controle.Controls, dtb_binding, int_coluna);
+                    continue;
+                }
+
+                if (!(xr_controle is XRLabel) || xr_controle.DataBindings["Text"] != null)
+                    continue;
+
+                if (int_coluna < 0 || int_coluna >= dtb_binding.Columns.Count)
+                    break;
+
+                xr_controle.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
+                int_coluna++;
+            }
+        }
+    }
+}
