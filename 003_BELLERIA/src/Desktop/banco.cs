@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using BELLERIA.Framework;
+
+namespace BELLERIA.Desktop
+{
+    /// <summary>
+    /// Consultas dos relatórios de receitas diversas, sobre o banco do programa.
+    /// </summary>
+    public class banco
+    {
+        /// <summary>A instância única.</summary>
+        public static readonly banco _banco = new banco();
+
+        /// <summary>
+        /// As receitas diversas ativas com data no período, da mais antiga para a mais nova. O
+        /// período é acertado antes: as datas trocam de lugar quando vêm invertidas, o início passa
+        /// ao começo do dia e o fim ao último segundo do dia. Os filtros vazios não restringem:
+        /// str_rec_div_des (parte da descrição), str_gru_des_rec_cod (código do grupo),
+        /// str_rec_div_cod (código da receita) e str_rec_div_sit (rec_div_sit_descricao: 'Emitido'
+        /// para as baixadas, 'à Emitir' para as abertas). As colunas vêm nesta ordem: rec_div_cod,
+        /// rec_div_dat, rec_div_des, rec_div_val, gru_des_rec_cod, age_gru_des_rec_cod, rec_div_bai,
+        /// rec_div_usu_atu, age_cod, rec_div_ati, rec_div_sit_descricao, rec_div_dat_atu.
+        /// </summary>
+        public DataTable rec_div_consultar_periodo(string str_rec_div_des, ref DateTime dat_de, ref DateTime dat_ate, string str_gru_des_rec_cod, string str_rec_div_cod, string str_rec_div_sit)
+        {
+            if (dat_de > dat_ate)
+            {
+                DateTime dat_troca = dat_de;
+                dat_de = dat_ate;
+                dat_ate = dat_troca;
+            }
+            dat_de = dat_de.Date;
+            dat_ate = dat_ate.Date.AddDays(1).AddSeconds(-1);
+
+            const string str_situacao = "case when rec_div_bai = 1 then 'Emitido' else 'à Emitir' end";
+            string str_sql = "select rec_div_cod, rec_div_dat, rec_div_des, rec_div_val, gru_des_rec_cod, age_gru_des_rec_cod, rec_div_bai, rec_div_usu_atu, age_cod, rec_div_ati, "
+                + str_situacao + " as rec_div_sit_descricao, rec_div_dat_atu from receita_diversa where rec_div_ati = 1 and rec_div_dat between ? and ?";
+            System.Collections.Generic.List<object> lst_valores = new System.Collections.Generic.List<object> { dat_de, dat_ate };
+
+            if (!string.IsNullOrEmpty(str_rec_div_des))
+            {
+                str_sql += " and rec_div_des like ?";
+                lst_valores.Add("%" + str_rec_div_des + "%");
+            }
+            if (!string.IsNullOrEmpty(str_gru_des_rec_cod))
+            {
+                str_sql += " and gru_des_rec_cod = ?";
+                lst_valores.Add(Convert.ToInt16(str_gru_des_rec_cod));
+            }
+            if (!string.IsNullOrEmpty(str_rec_div_cod))
+            {
+                str_sql += " and rec_div_cod = ?";
+                lst_valores.Add(Convert.ToInt32(str_rec_div_cod));
+            }
+            if (!string.IsNullOrEmpty(str_rec_div_sit))
+            {
+                str_sql += " and " + str_situacao + " = ?";
+                lst_valores.Add(str_rec_div_sit);
+            }
+            str_sql += " order by rec_div_dat, rec_div_cod";
+
+            DataTable dtb_receitas = null;
+            Global.GetInstance().SelectByCommand(str_sql, ref dtb_receitas, lst_valores.ToArray());
+            return dtb_receitas;
+        }
+    }
+}
