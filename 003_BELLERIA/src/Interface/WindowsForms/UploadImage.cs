@@ -539,6 +539,16 @@ private void UploadImage_Load(object sender, System.EventArgs e)
 			textBox_Height.Text = "200";
 		}
 	}
+
+	/// <summary>
+	/// A picture of what the browser control shows, at the control's size.
+	/// </summary>
+	private Bitmap CaptureWebPageScreenshot(Control navegador)
+	{
+		Bitmap imagem = new Bitmap(Math.Max(1, navegador.Width), Math.Max(1, navegador.Height));
+		navegador.DrawToBitmap(imagem, new Rectangle(0, 0, imagem.Width, imagem.Height));
+		return imagem;
+	}
 }
 
 }
