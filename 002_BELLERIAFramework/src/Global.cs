@@ -848,5 +848,82 @@ namespace BELLERIA.Framework
                 }
             }
         }
+
+        #region Transferência de documentos do caixa
+
+        /// <summary>The session's shared object, for the screens that keep their state in it.</summary>
+        public static Global _global = new Global();
+
+        private Rectangle? rct_frm_caixa_transferencia_doc_bounds;
+
+        /// <summary>
+        /// Position and size of the cash-transfer document window when it was last closed. Reading
+        /// it before the window has been closed once throws InvalidOperationException.
+        /// </summary>
+        public Rectangle frm_caixa_transferencia_doc_bounds
+        {
+            get
+            {
+                if (this.rct_frm_caixa_transferencia_doc_bounds == null)
+                    throw new InvalidOperationException("A posição da janela ainda não foi gravada.");
+                return this.rct_frm_caixa_transferencia_doc_bounds.Value;
+            }
+            set { this.rct_frm_caixa_transferencia_doc_bounds = value; }
+        }
+
+        /// <summary>Window state of the cash-transfer document window when it was last closed.</summary>
+        public FormWindowState frm_caixa_transferencia_doc_windowsstate;
+
+        /// <summary>Handle of the screen that is active now.</summary>
+        public IntPtr p_Form;
+
+        /// <summary>The system's name, as message boxes show it in their title.</summary>
+        public string ps_sistema
+        {
+            get { return Application.ProductName; }
+        }
+
+        /// <summary>Whether the screen of that name is among the screens the user may open.</summary>
+        public bool b_isTelaEnabled(string str_tela, string[] astr_telas_permitidas)
+        {
+            return astr_telas_permitidas != null && Array.IndexOf(astr_telas_permitidas, str_tela) >= 0;
+        }
+
+        /// <summary>
+        /// The transfer documents of a cash opening of the session's company, through the procedure
+        /// sp_cai_trf_doc_ext (parameters @age_cod and @cai_abe_fec_cod). Its columns:
+        /// int_cai_trf_doc_cod, dat_cai_trf_doc, str_for_pag_des, str_cai_trf_doc_des,
+        /// dec_cai_trf_doc_val, str_cai_doc_nom, str_cai_trf_doc_usu_atu, dat_cai_trf_doc_dat_atu,
+        /// sht_cai_abe_fec_cod and the document itself, bigblob_cai_doc. False, with an empty table
+        /// and the failure in str_erro_cai_trf_doc, when the procedure fails.
+        /// </summary>
+        public static bool sp_cai_trf_doc_ext(out DataTable pDtb, out int pInt_Qtd_Regs, short pSht_cai_abe_fec_cod)
+        {
+            try
+            {
+                using (DataBase dataBase = new DataBase(_str_database))
+                {
+                    dataBase.ExecuteInstruction("sp_cai_trf_doc_ext");
+                    dataBase.AddInstructionParameter("@age_cod", int_age_cod);
+                    dataBase.AddInstructionParameter("@cai_abe_fec_cod", pSht_cai_abe_fec_cod);
+                    pDtb = dataBase.Execute();
+                }
+                pInt_Qtd_Regs = pDtb.Rows.Count;
+                str_erro_cai_trf_doc = "";
+                return true;
+            }
+            catch (Exception ex)
+            {
+                pDtb = new DataTable();
+                pInt_Qtd_Regs = 0;
+                str_erro_cai_trf_doc = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>The failure of the last sp_cai_trf_doc_ext; empty after one that worked.</summary>
+        public static string str_erro_cai_trf_doc = "";
+
+        #endregion
     }
 }

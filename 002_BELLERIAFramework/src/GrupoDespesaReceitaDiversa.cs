@@ -255,6 +255,60 @@ namespace BELLERIA.Framework
       private set ;
     }
     #endregion
-    
+
+    #region Pesquisa da consulta de grupos
+
+    /// <summary>What the group lookup screen searches for.</summary>
+    public class FiltroDadosGrupoDespesaReceitaDiversa
+    {
+      /// <summary>Group code typed by the user (digits); empty for every group.</summary>
+      public string dscMCG ;
+    }
+
+    /// <summary>Kinds of search; each fills the DataSet table named by its number.</summary>
+    public enum TipoDadosPesquisaGrupoDespesaReceitaDiversa
+    {
+      GRUPO_DESPESA_DIVERSAS
+    }
+
+    /// <summary>
+    /// Result of the last buscarDados: one table per kind of search, named by the kind's number,
+    /// whose rows carry a MCG_FGDESPESARECEITADIVERSA column for the user's marks (false at first).
+    /// </summary>
+    public DataSet DsDespesaReceitaDiversa
+    {
+      get;
+      private set ;
+    }
+
+    /// <summary>
+    /// Fills DsDespesaReceitaDiversa with the expense/income groups of the session's company
+    /// (only the group of the code typed, when one is), in code order.
+    /// </summary>
+    public void buscarDados( FiltroDadosGrupoDespesaReceitaDiversa obj_filtro , TipoDadosPesquisaGrupoDespesaReceitaDiversa enm_tipo )
+    {
+      string str_codigo = obj_filtro.dscMCG == null ? string.Empty : obj_filtro.dscMCG.Trim() ;
+
+      _itf_data_base.CommandText( "SELECT AgeCod, GruDesRecCod, GruDesRecNom, GruDesRecTip FROM GrupoDespesaReceitaDiversa" +
+                                  " WHERE AgeCod = @AgeCod" +
+                                  ( str_codigo.Length == 0 ? "" : " AND GruDesRecCod = @GruDesRecCod" ) +
+                                  " ORDER BY GruDesRecCod" ) ;
+      _itf_data_base.AddInParameter( "@AgeCod" , DbType.Int32 , Global.int_age_cod ) ;
+      if( str_codigo.Length > 0 )
+        _itf_data_base.AddInParameter( "@GruDesRecCod" , DbType.Int16 , short.Parse( str_codigo ) ) ;
+
+      DataTable dtb_grupos = _itf_data_base.SelectCommand() ;
+      dtb_grupos.TableName = ( (int) enm_tipo ).ToString() ;
+      DataColumn dcl_marca = dtb_grupos.Columns.Add( "MCG_FGDESPESARECEITADIVERSA" , typeof( bool ) ) ;
+      foreach( DataRow drw_grupo in dtb_grupos.Rows )
+        drw_grupo[dcl_marca] = false ;
+      dtb_grupos.AcceptChanges() ;
+
+      DataSet dts_grupos = new DataSet() ;
+      dts_grupos.Tables.Add( dtb_grupos ) ;
+      DsDespesaReceitaDiversa = dts_grupos ;
+    }
+
+    #endregion
   }
 }

@@ -211,5 +211,214 @@ namespace BELLERIA.Framework
             // null nor opens anything on it.
             this._itfDataBaseTransacao = itf_data_base_transacao;
         }
+
+        #region Consulta, posição e exclusão
+
+        /// <summary>Column of the revenue's date, for the filters and orderings that callers write in SQL.</summary>
+        public const string PROPRIEDADE_DATA = "rec_div_dat";
+
+        /// <summary>Table that holds the miscellaneous revenues.</summary>
+        internal const string TABELA = "receita_diversa";
+
+        /// <summary>
+        /// An empty record with the table's columns, on the program's database; set Id and call
+        /// Carregar to read it.
+        /// </summary>
+        public ReceitaDiversa() : this((IDataBase)null)
+        {
+            DataColumnCollection colunas = this._dtbReceitaDiversa.Columns;
+            colunas.Add("age_cod", typeof(int));
+            colunas.Add("rec_div_cod", typeof(int));
+            colunas.Add("rec_div_dat", typeof(DateTime));
+            colunas.Add("rec_div_des", typeof(string));
+            colunas.Add("rec_div_val", typeof(decimal));
+            colunas.Add("age_gru_des_rec_cod", typeof(int));
+            colunas.Add("gru_des_rec_cod", typeof(short));
+            colunas.Add("rec_div_bai", typeof(bool));
+            colunas.Add("rec_div_usu_atu", typeof(string));
+            colunas.Add("rec_div_dat_atu", typeof(DateTime));
+            colunas.Add("rec_div_ati", typeof(bool));
+            this._drwReceitaDiversa = this._dtbReceitaDiversa.NewRow();
+        }
+
+        /// <summary>A record over a row already read from the table.</summary>
+        private ReceitaDiversa(IDataBase itf_data_base_transacao, DataRow drw_receita_diversa) : this(itf_data_base_transacao)
+        {
+            this._dtbReceitaDiversa = drw_receita_diversa.Table;
+            this._drwReceitaDiversa = drw_receita_diversa;
+        }
+
+        /// <summary>
+        /// The revenues of the session's company that the filter (an SQL condition on the table's
+        /// columns) selects, in the order given (an SQL ORDER BY list), each on its own row.
+        /// </summary>
+        public static System.Collections.Generic.List<ReceitaDiversa> Listar(IDataBase itf_data_base, string str_filtro, string str_ordem)
+        {
+            itf_data_base.CommandText("SELECT * FROM " + TABELA + " WHERE age_cod = @age_cod"
+                + (string.IsNullOrEmpty(str_filtro) ? string.Empty : " AND (" + str_filtro + ")")
+                + (string.IsNullOrEmpty(str_ordem) ? string.Empty : " ORDER BY " + str_ordem));
+            itf_data_base.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+            DataTable dtb_receitas = itf_data_base.SelectCommand();
+
+            System.Collections.Generic.List<ReceitaDiversa> receitas = new System.Collections.Generic.List<ReceitaDiversa>();
+            foreach (DataRow drw_receita in dtb_receitas.Rows)
+                receitas.Add(new ReceitaDiversa(itf_data_base, drw_receita));
+            return receitas;
+        }
+
+        /// <summary>The revenue's code (rec_div_cod).</summary>
+        public int Id
+        {
+            get { return Convert.ToInt32(this._drwReceitaDiversa["rec_div_cod"]); }
+            set { this._drwReceitaDiversa["rec_div_cod"] = value; }
+        }
+
+        /// <summary>The revenue's date.</summary>
+        public DateTime Data
+        {
+            get { return (DateTime)this._drwReceitaDiversa["rec_div_dat"]; }
+        }
+
+        /// <summary>The revenue's description; empty when it has none.</summary>
+        public string Observacao
+        {
+            get { return Convert.ToString(this._drwReceitaDiversa["rec_div_des"]); }
+        }
+
+        /// <summary>The amount to receive; 0 when none is recorded.</summary>
+        public double ValorReceber
+        {
+            get
+            {
+                object valor = this._drwReceitaDiversa["rec_div_val"];
+                return valor == DBNull.Value ? 0 : Convert.ToDouble(valor);
+            }
+        }
+
+        /// <summary>The amount received: the whole amount once the revenue is settled (rec_div_bai), else 0.</summary>
+        public double ValorRecebido
+        {
+            get
+            {
+                object baixada = this._drwReceitaDiversa["rec_div_bai"];
+                return baixada != DBNull.Value && Convert.ToBoolean(baixada) ? this.ValorReceber : 0;
+            }
+        }
+
+        /// <summary>The record's company, or the session's company when the record has none yet.</summary>
+        private int AgeCod
+        {
+            get
+            {
+                object age_cod = this._drwReceitaDiversa["age_cod"];
+                return age_cod == DBNull.Value ? Global.int_age_cod : Convert.ToInt32(age_cod);
+            }
+        }
+
+        /// <summary>Runs the work on the database given at construction, or on one opened for it.</summary>
+        private T NoBanco<T>(Func<IDataBase, T> acao)
+        {
+            if (this._itfDataBaseTransacao != null)
+                return acao(this._itfDataBaseTransacao);
+            using (DataBase dataBase = new DataBase(Global._str_database))
+                return acao(dataBase);
+        }
+
+        /// <summary>
+        /// Reads the record of this Id (of its company) from the table; false, with _str_error set,
+        /// when there is none.
+        /// </summary>
+        public bool Carregar()
+        {
+            int int_age_cod = this.AgeCod;
+            int int_rec_div_cod = this.Id;
+            DataTable dtb_registro = this.NoBanco(db =>
+            {
+                db.CommandText("SELECT * FROM " + TABELA + " WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
+                db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
+                db.AddInParameter("@rec_div_cod", DbType.Int32, int_rec_div_cod);
+                return db.SelectCommand();
+            });
+            if (dtb_registro.Rows.Count == 0)
+            {
+                this._strError = "Registro não encontrado.";
+                return false;
+            }
+            this._dtbReceitaDiversa = dtb_registro;
+            this._drwReceitaDiversa = dtb_registro.Rows[0];
+            return true;
+        }
+
+        /// <summary>Deletes the record of this Id (of its company); false when no row was deleted.</summary>
+        public bool Excluir()
+        {
+            int int_age_cod = this.AgeCod;
+            int int_rec_div_cod = this.Id;
+            return this.NoBanco(db =>
+            {
+                db.CommandText("DELETE FROM " + TABELA + " WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
+                db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
+                db.AddInParameter("@rec_div_cod", DbType.Int32, int_rec_div_cod);
+                return db.ExecNonQuery() > 0;
+            });
+        }
+
+        /// <summary>
+        /// Moves the record one place in the company's date order (Incremento: after the next
+        /// record; Decremento: before the previous one) by swapping its date with that record's.
+        /// False when the record is not found or is already the last (or first).
+        /// </summary>
+        public bool MudarPosicao(eTipoPosicao enm_tipo_posicao)
+        {
+            if (!this.Carregar())
+                return false;
+
+            int int_age_cod = this.AgeCod;
+            int int_rec_div_cod = this.Id;
+            DateTime dat_rec_div = this.Data;
+            bool bln_incremento = enm_tipo_posicao == eTipoPosicao.Incremento;
+            return this.NoBanco(db =>
+            {
+                db.CommandText("SELECT rec_div_cod, rec_div_dat FROM " + TABELA + " WHERE age_cod = @age_cod AND "
+                    + (bln_incremento
+                        ? "(rec_div_dat > @rec_div_dat OR (rec_div_dat = @rec_div_dat AND rec_div_cod > @rec_div_cod)) ORDER BY rec_div_dat ASC, rec_div_cod ASC"
+                        : "(rec_div_dat < @rec_div_dat OR (rec_div_dat = @rec_div_dat AND rec_div_cod < @rec_div_cod)) ORDER BY rec_div_dat DESC, rec_div_cod DESC"));
+                db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
+                db.AddInParameter("@rec_div_dat", DbType.DateTime, dat_rec_div);
+                db.AddInParameter("@rec_div_cod", DbType.Int32, int_rec_div_cod);
+                DataTable dtb_vizinha = db.SelectCommand();
+                if (dtb_vizinha.Rows.Count == 0)
+                    return false;
+
+                int int_vizinha_cod = Convert.ToInt32(dtb_vizinha.Rows[0]["rec_div_cod"]);
+                DateTime dat_vizinha = Convert.ToDateTime(dtb_vizinha.Rows[0]["rec_div_dat"]);
+                bool bln_transacao_propria = !db.IsTransacaoAtiva();
+                if (bln_transacao_propria)
+                    db.BeginTransaction();
+                try
+                {
+                    foreach (Tuple<int, DateTime> troca in new[] { Tuple.Create(int_rec_div_cod, dat_vizinha), Tuple.Create(int_vizinha_cod, dat_rec_div) })
+                    {
+                        db.CommandText("UPDATE " + TABELA + " SET rec_div_dat = @rec_div_dat WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
+                        db.AddInParameter("@rec_div_dat", DbType.DateTime, troca.Item2);
+                        db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
+                        db.AddInParameter("@rec_div_cod", DbType.Int32, troca.Item1);
+                        db.ExecNonQuery();
+                    }
+                    if (bln_transacao_propria)
+                        db.CommitTransaction();
+                }
+                catch
+                {
+                    if (bln_transacao_propria)
+                        db.RollbackTransaction();
+                    throw;
+                }
+                this._drwReceitaDiversa["rec_div_dat"] = dat_vizinha;
+                return true;
+            });
+        }
+
+        #endregion
     }
 }

@@ -210,8 +210,8 @@ namespace BELLERIA.Interface.WindowsForms
 
             #region Controles Windows
 
-            if (ctr_pai is Button)
-                ((Button)ctr_pai).Enabled = bln_habilitar;
+            if (ctr_pai is System.Windows.Forms.Button)
+                ((System.Windows.Forms.Button)ctr_pai).Enabled = bln_habilitar;
 
             if (ctr_pai is Form)
                 ((Form)ctr_pai).Enabled = bln_habilitar;
@@ -719,6 +719,149 @@ namespace BELLERIA.Interface.WindowsForms
 
         #endregion
 
+        #endregion
+
+        #region COMPONENTE DO FORMULÁRIO
+        private Form formulario;
+        private string texto;
+        private object marca;
+        private bool inicializando;
+        private readonly List<Action> pendentes = new List<Action>();
+
+        public WindowsForm()
+        {
+        }
+
+        /// <summary>
+        /// Helper placed on a form by its designer: its validation provider belongs to the form's
+        /// container, so it is disposed with the form's other components.
+        /// </summary>
+        public WindowsForm(System.ComponentModel.IContainer container)
+        {
+            this.vld = new DXValidationProvider(container);
+        }
+
+        /// <summary>Helper of one form: Text and Tag are then the form's own.</summary>
+        public WindowsForm(Form frm)
+        {
+            this.formulario = frm;
+        }
+
+        /// <summary>The form of the application that is active now (null when none is).</summary>
+        public static Form ActiveForm
+        {
+            get { return Form.ActiveForm; }
+        }
+
+        /// <summary>The caption of the helper's form, or a text kept here when it has none.</summary>
+        public string Text
+        {
+            get { return this.formulario != null ? this.formulario.Text : this.texto; }
+            set
+            {
+                if (this.formulario != null)
+                    this.formulario.Text = value;
+                else
+                    this.texto = value;
+            }
+        }
+
+        /// <summary>The Tag of the helper's form, or a value kept here when it has none.</summary>
+        public object Tag
+        {
+            get { return this.formulario != null ? this.formulario.Tag : this.marca; }
+            set
+            {
+                if (this.formulario != null)
+                    this.formulario.Tag = value;
+                else
+                    this.marca = value;
+            }
+        }
+
+        /// <summary>Starts the designer's set-up: the settings given until EndInit are applied then.</summary>
+        public void BeginInit()
+        {
+            this.inicializando = true;
+        }
+
+        /// <summary>Applies, in order, the settings given since BeginInit.</summary>
+        public void EndInit()
+        {
+            this.inicializando = false;
+            foreach (Action acao in this.pendentes.ToArray())
+                acao();
+            this.pendentes.Clear();
+        }
+
+        private void Aplicar(Action acao)
+        {
+            if (this.inicializando)
+                this.pendentes.Add(acao);
+            else
+                acao();
+        }
+
+        /// <summary>Sets the validation rule of a control (null removes it) on the helper's validation provider.</summary>
+        public void SetValidationRule(Control ctrBase, ConditionValidationRule regra)
+        {
+            this.Aplicar(() =>
+            {
+                if (this.vld == null)
+                    this.vld = new DXValidationProvider();
+                this.vld.SetValidationRule(ctrBase, regra);
+            });
+        }
+
+        /// <summary>Gives the form the image as its 32 x 32 icon; with no image the form keeps its icon.</summary>
+        public void SetIconFind32(Form frm, Image img)
+        {
+            this.Aplicar(() =>
+            {
+                if (img != null)
+                    frm.Icon = Icon.FromHandle(new Bitmap(img, 32, 32).GetHicon());
+            });
+        }
+
+        /// <summary>
+        /// Keeps the layout (position, size and window state) of the open form str_formulario under
+        /// the key of the layout class, the name and the section: the saved layout is applied now
+        /// and the layout is saved again when the form closes. Nothing happens when no form of that
+        /// name is open.
+        /// </summary>
+        public void GuardarConfig(Type tipo_leiaute, string str_formulario, string str_nome, string str_secao)
+        {
+            Form frm = Application.OpenForms[str_formulario];
+            if (frm == null)
+                return;
+
+            string str_arquivo = AppDomain.CurrentDomain.BaseDirectory + "config_files/" + Application.ProductName
+                                 + '_' + (tipo_leiaute == null ? string.Empty : tipo_leiaute.Name + '_')
+                                 + str_nome
+                                 + '_' + str_secao
+                                 + ".txt";
+            if (File.Exists(str_arquivo))
+            {
+                string[] valores = File.ReadAllText(str_arquivo).Split(';');
+                int x, y, largura, altura;
+                FormWindowState estado;
+                if (valores.Length == 5 && int.TryParse(valores[0], out x) && int.TryParse(valores[1], out y)
+                    && int.TryParse(valores[2], out largura) && int.TryParse(valores[3], out altura)
+                    && Enum.TryParse(valores[4], out estado))
+                {
+                    frm.StartPosition = FormStartPosition.Manual;
+                    frm.Bounds = new Rectangle(x, y, largura, altura);
+                    frm.WindowState = estado;
+                }
+            }
+
+            frm.FormClosed += (sender, e) =>
+            {
+                Rectangle limites = frm.WindowState == FormWindowState.Normal ? frm.Bounds : frm.RestoreBounds;
+                Directory.CreateDirectory(Path.GetDirectoryName(str_arquivo));
+                File.WriteAllText(str_arquivo, limites.X + ";" + limites.Y + ";" + limites.Width + ";" + limites.Height + ";" + frm.WindowState);
+            };
+        }
         #endregion
     }
 }

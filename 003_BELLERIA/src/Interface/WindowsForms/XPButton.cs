@@ -51,7 +51,7 @@ namespace BELLERIA.Interface.WindowsForms.MyXPButton{
     /// and does not compile.
     /// </summary>
     public enum XPStyle {
-        Default, Blue, OliveGreen, Silver
+        Default, Blue, OliveGreen, Silver, None
     }//end XPStyle
       
     //enum para os formatos do botão
@@ -61,7 +61,7 @@ namespace BELLERIA.Interface.WindowsForms.MyXPButton{
         /// is 0 in both, and the two must stay in the same order if values pass between them as
         /// numbers.
         /// </summary>
-        Rectangle, Ellipse
+        Rectangle, Ellipse, ControlBtn
     }//end BtnShape
 }
 
@@ -75,7 +75,7 @@ namespace BELLERIA.Interface.WindowsForms
 	/// reach code that expects only these two.
 	/// </summary>
 	public enum HeaderTabPosition : int {
-        Normal, Invert
+        Normal, Invert, Bottom
 	}
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace BELLERIA.Interface.WindowsForms.MyXPButton
 	/// Button that paints its own border, fill, image and caption by state, in a blue XP style or a
 	/// flat style.
 	/// </summary>
-	public class MyXPButton : Button
+	public class MyXPButton : System.Windows.Forms.Button
 	{
 
 
