@@ -43,6 +43,18 @@ namespace DevExpress.XtraReports.UI
 
         public XRControl Parent { get; internal set; }
 
+        /// <summary>The report that holds the control (a report is its own).</summary>
+        public XtraReport Report
+        {
+            get
+            {
+                XRControl controle = this;
+                while (controle != null && !(controle is XtraReport))
+                    controle = controle.Parent;
+                return (XtraReport)controle;
+            }
+        }
+
         public XRControlCollection Controls { get; }
 
         public XRBindingCollection DataBindings { get; }
