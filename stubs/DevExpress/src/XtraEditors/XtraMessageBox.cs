@@ -8,6 +8,11 @@ namespace DevExpress.XtraEditors
     {
         public static bool AllowCustomLookAndFeel { get; set; }
 
+        public static DialogResult Show(string text)
+        {
+            return MessageBox.Show(text);
+        }
+
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(text, caption, buttons, icon);
