@@ -20,6 +20,38 @@ namespace BELLERIA.Desktop
         RJDetranMulta = 10,
         RJDetranCadastro = 11,
         SPDetran = 12,
-        SPFazenda = 13
+        SPFazenda = 13,
+        // How frm_webbrowser treats a state's page: search it, or only fill its fields.
+        Consultar = 14,
+        Preencher = 15,
+        // The state pages that frm_webbrowser fills (AC through its service portal, AL through its
+        // vehicles portal).
+        preAC = 16,
+        Veiculos = 17,
+        AM = 18,
+        AP = 19,
+        BA = 20,
+        CE = 21,
+        DF = 22,
+        ES = 23,
+        GO = 24,
+        MA = 25,
+        MG = 26,
+        MS = 27,
+        MT = 28,
+        PA = 29,
+        PB = 30,
+        PE = 31,
+        PI = 32,
+        PR = 33,
+        RJ = 34,
+        RN = 35,
+        RO = 36,
+        RR = 37,
+        RS = 38,
+        SC = 39,
+        SE = 40,
+        SP = 41,
+        TO = 42
     }
 }

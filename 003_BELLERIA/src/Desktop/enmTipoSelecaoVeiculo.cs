@@ -8,6 +8,8 @@ namespace BELLERIA.Desktop
     public enum enmTipoSelecaoVeiculo : byte
     {
         NegociacaoEntrada = 1,
-        Campanha = 2
+        Campanha = 2,
+        // Picking vehicles from a list: frm_veiculo_selecao without grouping or filter row.
+        SelecionarVeiculo = 3
     }
 }

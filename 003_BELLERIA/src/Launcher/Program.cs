@@ -24,6 +24,7 @@ using BELLERIA.Framework;
 using BELLERIA.Interface.WindowsForms;
 using Microsoft.Win32;
 using StringTable = urDc8jdjE8nsaOviMh.nG33uQXE9lSEndUqdF;
+using ConfigurationManager = System.Configuration.ConfigurationManager;
 
 namespace BELLERIA.Launcher
 {

@@ -1,0 +1,80 @@
+namespace BELLERIA.Desktop
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using DevExpress.XtraEditors;
+
+    /// <summary>
+    /// Backup of the database to a folder the user picked. chr_operacao gives the operation; the
+    /// launcher opens it with 'B' (backup).
+    /// </summary>
+    public partial class frm_backup : XtraForm
+    {
+        private IContainer components = null;
+        private LabelControl lbl_mensagem;
+        private SimpleButton btn_fechar;
+
+        /// <summary>The folder the backup goes to.</summary>
+        private string str_pasta;
+
+        /// <summary>The operation: 'B' makes a backup.</summary>
+        private char chr_operacao;
+
+        public frm_backup(string str_pasta, char chr_operacao)
+        {
+            this.InitializeComponent();
+            this.str_pasta = str_pasta;
+            this.chr_operacao = chr_operacao;
+            this.lbl_mensagem.Text = this.str_pasta;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.lbl_mensagem = new LabelControl();
+            this.btn_fechar = new SimpleButton();
+            this.SuspendLayout();
+            // 
+            // lbl_mensagem
+            // 
+            this.lbl_mensagem.AutoSize = false;
+            this.lbl_mensagem.Location = new Point(12, 12);
+            this.lbl_mensagem.Name = "lbl_mensagem";
+            this.lbl_mensagem.Size = new Size(396, 60);
+            this.lbl_mensagem.Text = "";
+            // 
+            // btn_fechar
+            // 
+            this.btn_fechar.DialogResult = DialogResult.OK;
+            this.btn_fechar.Location = new Point(318, 84);
+            this.btn_fechar.Name = "btn_fechar";
+            this.btn_fechar.Size = new Size(90, 26);
+            this.btn_fechar.Text = "Fechar";
+            // 
+            // frm_backup
+            // 
+            this.AcceptButton = this.btn_fechar;
+            this.ClientSize = new Size(420, 122);
+            this.Controls.Add(this.lbl_mensagem);
+            this.Controls.Add(this.btn_fechar);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frm_backup";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "Backup";
+            this.ResumeLayout(false);
+        }
+    }
+}
