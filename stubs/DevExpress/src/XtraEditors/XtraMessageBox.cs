@@ -22,5 +22,11 @@ namespace DevExpress.XtraEditors
         {
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
+
+        /// <summary>The last argument lets the text hold HTML tags; the plain box shows them as they are.</summary>
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, DevExpress.Utils.DefaultBoolean allowHtmlText)
+        {
+            return MessageBox.Show(text, caption, buttons, icon, defaultButton);
+        }
     }
 }
