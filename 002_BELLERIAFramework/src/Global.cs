@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
+using System.Net;
+using System.Net.Mail;
 
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -496,7 +498,46 @@ namespace BELLERIA.Framework
         /// <returns>True ou False se o e-mail foi enviado com status de sucesso ou não.</returns>
         public bool EnviarEmail(string str_body, string str_to, string str_responderpara, string str_copiaoculta, string str_anexo, string str_subject, string str_from, bool bln_html, string str_user, string str_senha, System.IO.Stream stm_anexo, string str_stm_anexo_mime_type, string str_copia)
         {
-            return true;
+            // The SMTP server, its port and the default sender come from the config's
+            // system.net/mailSettings/smtp; addresses in one text are separated by ";" or ",".
+            try
+            {
+                using (MailMessage mensagem = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient())
+                {
+                    if (!string.IsNullOrEmpty(str_from))
+                        mensagem.From = new MailAddress(str_from);
+                    AdicionarEnderecos(mensagem.To, str_to);
+                    AdicionarEnderecos(mensagem.ReplyToList, str_responderpara);
+                    AdicionarEnderecos(mensagem.Bcc, str_copiaoculta);
+                    AdicionarEnderecos(mensagem.CC, str_copia);
+                    mensagem.Subject = str_subject ?? "";
+                    mensagem.Body = str_body ?? "";
+                    mensagem.IsBodyHtml = bln_html;
+                    if (!string.IsNullOrEmpty(str_anexo))
+                        mensagem.Attachments.Add(new Attachment(str_anexo));
+                    if (stm_anexo != null)
+                        mensagem.Attachments.Add(new Attachment(stm_anexo, "anexo", string.IsNullOrEmpty(str_stm_anexo_mime_type) ? null : str_stm_anexo_mime_type));
+                    if (!string.IsNullOrEmpty(str_user))
+                        smtp.Credentials = new NetworkCredential(str_user, str_senha);
+                    smtp.Send(mensagem);
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is SmtpException || ex is FormatException || ex is IOException || ex is InvalidOperationException || ex is ArgumentException || ex is UnauthorizedAccessException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Adds the addresses of a text (separated by ";" or ",") to a list; nothing for an empty text.</summary>
+        private static void AdicionarEnderecos(MailAddressCollection enderecos, string str_enderecos)
+        {
+            if (string.IsNullOrWhiteSpace(str_enderecos))
+                return;
+            foreach (string str_endereco in str_enderecos.Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries))
+                if (str_endereco.Trim() != "")
+                    enderecos.Add(new MailAddress(str_endereco.Trim()));
         }
 
         /// <summary>

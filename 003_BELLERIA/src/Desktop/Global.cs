@@ -93,9 +93,9 @@ namespace BELLERIA.Desktop
                 string str_agencia = crypto.Encrypt(int_age_cod.ToString());
                 Credenciamento.Credenciamento credenciamento = new Credenciamento.Credenciamento();
                 string str_erro = credenciamento.AtivarLicenca(str_agencia, str_age_tip_cod, int_dia_pagamento.ToString());
-                if (!string.IsNullOrEmpty(str_erro))
+                if (str_erro != "")
                 {
-                    XtraMessageBox.Show(str_erro, "Ativação da licença", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(str_erro ?? "O servidor não ativou a licença.", "Ativação da licença", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
                 }
                 DateTime dat_expiracao;

@@ -7,8 +7,9 @@ namespace BELLERIA.Desktop
     using DevExpress.XtraEditors;
 
     /// <summary>
-    /// Shown to a defaulting agency whose licence has run out; the launcher ends the program
-    /// after it closes.
+    /// Shown to a defaulting agency whose licence has run out: it says since when the licence is
+    /// expired (Global.dat_par_dat) and that the program stays closed until the payment is settled
+    /// with the maker. The launcher ends the program after it closes.
     /// </summary>
     public partial class frm_inadimplente : XtraForm
     {
@@ -19,6 +20,8 @@ namespace BELLERIA.Desktop
         public frm_inadimplente()
         {
             this.InitializeComponent();
+            this.lbl_mensagem.Text = "A licença desta agência venceu em " + Global.dat_par_dat.ToString("dd/MM/yyyy")
+                + " e há pagamentos em aberto. O sistema fica bloqueado até que a situação seja regularizada com o fabricante.";
         }
 
         protected override void Dispose(bool disposing)

@@ -31,15 +31,26 @@ namespace BELLERIA.Desktop
 
         /// <summary>
         /// Packs a copy of the database into a zip file in the temporary folder and returns its
-        /// path, or "" when there is no file to pack. With bln_base_atual the current database file
-        /// is packed; without it (or when that file is missing) the newest file of the backup
-        /// folder, where the launcher has just moved the database it could not compact.
+        /// path, or "" when there is nothing to pack. With bln_base_atual the current database is
+        /// packed: on a database server, a backup of it made now; on Access, its file. Without it
+        /// (or when there is no such copy) the newest file of the backup folder, where the launcher
+        /// has just moved the database it could not compact.
         /// </summary>
         public string PrepararBase(bool bln_base_atual)
         {
             string str_servidor = BELLERIA.Framework.Global.str_servidor_path;
             string str_base = str_servidor + StringTable.SWQGaCFimZ0(804410);
             string str_arquivo = "";
+            if (bln_base_atual && BELLERIA.Framework.Global.enm_banco_dados == BELLERIA.Framework.enmBancoDados.SqlServer)
+            {
+                string str_backup = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".bak");
+                if (BELLERIA.Framework.Sql.GetInstance().EfetuarBackup(str_backup))
+                {
+                    string str_zip_backup = this.Compactar(str_backup);
+                    File.Delete(str_backup);
+                    return str_zip_backup;
+                }
+            }
             if (bln_base_atual && File.Exists(str_base))
             {
                 str_arquivo = str_base;
@@ -58,8 +69,15 @@ namespace BELLERIA.Desktop
             {
                 return "";
             }
+            return this.Compactar(str_arquivo);
+        }
 
-            // The database may be open: the zip is made from a copy.
+        /// <summary>
+        /// A zip file, in a new folder of the temporary folder, that holds a copy of the file
+        /// (the database may be open: the zip is made from a copy); its path.
+        /// </summary>
+        private string Compactar(string str_arquivo)
+        {
             string str_pasta = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(str_pasta);
             string str_copia = Path.Combine(str_pasta, Path.GetFileName(str_arquivo));

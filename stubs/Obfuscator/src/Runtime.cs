@@ -1,7 +1,7 @@
 // Stand-in for the obfuscator's runtime that 003_BELLERIA and 004_MyDownloader call. The program hides its
 // own strings behind it; none is decoded here: a string call gives back the id itself as text, the guard
 // answers false, the start-up hook does nothing, and a type-handle call resolves the metadata token in the
-// calling module (the updater's, when the token names no type there, gives the calling module's own).
+// calling module (when the token names no type there, it gives the calling module's own global type).
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -34,7 +34,18 @@ namespace TeKbWxO6rf5xgRAC4m
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static RuntimeTypeHandle OjgfeRapqwCEd(int token)
         {
-            return Assembly.GetCallingAssembly().ManifestModule.ResolveType(token).TypeHandle;
+            Module module = Assembly.GetCallingAssembly().ManifestModule;
+            try
+            {
+                return module.ResolveType(token).TypeHandle;
+            }
+            catch (ArgumentException)
+            {
+                // The token was numbered in the original build; one that names no type in this build
+                // gives the calling module's own global type (token 0x02000001), so that the caller
+                // gets its own assembly.
+                return module.ResolveType(0x02000001).TypeHandle;
+            }
         }
     }
 }

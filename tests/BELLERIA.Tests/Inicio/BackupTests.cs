@@ -1,0 +1,64 @@
+using System;
+using System.Data.Common;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using BELLERIA.Framework;
+using BELLERIA.Launcher;
+using Xunit;
+using StringTable = urDc8jdjE8nsaOviMh.nG33uQXE9lSEndUqdF;
+
+namespace BELLERIA.Tests.Inicio
+{
+    /// <summary>The start-up's backups: the log that says when one is due, and the database packed for support.</summary>
+    public class BackupTests
+    {
+        static BackupTests()
+        {
+            // A new database each run: the first connection makes it again from the schema.
+            var builder = new DbConnectionStringBuilder { ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["BELLERIA"].ConnectionString };
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)builder["Data Source"]));
+        }
+
+        [Fact]
+        public void Station_copy_that_fails_is_logged_and_no_new_backup_is_tried_today()
+        {
+            BackupLog feito = new BackupLog { _bln_BacLogOk = true };
+            Assert.True(feito.Logar());
+            BackupLog novo = new BackupLog { _bln_BacLogOk = true };
+            Assert.True(novo.Logar());
+            Assert.False(new BackupLog().BackupMaquinaFalhouHoje());
+
+            // The launcher's copy thread, with a backup file that is not there.
+            Program.kwsV2FRxZ54(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bak") + StringTable.SWQGaCFimZ0(474998) + novo._int_BacLogCod);
+
+            Assert.True(new BackupLog().BackupMaquinaFalhouHoje());
+            BackupLog ultimo = new BackupLog();
+            Assert.True(ultimo.DetalheUltimoBackupFeito());
+            Assert.Equal(feito._int_BacLogCod, ultimo._int_BacLogCod);
+        }
+
+        [Fact]
+        public void Database_sent_to_support_is_a_zip_of_a_backup_made_now()
+        {
+            Global.enm_banco_dados = enmBancoDados.SqlServer;
+            Global.DestroyInstance();
+            Global.GetInstance().ExecuteNonQuery("INSERT INTO AGENCIA (AGE_COD, AGE_NOM_FAN) VALUES (@cod, @nome)",
+                Global.GetInstance().CreateParameter("cod", 4711), Global.GetInstance().CreateParameter("nome", "Loja do suporte"));
+
+            string zip = new BELLERIA.Desktop.frm_sugestao().PrepararBase();
+
+            using (ZipArchive arquivo = ZipFile.OpenRead(zip))
+            using (MemoryStream copia = new MemoryStream())
+            {
+                arquivo.Entries.Single().Open().CopyTo(copia);
+                string conteudo = Encoding.UTF8.GetString(copia.ToArray());
+                Assert.StartsWith("SQLite format 3", conteudo);
+                Assert.Contains("Loja do suporte", conteudo);
+            }
+            Directory.Delete(Path.GetDirectoryName(zip), true);
+            Global.DestroyInstance();
+        }
+    }
+}
