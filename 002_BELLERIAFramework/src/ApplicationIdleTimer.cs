@@ -104,7 +104,7 @@ namespace BELLERIA.Framework
     {
       // Handlers sit in a static delegate and stay referenced for the life of the AppDomain unless
       // they are removed.
-      add { m_ApplicationIdleHandler += value ; }
+      add { m_ApplicationIdleHandler += value ; m_Instance.Iniciar() ; }
       remove { m_ApplicationIdleHandler -= value ; }
     }
 
@@ -117,6 +117,53 @@ namespace BELLERIA.Framework
       m_CheckTimer = new System.Timers.Timer( 1000 ) ;
       // Add event handler.
       m_CheckTimer.Elapsed += (object sender, System.Timers.ElapsedEventArgs e) => { OnCheckTimerElapsed(sender, e); };
+      m_GUIActivityThreshold = 0.01 ;
+    }
+
+    /// <summary>Whether the checks run (from the first handler added on).</summary>
+    private bool m_Iniciado ;
+
+    /// <summary>Whether ApplicationIdle was raised for the idle period under way.</summary>
+    private bool m_IdleRaised ;
+
+    private double m_CPUUsageThreshold = 0.01 ;
+
+    /// <summary>
+    /// Starts watching, on the thread that adds the first handler (the program's UI thread): its
+    /// mouse and keyboard messages are the user's actions, and the timer checks once a second.
+    /// </summary>
+    private void Iniciar()
+    {
+      if( m_Iniciado )
+        return ;
+      m_Iniciado = true ;
+      m_LastGUIActivity = DateTime.Now ;
+      ResetCPUCounters() ;
+      Application.AddMessageFilter( new FiltroAtividade( this ) ) ;
+      m_CheckTimer.Start() ;
+    }
+
+    /// <summary>Marks a mouse or keyboard message as the user's activity; lets every message through.</summary>
+    private class FiltroAtividade : IMessageFilter
+    {
+      private readonly ApplicationIdleTimer m_Timer ;
+
+      public FiltroAtividade( ApplicationIdleTimer timer )
+      {
+        m_Timer = timer ;
+      }
+
+      public bool PreFilterMessage( ref Message m )
+      {
+        // WM_KEYFIRST..WM_KEYLAST and WM_MOUSEFIRST..WM_MOUSELAST.
+        if( ( m.Msg >= 0x0100 && m.Msg <= 0x0109 ) || ( m.Msg >= 0x0200 && m.Msg <= 0x020E ) )
+        {
+          m_Timer.m_GUIActivity = true ;
+          m_Timer.m_LastGUIActivity = DateTime.Now ;
+          m_Timer.m_IdleRaised = false ;
+        }
+        return false ;
+      }
     }
 
     /// <summary>
@@ -133,20 +180,51 @@ namespace BELLERIA.Framework
     /// reached through Invoke.
     /// </summary>
     void OnCheckTimerElapsed( object sender ,System.Timers.ElapsedEventArgs e )
-    { }
+    {
+      // Raised once per idle period: when a check finds neither user activity nor CPU load,
+      // with the time of the user's last action.
+      bool bln_ocioso = GetGUIActivity() < m_GUIActivityThreshold && GetCPUUsageFromCPUCounters( true ) < m_CPUUsageThreshold ;
+      m_GUIActivity = false ;
+      ApplicationIdleEventHandler handler = m_ApplicationIdleHandler ;
+      if( bln_ocioso && !m_IdleRaised && handler != null )
+      {
+        m_IdleRaised = true ;
+        handler( this , new ApplicationIdleEventArgs( m_LastGUIActivity ) ) ;
+      }
+    }
 
     void OnApplicationIdle( object sender ,System.EventArgs e )
     { }
 
+    /// <summary>
+    /// The share of the machine's processors that this process used since the counters were
+    /// last updated (0 to 1).
+    /// </summary>
     internal double GetCPUUsageFromCPUCounters( bool updateCounters )
-      {return default( double ); }
+    {
+      long lng_app = System.Diagnostics.Process.GetCurrentProcess().TotalProcessorTime.Ticks ;
+      long lng_total = DateTime.Now.Ticks * Environment.ProcessorCount ;
+      double dbl_uso = lng_total > m_TotalCPUCounter01 ? (double)( lng_app - m_AppCPUCounter01 ) / ( lng_total - m_TotalCPUCounter01 ) : 0 ;
+      if( updateCounters )
+      {
+        m_AppCPUCounter02 = m_AppCPUCounter01 ;
+        m_TotalCPUCounter02 = m_TotalCPUCounter01 ;
+        m_AppCPUCounter01 = lng_app ;
+        m_TotalCPUCounter01 = lng_total ;
+        m_LastCPUCheck = DateTime.Now.Ticks ;
+      }
+      return dbl_uso ;
+    }
 
+    /// <summary>1 when the user acted (mouse or keyboard) since the last check, else 0.</summary>
     internal double GetGUIActivity ()
-      { return default( double ); }
+      { return m_GUIActivity ? 1 : 0 ; }
 
     void ResetCPUCounters()
     {
-
+      m_AppCPUCounter01 = m_AppCPUCounter02 = System.Diagnostics.Process.GetCurrentProcess().TotalProcessorTime.Ticks ;
+      m_TotalCPUCounter01 = m_TotalCPUCounter02 = DateTime.Now.Ticks * Environment.ProcessorCount ;
+      m_LastCPUCheck = DateTime.Now.Ticks ;
     }
 
     /// <summary>
@@ -155,7 +233,7 @@ namespace BELLERIA.Framework
     public static double CurrentCPUUsage
     {
       get {
-        double double_RetVal = 0 ;
+        double double_RetVal = m_Instance.GetCPUUsageFromCPUCounters( false ) ;
         return double_RetVal;
       }
     }
@@ -167,7 +245,7 @@ namespace BELLERIA.Framework
     {
       get
       {
-        return 0 ;
+        return m_Instance.GetGUIActivity() ;
       }
     }
 
@@ -178,7 +256,7 @@ namespace BELLERIA.Framework
     {
         get 
         {
-          return true ;
+          return CurrentGUIActivity < GUIActivityThreshold && CurrentCPUUsage < CPUUsageThreshold ;
         }
     }
 
@@ -189,8 +267,8 @@ namespace BELLERIA.Framework
     /// </summary>
     public static double GUIActivityThreshold
     {
-      get { return 0 ; }
-      set { }
+      get { return m_Instance.m_GUIActivityThreshold ; }
+      set { m_Instance.m_GUIActivityThreshold = value ; }
     }
 
     /// <summary>
@@ -199,9 +277,10 @@ namespace BELLERIA.Framework
     /// </summary>
     public static double CPUUsageThreshold
     {
-      get { return 0 ; }
+      get { return m_Instance.m_CPUUsageThreshold ; }
       set 
       {
+        m_Instance.m_CPUUsageThreshold = value ;
       }
     }
   }

@@ -130,6 +130,21 @@ namespace BELLERIA.Framework
         /// </summary>
         public bool EfetuarLogin(string str_usu_log, string str_usu_sen)
         {
+            // Both fields must be filled; the login is matched without regard to case, the
+            // password exactly.
+            if (!string.IsNullOrWhiteSpace(str_usu_log) && !string.IsNullOrEmpty(str_usu_sen))
+            {
+                using (DataBase dataBase = new DataBase(_str_database))
+                {
+                    DataTable dtb_usuario = null;
+                    dataBase.SelectByCommand("SELECT * FROM Usuario WHERE UPPER(UsuLog) = UPPER(@usu_log)", ref dtb_usuario, str_usu_log.Trim());
+                    if (dtb_usuario.Rows.Count == 1 && Convert.ToString(dtb_usuario.Rows[0]["UsuSen"]) == str_usu_sen)
+                    {
+                        PreencherUsuario(dataBase, dtb_usuario.Rows[0]);
+                        return true;
+                    }
+                }
+            }
             {
                 MessageBox.Show("usuario ou senha invalido!");
                 return false;
@@ -931,5 +946,56 @@ namespace BELLERIA.Framework
         public static string str_erro_cai_trf_doc = "";
 
         #endregion
+
+        /// <summary>
+        /// The logged-in user's fields and permission flags, from the user's row of Usuario, the
+        /// permissions per kind of system object, from UsuarioSysObjetoTipo, and the user's session
+        /// (Session.ItfSession) over the program's database.
+        /// </summary>
+        private static void PreencherUsuario(DataBase dataBase, DataRow dtr_usuario)
+        {
+            sht_usu_cod = Convert.ToInt16(dtr_usuario["UsuCod"]);
+            str_usu_log = Convert.ToString(dtr_usuario["UsuLog"]);
+            str_usu_nom = Convert.ToString(dtr_usuario["Nome"]);
+            int_ven_cod = SQLServer.DB.IsDBNullInt32N(dtr_usuario["VenCod"]);
+
+            bln_usu_adm = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuAdm"]);
+            bln_usu_neg_con = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegCon"]);
+            bln_usu_des_vei = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuDesVei"]);
+            bln_usu_vis = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuVis"]);
+            bln_usu_neg_sta_con = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegStaCon"]);
+            bln_usu_neg_sta_rev = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegStaRev"]);
+            bln_usu_neg_sta_can = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegStaCan"]);
+            bln_usu_opo_vis_tud = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuOpoVisTud"]);
+            bln_usu_fin_bai = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuFinBai"]);
+            bln_usu_fin_est_rev = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuFinEstRev"]);
+            bln_usu_fin_bai_acr = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuFinBaiAcr"]);
+            bln_usu_fin_bai_des = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuFinBaiDes"]);
+            bln_usu_neg_com = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegCom"]);
+            bln_usu_neg_out_cus = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegOutCus"]);
+            bln_usu_neg_com_ape_con = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegComApeCon"]);
+            bln_usu_neg_out_pro_ser = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegOutProSer"]);
+            bln_usu_neg_ace_fin = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegAceFin"]);
+            bln_usu_neg_doc = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegDoc"]);
+            bln_usu_neg_ent = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegEnt"]);
+            bln_usu_vei_val_ven_min = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuVeiValVenMin"]);
+            bln_usu_neg_des_ven = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegDesVen"]);
+            bln_usu_neg_alt_ate = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegAltAte"]);
+            // Unset, this one stays granted, as its starting value is.
+            bln_usu_neg_ace_som_ate = SQLServer.Conversao.IsDBNullBoolean(dtr_usuario["UsuNegAceSomAte"], true);
+            bln_usu_estabelecimento_restrito = !new UsuarioEstabelecimento().RestricaoUsuario(sht_usu_cod);
+
+            DataTable dtb_permissao = null;
+            dataBase.SelectByCommand("SELECT * FROM UsuarioSysObjetoTipo WHERE AgeCod = @age_cod AND UsuCod = @usu_cod", ref dtb_permissao,
+                SQLServer.DB.IsDBNullInt32N(dtr_usuario["AgeCod"]) ?? 0, sht_usu_cod);
+            dtb_usuario_sys_objeto_tipo = dtb_permissao;
+
+            Session.ItfSession = new Session(GetInstance())
+            {
+                Login = str_usu_log,
+                UsuCod = sht_usu_cod,
+                SysUsuAgeCod = SQLServer.DB.IsDBNullInt32N(dtr_usuario["AgeCod"]) ?? 0
+            };
+        }
     }
 }

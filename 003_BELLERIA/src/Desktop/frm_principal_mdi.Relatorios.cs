@@ -1,0 +1,319 @@
+namespace BELLERIA.Desktop
+{
+    using System;
+    using System.Data;
+    using System.Linq;
+    using BELLERIA.Framework;
+    using BELLERIA.Interface.WindowsForms;
+    using System.Windows.Forms;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraReports.UI;
+
+    /// <summary>
+    /// The Relatórios menu: the reports whose data no screen of the program produces. Each entry
+    /// fetches the rows from the Framework method that yields them (the current month, the whole
+    /// company, the user's last cash opening), hands them to the report as its DataSource, builds
+    /// its document and shows the preview. A method that yields no rows says so; a failure (a
+    /// query whose tables are missing, say) shows its error.
+    /// </summary>
+    public partial class frm_principal_mdi
+    {
+        private static DateTime DataInicial
+        {
+            get { return new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1); }
+        }
+
+        private static string Data(DateTime dat_data)
+        {
+            return dat_data.ToString("dd/MM/yyyy");
+        }
+
+        private static string MesAno
+        {
+            get { return DateTime.Today.ToString("MM/yyyy"); }
+        }
+
+        private static string Periodo
+        {
+            get { return "De " + Data(DataInicial) + " a " + Data(DateTime.Today); }
+        }
+
+        /// <summary>The rows a Framework method yielded; SemRegistros when it yielded none.</summary>
+        private static DataTable Linhas(DataTable dtb_linhas)
+        {
+            if (dtb_linhas == null)
+                throw new SemRegistros();
+            return dtb_linhas;
+        }
+
+        /// <summary>The Framework method yielded no rows for the report.</summary>
+        private class SemRegistros : Exception
+        {
+            public SemRegistros() : base("Nenhum registro encontrado para o relatório.")
+            {
+            }
+        }
+
+        private RichMenuItem Relatorio(string str_texto, Func<XtraReport> criar)
+        {
+            return new RichMenuItem(str_texto, (sender, e) => this.AbrirRelatorio(criar));
+        }
+
+        private void AbrirRelatorio(Func<XtraReport> criar)
+        {
+            try
+            {
+                XtraReport rpt_relatorio = criar();
+                rpt_relatorio.CreateDocument();
+                rpt_relatorio.ShowPreview();
+            }
+            catch (SemRegistros ex)
+            {
+                XtraMessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                this.ExibirErro(ex);
+            }
+        }
+
+        /// <summary>The report with its rows as DataSource.</summary>
+        private static XtraReport ComDados(XtraReport rpt_relatorio, object obj_dados)
+        {
+            rpt_relatorio.DataSource = obj_dados;
+            return rpt_relatorio;
+        }
+
+        /// <summary>The user's last cash opening.</summary>
+        private static CaixaAberturaFechamento UltimoCaixa()
+        {
+            CaixaAberturaFechamento caixa = new CaixaAberturaFechamento();
+            caixa.DetalheUltimoCaixa(false);
+            return caixa;
+        }
+
+        private static enmFormaPagamento[] FormasPagamento
+        {
+            get { return (enmFormaPagamento[])Enum.GetValues(typeof(enmFormaPagamento)); }
+        }
+
+        private RichMenuItem[] MenusRelatorios()
+        {
+            return new RichMenuItem[] {
+                new RichMenuItem("Caixa", new RichMenuItem[] {
+                    this.Relatorio("Abertura e fechamento", RelatorioCaixaAberturaFechamento),
+                    this.Relatorio("Fluxo do caixa", RelatorioCaixaFluxo),
+                    this.Relatorio("Liquidação do caixa", RelatorioCaixaLiquidacao),
+                    this.Relatorio("Extrato bancário", RelatorioExtratoBancario) }),
+                new RichMenuItem("Financeiro", new RichMenuItem[] {
+                    this.Relatorio("Contas recebidas", () => RelatorioContaRecebidaPaga('R', "Contas recebidas")),
+                    this.Relatorio("Contas pagas", () => RelatorioContaRecebidaPaga('P', "Contas pagas")),
+                    this.Relatorio("Pendências a receber", RelatorioPendencia),
+                    this.Relatorio("Pendências financeiras", RelatorioPendenciasFinanceiras),
+                    this.Relatorio("Notas promissórias", () => {
+                        DataTable dtb = Linhas(new NegociacaoChequeTed().RptNotaPromissoria());
+                        return ComDados(new rpt_nota_promissoria_financeiro(0, 0, dtb, 'R', null, null), dtb); }),
+                    this.Relatorio("Recibos", () => ComDados(new rpt_recibo(), Linhas(new Lancamento().Pesquisar(null, null, false, false)))),
+                    this.Relatorio("Lançamentos baixados", () => {
+                        DataTable dtb = Linhas(new Lancamento().Pesquisar(null, null, false, false));
+                        rpt_recibo_lancamento rpt = new rpt_recibo_lancamento(dtb, true);
+                        rpt.DataBinding(dtb);
+                        return ComDados(rpt, dtb); }),
+                    this.Relatorio("Financiamentos", () => ComDados(new rpt_financeira_listagem(),
+                        Linhas(new PedidoFinanciamento().RptFinanciamento(Data(DataInicial), Data(DateTime.Today), null)))),
+                    this.Relatorio("Despesas diversas", () => ComDados(new rpt_despesa_diversa(DataInicial, DateTime.Today, ""),
+                        Linhas(new DespesaDiversa().Pesquisar(Data(DataInicial), Data(DateTime.Today), "")))),
+                    this.Relatorio("Despesas por fornecedor", () => ComDados(new rpt_fornecedor_despesa(), DespesasFornecedor())),
+                    this.Relatorio("Despesas por fornecedor, mês a mês", () => {
+                        DataTable dtb = DespesasFornecedor();
+                        return ComDados(new rpt_relatorio_despesa_fornecedor(dtb, Periodo), dtb); }),
+                    this.Relatorio("Fechamento (gráfico)", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptFechamentoGrafico(null, "", MesAno, Data(DataInicial), Data(DateTime.Today), false, false, ""));
+                        return ComDados(new rpt_relatorio_fechamento_grafico(dtb, Periodo), dtb); }),
+                    this.Relatorio("Lançamentos por pessoa", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptLancamentoPessoa(null, "", MesAno, Data(DataInicial), Data(DateTime.Today), null, null, "", false));
+                        return ComDados(new rpt_relatorio_lancamento_pessoa(dtb, Periodo, true), dtb); }),
+                    this.Relatorio("Lançamentos por plano de contas", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptLancamentoPlanoConta(null, "", MesAno, Data(DataInicial), Data(DateTime.Today), "", false));
+                        return ComDados(new rpt_relatorio_lancamento_plano_conta(dtb, Periodo, true), dtb); }),
+                    this.Relatorio("Plano de contas", () => {
+                        DataTable dtb = Linhas(Rotinas.Listar("FPLACON-2"));
+                        return ComDados(new rpt_plano_contas(dtb), dtb); }) }),
+                new RichMenuItem("Resultado operacional", new RichMenuItem[] {
+                    this.Relatorio("Vendas", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptResultadoVenda(null, "", MesAno, Data(DataInicial), Data(DateTime.Today), ""));
+                        return ComDados(new rpt_relatorio_resultado_operacional_antigo_venda(dtb.DefaultView), dtb); }),
+                    this.Relatorio("Intermediação", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptResultadoIntermediacao(null, "", MesAno, Data(DataInicial), Data(DateTime.Today)));
+                        return ComDados(new rpt_relatorio_resultado_operacional_antigo_intermediacao(dtb.DefaultView), dtb); }),
+                    this.Relatorio("Receitas", () => {
+                        DataTable dtb = Linhas(new Negociacao().RptVisaoGraficoReceitaVenda(MesAno));
+                        return ComDados(new rpt_relatorio_resultado_operacional_receita(dtb.DefaultView), dtb); }),
+                    this.Relatorio("Despesas", () => {
+                        DataTable dtb = Linhas(new DespesaDiversa().RptVisaoGrafico(MesAno));
+                        return ComDados(new rpt_relatorio_resultado_operacional_despesa(dtb.DefaultView), dtb); }),
+                    this.Relatorio("Consignações fechadas, por veículo", () => {
+                        DataTable dtb = Linhas(new Pedido().RptVisaoCsgFechamentoVeiculo(null, Data(DataInicial), Data(DateTime.Today), ""));
+                        return ComDados(new rpt_relatorio_pedido_visao_csg_fechamento_veiculo(dtb.DefaultView), dtb); }),
+                    this.Relatorio("Refinanciamentos", () => {
+                        Pedido pedido = new Pedido();
+                        DataTable dtb_total = Linhas(pedido.RptVisaoRefinanciamentoTotal(false, null, Data(DataInicial), Data(DateTime.Today), "", false, false, false));
+                        DataTable dtb_veiculo = Linhas(pedido.RptVisaoRefinanciamentoVeiculo(null, Data(DataInicial), Data(DateTime.Today), "", false));
+                        return ComDados(new rpt_relatorio_pedido_visao_refinanciamento(dtb_total.DefaultView, dtb_veiculo.DefaultView), dtb_total); }),
+                    this.Relatorio("Origem das garantias", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptGarantiaOrigem(Data(DataInicial), Data(DateTime.Today)));
+                        return ComDados(new rpt_relatorio_origem_garantia(dtb, Periodo), dtb); }),
+                    this.Relatorio("Origem dos veículos", () => {
+                        DataTable dtb = Linhas(new Lancamento().RptVeiculoOrigem(null));
+                        return ComDados(new rpt_relatorio_origem_veiculo(dtb), dtb); }) }),
+                new RichMenuItem("Vendedores", new RichMenuItem[] {
+                    this.Relatorio("Comissões", () => {
+                        DataTable dtb = Linhas(new Negociacao().RptComissao(DataInicial, DateTime.Today, 0));
+                        return ComDados(new rpt_relatorio_comissao_pessoa(dtb, Periodo), dtb); }),
+                    this.Relatorio("Folha de pagamento", () => {
+                        DataTable dtb = Linhas(new Vendedor(Global.GetInstance()).RptFolhaPagamento(MesAno, null));
+                        return ComDados(new rpt_relatorio_financeiro_folha_pagamento(dtb, "Mês/Ano ref.: " + MesAno), dtb); }),
+                    this.Relatorio("Recibos da folha de pagamento", () => {
+                        DataTable dtb = Linhas(new Negociacao().RptFolhaPagamento(DataInicial, 0));
+                        return ComDados(new rpt_folha_pagamento_recibo(dtb, MesAno, Data(DateTime.Today)), dtb); }),
+                    this.Relatorio("Cartões", () => {
+                        DataTable dtb = Linhas(new CartaoBandeira().Pesquisar(false));
+                        return ComDados(new rpt_cartao_consolidacao_listagem(dtb, ""), dtb); }) }),
+                new RichMenuItem("Veículos", new RichMenuItem[] {
+                    this.Relatorio("Vistoria", RelatorioVistoria),
+                    this.Relatorio("Vistoria: equipamentos", () => {
+                        DataTable dtb = Linhas(UltimaVistoria().RptVistoriaEquipamento());
+                        return ComDados(new rpt_vistoria_equipamento(dtb), dtb); }),
+                    this.Relatorio("Vistoria: peças", () => {
+                        DataTable dtb = Linhas(UltimaVistoria().RptVistoriaAvaria());
+                        return ComDados(new rpt_vistoria_peca(dtb), dtb); }),
+                    this.Relatorio("Procuração", RelatorioProcuracao),
+                    this.Relatorio("Protocolo de documentos", () => {
+                        Protocolo protocolo = new Protocolo();
+                        DataTable dtb = Linhas(new ProtocoloItem().Pesquisar(protocolo._sht_ProCod));
+                        return ComDados(new rpt_protocolo_recibo(protocolo, dtb), dtb); }) }),
+                new RichMenuItem("Usuários", new RichMenuItem[] {
+                    this.Relatorio("Acessos do usuário", () => ComDados(new rpt_usuario_acesso(),
+                        Linhas(new UsuarioSysObjetoTipo().RptUsuarioAcesso(Global.sht_usu_cod)))) })
+            };
+        }
+
+        private static XtraReport RelatorioCaixaAberturaFechamento()
+        {
+            CaixaAberturaFechamento caixa = UltimoCaixa();
+            decimal dec_inicial = caixa.CaixaAberturaFormaPagamentoTotal(FormasPagamento);
+            decimal dec_final = caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento);
+            rpt_caixa_abertura_fechamento rpt = new rpt_caixa_abertura_fechamento(
+                dec_inicial.ToString("n2"),
+                (dec_final - dec_inicial).ToString("n2"),
+                caixa.CaixaFechamentoFormaPagamentoTotal(new[] { enmFormaPagamento.Dinheiro }).ToString("n2"),
+                caixa.CaixaFechamentoFormaPagamentoTotal(new[] { enmFormaPagamento.Cheque }).ToString("n2"),
+                0m.ToString("n2"),
+                caixa.CaixaFechamentoFormaPagamentoTotal(new[] { enmFormaPagamento.Cartao, enmFormaPagamento.Financiamento }).ToString("n2"),
+                dec_final.ToString("n2"),
+                "Caixa " + caixa._sht_CaiAbeFecCod,
+                Global.str_usu_nom,
+                Global.str_usu_log,
+                "");
+            rpt._str_age_nom_fan = Global.str_age_nom_fan;
+            return ComDados(rpt, Linhas(caixa.CaixaResumo()));
+        }
+
+        private static XtraReport RelatorioCaixaFluxo()
+        {
+            CaixaAberturaFechamento caixa = UltimoCaixa();
+            DataTable dtb = Linhas(caixa.CaixaAberturaFormaPagamento(FormasPagamento));
+            decimal dec_entrada = 0m;
+            decimal dec_saida = 0m;
+            if (dtb.Columns.Contains("FloLanVal"))
+            {
+                foreach (DataRow dtr in dtb.Rows)
+                {
+                    decimal dec_valor = dtr["FloLanVal"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["FloLanVal"]);
+                    if (dec_valor >= 0m)
+                        dec_entrada += dec_valor;
+                    else
+                        dec_saida -= dec_valor;
+                }
+            }
+            rpt_caixa_fluxo rpt = new rpt_caixa_fluxo(caixa.CaixaAberturaFormaPagamentoTotal(FormasPagamento).ToString("n2"),
+                dec_entrada.ToString("n2"), dec_saida.ToString("n2"), 0m,
+                caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento).ToString("n2"), "Fluxo do caixa " + caixa._sht_CaiAbeFecCod);
+            rpt._str_age_nom_fan = Global.str_age_nom_fan;
+            rpt.DataBinding(dtb);
+            return ComDados(rpt, dtb);
+        }
+
+        private static XtraReport RelatorioCaixaLiquidacao()
+        {
+            CaixaAberturaFechamento caixa = UltimoCaixa();
+            DataTable dtb = Linhas(caixa.CaixaFechamentoFormaPagamento(FormasPagamento, null, null));
+            rpt_caixa_liquidacao rpt = new rpt_caixa_liquidacao();
+            rpt.SetarRelatorio(dtb, "Caixa " + caixa._sht_CaiAbeFecCod, Data(DateTime.Today));
+            return ComDados(rpt, dtb);
+        }
+
+        private static XtraReport RelatorioExtratoBancario()
+        {
+            DataTable dtb = Linhas(new Lancamento().RptFluxoDeCaixaDocumentos(DataInicial, DateTime.Today));
+            rpt_extrato_bancario rpt = new rpt_extrato_bancario();
+            rpt.CarregarRpt(dtb, Periodo, 0m);
+            return ComDados(rpt, dtb);
+        }
+
+        private static XtraReport RelatorioContaRecebidaPaga(char chr_lan_tip, string str_titulo)
+        {
+            DataTable dtb = Linhas(new Lancamento().RptContasPagarReceberPagaRecebida("Vencimento", Data(DataInicial), Data(DateTime.Today), chr_lan_tip, MesAno, null, null, null, false));
+            return ComDados(new rpt_conta_recebida_paga(dtb, "Vencimento", Data(DataInicial), Data(DateTime.Today), "", str_titulo, MesAno, false, ""), dtb);
+        }
+
+        private static XtraReport RelatorioPendencia()
+        {
+            DataTable dtb = null;
+            dtb = Linhas(new NegociacaoChequeTed().RptPendenciaFinanceiraReceber(ref dtb, Data(DataInicial), Data(DateTime.Today), null));
+            rpt_pendencia rpt = new rpt_pendencia(Periodo);
+            rpt.DataBinding(dtb);
+            return ComDados(rpt, dtb);
+        }
+
+        private static XtraReport RelatorioPendenciasFinanceiras()
+        {
+            DataTable dtb = null;
+            dtb = Linhas(new DespesaDiversa().RptPendenciaFinanceira(ref dtb, Data(DataInicial), Data(DateTime.Today), null));
+            return ComDados(new rpt_pendencias_financeiras(dtb.DefaultView), dtb);
+        }
+
+        private static DataTable DespesasFornecedor()
+        {
+            return Linhas(new Lancamento().RptDespesaFornecedor("", MesAno, Data(DataInicial), Data(DateTime.Today), null, null, false));
+        }
+
+        private static XtraReport RelatorioVistoria()
+        {
+            Vistoria vistoria = UltimaVistoria();
+            DataTable dtb = Linhas(vistoria.RptVistoria());
+            return ComDados(new rpt_vistoria(dtb, Linhas(vistoria.RptVistoriaEquipamento()), Linhas(vistoria.RptVistoriaAvaria()),
+                Linhas(vistoria.RptVistoriaPneu()), Linhas(vistoria.RptVistoriaOpcional()), "Entrada"), dtb);
+        }
+
+        /// <summary>The company's last vehicle inspection.</summary>
+        private static Vistoria UltimaVistoria()
+        {
+            Vistoria vistoria = new Vistoria();
+            DataTable dtb = Linhas(vistoria.Pesquisar((int?)null));
+            if (dtb.Rows.Count == 0)
+                throw new SemRegistros();
+            vistoria._int_AgeCod = Global.int_age_cod;
+            vistoria._int_VisCod = dtb.Rows.Cast<DataRow>().Max(dtr => Convert.ToInt32(dtr["vis_cod"]));
+            return vistoria;
+        }
+
+        /// <summary>The power of attorney of the company's first model (ProcuracaoParametro).</summary>
+        private static XtraReport RelatorioProcuracao()
+        {
+            DataTable dtb = Linhas(new ProcuracaoParametro().Carregar(false));
+            byte byt_pro_par_cod = dtb.Rows.Count > 0 && dtb.Columns.Contains("ProParCod") ? Convert.ToByte(dtb.Rows[0]["ProParCod"]) : (byte)0;
+            return ComDados(new rpt_procuracao(byt_pro_par_cod, 0, "", "", DateTime.Today, true), dtb);
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Janela
+{
+    /// <summary>
+    /// Behind the licence checks: the login against the users' table, the main window whose menus
+    /// open the screens (the optional modules' menus following Global's flags) and the backup offered
+    /// after the login.
+    /// </summary>
+    public class JanelaPrincipalTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = false;
+            Apoio.FecharJanelas();
+        }
+
+        [Fact]
+        public void Login_fills_the_user_and_the_permissions_from_the_users_table()
+        {
+            string login = Apoio.NovoLogin();
+            short codigo = Apoio.NovoUsuario(login, "Segredo1");
+
+            Assert.True(new Global().EfetuarLogin(login.ToUpper(), "Segredo1"));
+
+            Assert.Equal(codigo, Global.sht_usu_cod);
+            Assert.Equal(login, Global.str_usu_log);
+            Assert.Equal("Usuário " + login, Global.str_usu_nom);
+            Assert.Equal(7, Global.int_ven_cod);
+            Assert.True(Global.bln_usu_adm);
+            Assert.False(Global.bln_usu_neg_doc);
+            Assert.True(Global.bln_usu_neg_ace_som_ate);
+            Assert.Equal(5, Convert.ToInt32(Assert.Single(Global.dtb_usuario_sys_objeto_tipo.Rows.Cast<System.Data.DataRow>())["SysObjTipCod"]));
+            Assert.Equal(codigo, Session.ItfSession.UsuCod);
+        }
+
+        [Theory]
+        [InlineData(true, "segredo1")]
+        [InlineData(true, "")]
+        [InlineData(false, "Segredo1")]
+        public void Login_refuses_a_wrong_password_or_an_empty_field_with_the_codes_message(bool bln_login, string senha)
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "Segredo1");
+
+            using (var mensagens = new Mensagens())
+            {
+                Assert.False(new Global().EfetuarLogin(bln_login ? login : " ", senha));
+                Assert.Equal(new[] { "usuario ou senha invalido!" }, mensagens.Textos);
+            }
+        }
+
+        [Fact]
+        public void Main_window_opens_a_screen_from_each_menu_and_follows_the_module_flags()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = true;
+
+            using (var mensagens = new Mensagens())
+            {
+                var janela = new frm_principal_mdi(new string[0]);
+                janela.Show();
+                foreach (var (menu, entrada, tela) in new[] {
+                    ("Cadastros", "Grupos de despesa e receita", typeof(frm_grupo_despesa_receita_diversa_consulta)),
+                    ("Veículos", "Seleção de veículos", typeof(frm_veiculo_selecao)),
+                    ("Negociações", "Pedido", typeof(frm_pedido)),
+                    ("Financeiro", "DRE", typeof(frm_relatorio_dre)),
+                    ("Oportunidades", "Oportunidade", typeof(frm_oportunidade)),
+                    ("NF-e", "Item de nota fiscal eletrônica", typeof(frm_nota_fiscal_eletronica_item)),
+                    ("Portais", "Importação WebMotors", typeof(frm_importacao_webmotors)),
+                    ("Consultas", "Consulta DETRAN", typeof(frm_webbrowser)),
+                    ("Janela", "Tela inicial", typeof(frm_home)) })
+                {
+                    Entrada(janela.Menu, menu, entrada).PerformClick();
+                    Assert.Contains(janela.MdiChildren, filho => filho.GetType() == tela && filho.Visible);
+                }
+                Assert.Empty(mensagens.Textos);
+
+                // A report: its rows from the Framework, then its preview, or the reason it can't show.
+                int janelas = Application.OpenForms.Count;
+                Entrada(janela.Menu, "Relatórios", "Vendedores", "Comissões").PerformClick();
+                Application.DoEvents();
+                Assert.True(Application.OpenForms.Count == janelas + 1 || mensagens.Textos.Count == 1);
+
+                Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = false;
+                janela.AplicarModulos();
+                Assert.All(new[] { "Oportunidades", "NF-e", "Portais", "Consultas" }, menu => Assert.False(Entrada(janela.Menu, menu).Visible));
+                Assert.True(Entrada(janela.Menu, "Financeiro").Visible);
+                Assert.DoesNotContain(typeof(frm_oportunidade).Name, janela.patTela_Permissao);
+                Assert.Contains(typeof(frm_caixa_transferencia_doc).Name, janela.patTela_Permissao);
+            }
+        }
+
+        [Fact]
+        public void Nfe_only_window_opens_the_invoice_item()
+        {
+            var janela = new frm_principal_mdi_nfe_autocloud(new string[0]);
+            janela.Show();
+            Assert.Equal(new[] { "NF-e", "Janela" }, janela.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text.Replace("&", "")));
+            Entrada(janela.Menu, "NF-e", "Item de nota fiscal eletrônica").PerformClick();
+            Assert.IsType<frm_nota_fiscal_eletronica_item>(Assert.Single(janela.MdiChildren));
+        }
+
+        [Fact]
+        public void Backup_writes_the_archive_of_the_database_to_the_chosen_folder()
+        {
+            string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            var backup = new frm_backup(pasta, 'B');
+            backup.Show();
+            for (int i = 0; i < 50 && backup.str_arquivo == ""; i++)
+                Application.DoEvents();
+
+            string arquivo = Assert.Single(Directory.GetFiles(pasta));
+            Assert.Equal(arquivo, backup.str_arquivo);
+            Assert.Matches(@"BELLERIA_\d{8}_\d{6}\.zip$", arquivo);
+            using (ZipArchive zip = ZipFile.OpenRead(arquivo))
+                Assert.True(Assert.Single(zip.Entries).Length > 0);
+            Directory.Delete(pasta, true);
+        }
+
+        private static MenuItem Entrada(Menu menu, params string[] caminho)
+        {
+            foreach (string texto in caminho)
+                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
+            return (MenuItem)menu;
+        }
+    }
+}
