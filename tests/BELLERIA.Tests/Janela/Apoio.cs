@@ -8,9 +8,6 @@ using System.Windows.Forms;
 using BELLERIA.Framework;
 using Xunit;
 
-// The windows share the UI statics and the tests' database file: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BELLERIA.Tests.Janela
 {
     /// <summary>What the window tests share: the database made anew once a run, the users they log in as.</summary>
