@@ -19,10 +19,31 @@ namespace BELLERIA.Desktop.Properties
         /// <summary>Address of the Credenciamento web service (licence expiry and activation).</summary>
         [ApplicationScopedSetting]
         [SpecialSetting(SpecialSetting.WebServiceUrl)]
-        [DefaultSettingValue("http://127.0.0.1/webservice/Credenciamento.asmx")]
+        [DefaultSettingValue("http://127.0.0.1:8090/webservice/Credenciamento.asmx")]
         public string FD_Desktop_Credenciamento_Credenciamento
         {
             get { return (string)this["FD_Desktop_Credenciamento_Credenciamento"]; }
+        }
+
+        /// <summary>
+        /// Address of the Sincronizacao web service (server binding, module flags, new-version
+        /// notice, synchronization). Like the licence server, it points at this machine.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [SpecialSetting(SpecialSetting.WebServiceUrl)]
+        [DefaultSettingValue("http://127.0.0.1:8090/webservice/Sincronizacao.asmx")]
+        public string FD_Desktop_WebService_Sincronizacao
+        {
+            get { return (string)this["FD_Desktop_WebService_Sincronizacao"]; }
+        }
+
+        /// <summary>Address of the AtualizacaoSite web service (the dealer's web site and photos).</summary>
+        [ApplicationScopedSetting]
+        [SpecialSetting(SpecialSetting.WebServiceUrl)]
+        [DefaultSettingValue("http://127.0.0.1:8090/webservice/AtualizacaoSite.asmx")]
+        public string FD_Desktop_AtualizacaoSite_AtualizacaoSite
+        {
+            get { return (string)this["FD_Desktop_AtualizacaoSite_AtualizacaoSite"]; }
         }
 
         /// <summary>Caption of the last home screen shown (frm_home writes it and saves).</summary>
