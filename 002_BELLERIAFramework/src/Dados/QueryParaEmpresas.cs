@@ -22,7 +22,7 @@ namespace BELLERIA.Framework.Dados
             return ConsultaBanco.Tabela(
                 "SELECT A.AGE_COD AS empresa_ou_cliente, A.age_raz_soc AS descricao_completa, A.age_nom_fan AS nome " +
                 "FROM AGENCIA A " +
-                "WHERE " + ConsultaBanco.FiltroEmpresa + " OR A.AGE_COD IN (SELECT U.INT_AGE_COD FROM USUARIO U WHERE U.Nome = @usu) " +
+                "WHERE " + ConsultaBanco.FiltroEmpresa + " OR A.AGE_COD IN (SELECT U.INT_AGE_COD FROM USUARIO U WHERE U.UsuLog = @usu) " +
                 "ORDER BY A.age_nom_fan",
                 this.str_empresa, this.str_usuario);
         }

@@ -175,6 +175,10 @@ namespace BELLERIA.Desktop
                         return ComDados(new rpt_relatorio_financeiro_folha_pagamento(dtb, "Mês/Ano ref.: " + MesAno), dtb); }),
                     this.Relatorio("Recibos da folha de pagamento", () => {
                         DataTable dtb = Linhas(new Negociacao().RptFolhaPagamento(DataInicial, 0));
+                        // Receipts only for a payroll with rows: the report reads the company's
+                        // register (empresas) as it is made.
+                        if (dtb.Rows.Count == 0)
+                            throw new SemRegistros();
                         return ComDados(new rpt_folha_pagamento_recibo(dtb, MesAno, Data(DateTime.Today)), dtb); }),
                     this.Relatorio("Cartões", () => {
                         DataTable dtb = Linhas(new CartaoBandeira().Pesquisar(false));

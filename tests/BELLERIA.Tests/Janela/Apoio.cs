@@ -5,7 +5,9 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BELLERIA.Desktop;
 using BELLERIA.Framework;
+using Global = BELLERIA.Framework.Global;
 using Xunit;
 
 namespace BELLERIA.Tests.Janela
@@ -39,11 +41,23 @@ namespace BELLERIA.Tests.Janela
             return "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        /// <summary>Closes every window left open, then the program's database object.</summary>
+        /// <summary>
+        /// Closes every window left open, then the program's database object. A negotiation
+        /// (frm_negociacao) ends the program when it is disposed or finalized (its Dispose calls
+        /// Environment.Exit): it and the window it was opened in stay until the process ends, hidden.
+        /// </summary>
         public static void FecharJanelas()
         {
             foreach (Form janela in Application.OpenForms.Cast<Form>().Where(f => f.MdiParent == null).ToList())
-                janela.Dispose();
+            {
+                Form[] negociacoes = janela.MdiChildren.OfType<frm_negociacao>().ToArray<Form>();
+                foreach (Form negociacao in negociacoes)
+                    GC.SuppressFinalize(negociacao);
+                if (negociacoes.Length == 0)
+                    janela.Dispose();
+                else
+                    janela.Hide();
+            }
             Global.DestroyInstance();
         }
     }

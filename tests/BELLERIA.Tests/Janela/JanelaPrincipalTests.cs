@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
@@ -11,9 +13,9 @@ using Xunit;
 namespace BELLERIA.Tests.Janela
 {
     /// <summary>
-    /// Behind the licence checks: the login against the users' table, the main window whose menus
-    /// open the screens (the optional modules' menus following Global's flags) and the backup offered
-    /// after the login.
+    /// Behind the licence checks: the login against the users' table, the main windows, each menu
+    /// entry of which opens its screen or report (the optional modules' menus following Global's
+    /// flags), and the backup offered after the login.
     /// </summary>
     public class JanelaPrincipalTests : IDisposable
     {
@@ -59,38 +61,45 @@ namespace BELLERIA.Tests.Janela
         }
 
         [Fact]
-        public void Main_window_opens_a_screen_from_each_menu_and_follows_the_module_flags()
+        public void Main_windows_open_every_menu_entry_and_follow_the_module_flags()
         {
             string login = Apoio.NovoLogin();
             Apoio.NovoUsuario(login, "x");
             Assert.True(new Global().EfetuarLogin(login, "x"));
             Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = true;
+            var erros = new List<Exception>();
+            ThreadExceptionEventHandler anotar = (sender, e) => erros.Add(e.Exception);
+            Application.ThreadException += anotar;
 
             using (var mensagens = new Mensagens())
             {
                 var janela = new frm_principal_mdi(new string[0]);
+                var janela_nfe = new frm_principal_mdi_nfe_autocloud(new string[0]);
                 janela.Show();
-                foreach (var (menu, entrada, tela) in new[] {
-                    ("Cadastros", "Grupos de despesa e receita", typeof(frm_grupo_despesa_receita_diversa_consulta)),
-                    ("Veículos", "Seleção de veículos", typeof(frm_veiculo_selecao)),
-                    ("Negociações", "Pedido", typeof(frm_pedido)),
-                    ("Financeiro", "DRE", typeof(frm_relatorio_dre)),
-                    ("Oportunidades", "Oportunidade", typeof(frm_oportunidade)),
-                    ("NF-e", "Item de nota fiscal eletrônica", typeof(frm_nota_fiscal_eletronica_item)),
-                    ("Portais", "Importação WebMotors", typeof(frm_importacao_webmotors)),
-                    ("Consultas", "Consulta DETRAN", typeof(frm_webbrowser)),
-                    ("Janela", "Tela inicial", typeof(frm_home)) })
-                {
-                    Entrada(janela.Menu, menu, entrada).PerformClick();
-                    Assert.Contains(janela.MdiChildren, filho => filho.GetType() == tela && filho.Visible);
-                }
-                Assert.Empty(mensagens.Textos);
+                janela_nfe.Show();
+                Assert.Equal(new[] { "NF-e", "Janela" }, janela_nfe.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text.Replace("&", "")));
 
-                // A report: its rows from the Framework, then its preview, or the reason it can't show.
-                int janelas = Application.OpenForms.Count;
-                Entrada(janela.Menu, "Relatórios", "Vendedores", "Comissões").PerformClick();
-                Application.DoEvents();
-                Assert.True(Application.OpenForms.Count == janelas + 1 || mensagens.Textos.Count == 1);
+                // Every entry but Sair; the negotiations last, as each saves a new deal, which the
+                // month's payroll receipts would print, and this database has no company register.
+                var entradas = new Form[] { janela, janela_nfe }
+                    .SelectMany(j => j.Menu.MenuItems.Cast<MenuItem>().SelectMany(m => Folhas(m).Select(e => (principal: j, menu: m.Text.Replace("&", ""), entrada: e))))
+                    .Where(x => x.entrada.Text != "Sair").OrderBy(x => x.menu == "Negociações").ToList();
+                foreach (var (principal, menu, entrada) in entradas)
+                {
+                    Form[] filhos = principal.MdiChildren;
+                    int janelas = Application.OpenForms.Count, textos = mensagens.Textos.Count;
+                    entrada.PerformClick();
+                    Application.DoEvents();
+                    Form[] novos = principal.MdiChildren.Except(filhos).ToArray();
+                    if (menu == "Relatórios")   // its preview, or the message that there are no rows
+                        Assert.True(Application.OpenForms.Count == janelas + 1 ^ mensagens.Textos.Count == textos + 1, entrada.Text);
+                    else if (entrada.Text != "Cascata" && entrada.Text != "Lado a lado")
+                        Assert.True(novos.Length == 1 && novos[0].Visible, entrada.Text);
+                }
+                Assert.Equal(37, entradas.Count(x => x.menu == "Relatórios"));
+                Assert.Equal(18, janela.MdiChildren.Length);
+                Assert.Empty(erros);
+                Assert.All(mensagens.Textos, texto => Assert.Equal("Nenhum registro encontrado para o relatório.", texto));
 
                 Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = false;
                 janela.AplicarModulos();
@@ -99,16 +108,7 @@ namespace BELLERIA.Tests.Janela
                 Assert.DoesNotContain(typeof(frm_oportunidade).Name, janela.patTela_Permissao);
                 Assert.Contains(typeof(frm_caixa_transferencia_doc).Name, janela.patTela_Permissao);
             }
-        }
-
-        [Fact]
-        public void Nfe_only_window_opens_the_invoice_item()
-        {
-            var janela = new frm_principal_mdi_nfe_autocloud(new string[0]);
-            janela.Show();
-            Assert.Equal(new[] { "NF-e", "Janela" }, janela.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text.Replace("&", "")));
-            Entrada(janela.Menu, "NF-e", "Item de nota fiscal eletrônica").PerformClick();
-            Assert.IsType<frm_nota_fiscal_eletronica_item>(Assert.Single(janela.MdiChildren));
+            Application.ThreadException -= anotar;
         }
 
         [Fact]
@@ -126,6 +126,11 @@ namespace BELLERIA.Tests.Janela
             using (ZipArchive zip = ZipFile.OpenRead(arquivo))
                 Assert.True(Assert.Single(zip.Entries).Length > 0);
             Directory.Delete(pasta, true);
+        }
+
+        private static IEnumerable<MenuItem> Folhas(MenuItem menu)
+        {
+            return menu.MenuItems.Count == 0 ? new[] { menu } : menu.MenuItems.Cast<MenuItem>().SelectMany(Folhas);
         }
 
         private static MenuItem Entrada(Menu menu, params string[] caminho)

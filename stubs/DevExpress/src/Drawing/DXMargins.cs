@@ -1,6 +1,6 @@
-// Stand-in for DevExpress.Drawing.DXMargins (DevExpress drawing): page margins that report code
-// assigns to XtraReport.Margins; they turn into System.Drawing.Printing.Margins there.
-using System;
+// Stand-in for DevExpress.Drawing.DXMargins (DevExpress drawing): the page margins of a report
+// (XtraReport.Margins), kept as the report code sets them, negative ones included (there is no page
+// layout engine); report code also assigns System.Drawing.Printing.Margins, which turn into these.
 using System.Drawing.Printing;
 
 namespace DevExpress.Drawing
@@ -20,18 +20,9 @@ namespace DevExpress.Drawing
             this.bottom = bottom;
         }
 
-        public static implicit operator Margins(DXMargins margins)
+        public static implicit operator DXMargins(Margins margins)
         {
-            if (margins == null)
-            {
-                return null;
-            }
-
-            return new Margins(
-                (int)Math.Round(margins.left),
-                (int)Math.Round(margins.right),
-                (int)Math.Round(margins.top),
-                (int)Math.Round(margins.bottom));
+            return margins == null ? null : new DXMargins(margins.Left, margins.Right, margins.Top, margins.Bottom);
         }
     }
 }

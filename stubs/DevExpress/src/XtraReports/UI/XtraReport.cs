@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
@@ -18,7 +19,7 @@ namespace DevExpress.XtraReports.UI
 
         public XtraReport()
         {
-            this.Margins = new Margins(100, 100, 100, 100);
+            this.Margins = new DXMargins(100, 100, 100, 100);
         }
 
         public XRControlCollection Bands
@@ -51,7 +52,7 @@ namespace DevExpress.XtraReports.UI
             get { return this.styleSheet; }
         }
 
-        public Margins Margins { get; set; }
+        public DXMargins Margins { get; set; }
 
         public DXPaperKind PaperKind { get; set; }
 

@@ -1,0 +1,20 @@
+CREATE TABLE CaixaAberturaFechamento (
+    AgeCod             INT NOT NULL,
+    CaiAbeFecCod       SMALLINT NOT NULL,
+    PlaConCod          SMALLINT,
+    CaiAbeUsu          VARCHAR(20),
+    CaiAbeDat          DATETIME,
+    CaiAbeValDifLanCod INT,
+    CaiAbeDinVal       DECIMAL(12, 2),
+    CaiAbeVal          DECIMAL(12, 2),
+    CaiFecUsu          VARCHAR(20),
+    CaiFecDat          DATETIME,
+    CaiFecValDifLanCod INT,
+    CaiFecDinVal       DECIMAL(12, 2),
+    CaiFecVal          DECIMAL(12, 2),
+    CaiEntVal          DECIMAL(12, 2),
+    CaiSaiVal          DECIMAL(12, 2),
+    CaiAbeFecUsuAtu    VARCHAR(20),
+    CaiAbeFecDatAtu    DATETIME,
+    PRIMARY KEY (AgeCod, CaiAbeFecCod)
+);

@@ -1,0 +1,21 @@
+CREATE TABLE Vistoria (
+    age_cod         INT NOT NULL,
+    vis_cod         INT NOT NULL,
+    vis_tip         VARCHAR(1),
+    vis_mot         VARCHAR(60),
+    vis_dat         DATETIME,
+    age_vei_cod     INT,
+    vei_cod         INT,
+    vis_vei_qui     INT,
+    age_ord_ser_cod INT,
+    ord_ser_cod     INT,
+    age_vis_ven_cod INT,
+    vis_ven_cod     INT,
+    vei_qtd_com     TINYINT,
+    vis_obs         VARCHAR(1000),
+    vis_ati         BIT,
+    vis_usu_atu     VARCHAR(20),
+    vis_dat_atu     DATETIME,
+    row_ver         BLOB,
+    PRIMARY KEY (age_cod, vis_cod)
+);

@@ -1,0 +1,3 @@
+CREATE TABLE cad_empresa (
+    des_razaosocial VARCHAR(60)
+);

@@ -1,0 +1,6 @@
+CREATE TABLE fdiVendedor (
+    AgeCod INT NOT NULL,
+    VenCod INT NOT NULL,
+    VenApe VARCHAR(30),
+    PRIMARY KEY (AgeCod, VenCod)
+);
