@@ -1187,7 +1187,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + " M.ModCod  = V.ModCod ";
 
             str_sql = str_sql + " WHERE NF.AgeCod = " + Convert.ToString(this._int_AgeCod);
-            str_sql = str_sql + " AND NF.NfeStaCod = " + Convert.ToString(Enu_NotaFiscalEletronica_StatusCodigo.st_301);
+            str_sql = str_sql + " AND NF.NfeStaCod = " + Convert.ToString((int)Enu_NotaFiscalEletronica_StatusCodigo.st_301);
 
             if (bln_somente_sem_vinculo)
             {
