@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 
 namespace BELLERIA.Framework {
     /// <summary>
@@ -42,33 +41,10 @@ namespace BELLERIA.Framework {
         #endregion
 
         #region Conversions
-        /// <summary>The value as SQL text takes it: "" for null, numbers and dates without the local culture.</summary>
-        private string str_getString(object obj_valor) {
-            if(obj_valor==null || obj_valor==DBNull.Value)
-                return "";
-            return Convert.ToString(obj_valor, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>The value as an int; null, DBNull and empty text give 0.</summary>
-        private int int_getInt(object obj_valor) {
-            if(obj_valor==null || obj_valor==DBNull.Value || obj_valor.ToString().Trim()=="")
-                return 0;
-            return Convert.ToInt32(obj_valor, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>The text ready to go between single quotes in SQL: each quote doubled, null as "".</summary>
-        private string prt_ObterAspaSimples(string str_valor) {
-            return (str_valor ?? "").Replace("'", "''");
-        }
-
-        /// <summary>
-        /// The name of the connection this class opens by itself: the program's default connection
-        /// entry when the config has one, otherwise "" (no connection of its own).
-        /// </summary>
-        private string get_str_connNome() {
-            return System.Configuration.ConfigurationManager.ConnectionStrings[DataBase.NomeConexaoPadrao]!=null
-                ? DataBase.NomeConexaoPadrao : "";
-        }
+        private string str_getString(object obj_valor) { return ConversaoSql.Texto(obj_valor); }
+        private int int_getInt(object obj_valor) { return ConversaoSql.Inteiro(obj_valor); }
+        private string prt_ObterAspaSimples(string str_valor) { return ConversaoSql.AspaSimples(str_valor); }
+        private string get_str_connNome() { return ConversaoSql.NomeConexao(); }
         #endregion
     }
 }
