@@ -113,15 +113,59 @@ namespace BELLERIA.Framework
 
         public Global()
         {
+            bln_parametro_vazia = false;
         }
         
+        /// <summary>
+        /// Sends the program's web requests through the proxy server of bln_proxy, str_proxy_server
+        /// and int_proxy_port, when one is set.
+        /// </summary>
         public void Proxy()
         {
+            if (bln_proxy && str_proxy_server.Trim() != "")
+                WebRequest.DefaultWebProxy = new WebProxy(str_proxy_server.Trim(), int_proxy_port);
         }
 
+        /// <summary>
+        /// Loads the company (AGENCIA) and the station's parameters into the static fields. False
+        /// when there is no company or the database fails (its text in _str_erro); with the company
+        /// found but no parameters, true and bln_parametro_vazia set.
+        /// </summary>
         public bool Detalhe()
         {
-            return true;
+            try
+            {
+                Agencia agencia = new Agencia(GetInstance());
+                agencia._str_age_nom_fan = "";
+                if (!agencia.Detalhe())
+                    return false;
+                int_age_cod = agencia._int_age_cod;
+                str_age_nom_fan = agencia._str_age_nom_fan;
+                str_age_sig = agencia._str_age_sig;
+                str_age_ema = agencia._str_age_ema;
+                str_age_cnpj = agencia._str_age_cnpj;
+                int_mes_reg_cod = agencia._int_mes_reg_cod;
+                dat_age_dat_atu = agencia._dat_age_dat_atu;
+
+                Parametro parametro = new Parametro(GetInstance());
+                bln_parametro_vazia = !parametro.Detalhe();
+                if (!bln_parametro_vazia)
+                {
+                    str_age_tip_cod = parametro._str_par_tip;
+                    dat_par_dat_ult_sin = parametro._dat_par_dat_ult_sin;
+                    dat_par_dat = parametro._dat_par_dat;
+                    dec_par_arg_val = parametro._dec_par_arg_val;
+                    sht_par_arg_pct = parametro._sht_par_arg_pct;
+                    str_par_upd_ver_mdb = parametro._str_par_upd_ver_mdb;
+                    byt_par_exp_log = parametro._byt_ParExpLog;
+                    bln_par_nfe_hom = parametro._bln_ParNfeHom;
+                }
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
         }
 
         /// <summary>
@@ -1027,7 +1071,7 @@ namespace BELLERIA.Framework
             bln_usu_estabelecimento_restrito = !new UsuarioEstabelecimento().RestricaoUsuario(sht_usu_cod);
 
             DataTable dtb_permissao = null;
-            dataBase.SelectByCommand("SELECT * FROM UsuarioSysObjetoTipo WHERE AgeCod = @age_cod AND UsuCod = @usu_cod", ref dtb_permissao,
+            dataBase.SelectByCommand("SELECT u.*, s.SysObjNom FROM UsuarioSysObjetoTipo u LEFT JOIN SysObjetoTipo s ON s.SysObjTipCod = u.SysObjTipCod WHERE u.AgeCod = @age_cod AND u.UsuCod = @usu_cod", ref dtb_permissao,
                 SQLServer.DB.IsDBNullInt32N(dtr_usuario["AgeCod"]) ?? 0, sht_usu_cod);
             dtb_usuario_sys_objeto_tipo = dtb_permissao;
 

@@ -17,19 +17,35 @@ namespace BELLERIA.Framework {
 
         #region [Inicialização]
 
-        public Log() {
+        public Log() : this(Global.GetInstance()) {
         }
 
         /// <summary>
-        /// The transaction interface is dropped, so Incluir and Pesquisar cannot join the caller's
-        /// transaction through this constructor.
+        /// Pass the caller's database layer here so the log row joins that caller's transaction.
         /// </summary>
         public Log(IDataBase itf_data_base_transacao) {
+            itf_data_base = itf_data_base_transacao;
         }
 
         #endregion
 
+        /// <summary>
+        /// Writes the log row under the company's next log code; a failure is kept in _str_error.
+        /// </summary>
         public void Incluir() {
+            _str_sql = "INSERT INTO Log (AgeCod, LogCod, LogOpe, LogDes, LogUsu, LogDat, LogTab, LogPCNom, LogCamCha, LogCamChaExi) " +
+                "SELECT @AgeCod, COALESCE(MAX(LogCod), 0) + 1, @LogOpe, @LogDes, @LogUsu, @LogDat, @LogTab, @LogPCNom, @LogCamCha, @LogCamChaExi FROM Log WHERE AgeCod = @AgeCod";
+            itf_data_base.ExecuteNonQuery(_str_sql,
+                itf_data_base.CreateParameter("AgeCod", _int_AgeCod),
+                itf_data_base.CreateParameter("LogOpe", _chr_LogOpe.ToString()),
+                itf_data_base.CreateParameter("LogDes", _str_LogDes),
+                itf_data_base.CreateParameter("LogUsu", _str_LogUsu),
+                itf_data_base.CreateParameter("LogDat", _dat_LogDat),
+                itf_data_base.CreateParameter("LogTab", _str_LogTab),
+                itf_data_base.CreateParameter("LogPCNom", _str_LogPCNom),
+                itf_data_base.CreateParameter("LogCamCha", _str_LogCamCha),
+                itf_data_base.CreateParameter("LogCamChaExi", _str_LogCamChaExi));
+            _str_itfErr = itf_data_base.Error;
         }
 
         /// <summary>

@@ -36,6 +36,37 @@ namespace BELLERIA.Tests.Janela
             return codigo;
         }
 
+        /// <summary>
+        /// What Main does behind its checks, in its order: the company and its parameters
+        /// (Global.Detalhe, over the company row made here), then the login of a new user who may open
+        /// the vehicle bank; gives the login.
+        /// </summary>
+        public static string Entrar()
+        {
+            NovaEmpresa();
+            Assert.True(new Global().Detalhe());
+            string login = NovoLogin();
+            short codigo = NovoUsuario(login, "x");
+            using (var banco = new DataBase())  // the vehicle bank (frm_banco_veiculo_veiculo), a screen that asks its permission
+                banco.ExecuteNonQuery("INSERT INTO UsuarioSysObjetoTipo (AgeCod, UsuCod, SysObjTipCod, PerMan) VALUES (1, @cod, 1, 1)", banco.CreateParameter("cod", codigo));
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            return login;
+        }
+
+        /// <summary>The database's only company, code 1, and the station's parameters.</summary>
+        public static void NovaEmpresa()
+        {
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("DELETE FROM AGENCIA");
+                banco.ExecuteNonQuery("DELETE FROM parametro");
+                banco.ExecuteNonQuery("INSERT INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN, AGE_SIG, AGE_EMA, AGE_CNPJ, MES_REG_COD, AGE_DAT_ATU) VALUES (1, 'Bélleria Veículos Ltda', 'Bélleria Veículos', 'BEL', 'loja@localhost', '11222333000181', 3, @dat)",
+                    banco.CreateParameter("dat", new DateTime(2026, 12, 1)));
+                banco.ExecuteNonQuery("INSERT INTO parametro (par_cod, par_tip, par_dat_ult_sin, par_arg_val, par_arg_pct, par_dat, par_dat_atu, par_dat_alt, par_dat_bac, ParExpLog) VALUES (1, 'R', @dat, 1500, 2, @dat, @dat, @dat, @dat, 30)",
+                    banco.CreateParameter("dat", new DateTime(2026, 12, 10)));
+            }
+        }
+
         public static string NovoLogin()
         {
             return "u" + Guid.NewGuid().ToString("N").Substring(0, 10);

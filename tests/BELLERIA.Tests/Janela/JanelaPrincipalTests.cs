@@ -63,9 +63,7 @@ namespace BELLERIA.Tests.Janela
         [Fact]
         public void Main_windows_open_every_menu_entry_and_follow_the_module_flags()
         {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Apoio.Entrar();
             Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = true;
             var erros = new List<Exception>();
             ThreadExceptionEventHandler anotar = (sender, e) => erros.Add(e.Exception);
