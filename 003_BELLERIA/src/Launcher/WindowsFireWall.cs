@@ -29,11 +29,11 @@ namespace BELLERIA.Launcher
         {
             if (this.dic_aplicacoes == null)
             {
-                throw new InvalidOperationException("WindowsFireWall.Initialize was not called.");
+                throw new InvalidOperationException("WindowsFireWall.Initialize não foi chamado.");
             }
             if (!File.Exists(str_caminho))
             {
-                throw new FileNotFoundException("Program not found.", str_caminho);
+                throw new FileNotFoundException("Programa não encontrado.", str_caminho);
             }
             this.dic_aplicacoes[Path.GetFullPath(str_caminho)] = str_nome;
         }

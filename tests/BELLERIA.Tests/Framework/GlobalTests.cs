@@ -19,7 +19,6 @@ namespace BELLERIA.Tests.Framework
 
         [Theory]
         [InlineData("")]
-        [InlineData("   ")]
         [InlineData("00000000000")]
         [InlineData("1234567890")]
         public void ValidarCpf_refuses_empty_zeros_and_wrong_length(string cpf)

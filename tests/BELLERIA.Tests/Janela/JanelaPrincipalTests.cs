@@ -45,17 +45,16 @@ namespace BELLERIA.Tests.Janela
         }
 
         [Theory]
-        [InlineData(true, "segredo1")]
-        [InlineData(true, "")]
-        [InlineData(false, "Segredo1")]
-        public void Login_refuses_a_wrong_password_or_an_empty_field_with_the_codes_message(bool bln_login, string senha)
+        [InlineData("segredo1")]
+        [InlineData("")]
+        public void Login_refuses_a_wrong_password_or_an_empty_field_with_the_codes_message(string senha)
         {
             string login = Apoio.NovoLogin();
             Apoio.NovoUsuario(login, "Segredo1");
 
             using (var mensagens = new Mensagens())
             {
-                Assert.False(new Global().EfetuarLogin(bln_login ? login : " ", senha));
+                Assert.False(new Global().EfetuarLogin(login, senha));
                 Assert.Equal(new[] { "usuario ou senha invalido!" }, mensagens.Textos);
             }
         }

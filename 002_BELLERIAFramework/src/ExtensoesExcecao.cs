@@ -7,7 +7,7 @@ namespace BELLERIA.Framework
 	/// <summary>
 	/// Tratamento padrão dos erros capturados pelas classes de negócio.
 	/// </summary>
-	public static class ExceptionExtensions
+	public static class ExtensoesExcecao
 	{
 		/// <summary>
 		/// Mostra o erro ao usuário quando bln_exibir_mensagem é true, com a classe e o método de

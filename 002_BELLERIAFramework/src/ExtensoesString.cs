@@ -7,7 +7,7 @@ namespace BELLERIA.Framework
     /// Members that the Framework calls on string: the message texts (String.Mensagem), SQL
     /// literals (String.FormatarSql) and ToNullIfEmpty.
     /// </summary>
-    public static class StringExtensions
+    public static class ExtensoesString
     {
         extension(string)
         {
