@@ -77,7 +77,7 @@ namespace BELLERIA.Framework
             try
             {
 
-                if (_int_AgeCod == 0)
+                if (_int_AgeCod != 0)
                 {
                     _protocolo._protocolo.age_cod = _int_AgeCod;
                 }

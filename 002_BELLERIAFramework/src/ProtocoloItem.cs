@@ -39,7 +39,20 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Constructor.
         /// </summary>
-        public ProtocoloItem() { }
+        public ProtocoloItem()
+        {
+            // The item's row, with the columns of protocolo_item.
+            this._str_erro = "";
+            this._dtb_data = new DataTable("protocolo_item");
+            this._dtb_data.Columns.Add("age_cod", typeof(int));
+            this._dtb_data.Columns.Add("pro_cod", typeof(short));
+            this._dtb_data.Columns.Add("pro_ite_cod", typeof(short));
+            this._dtb_data.Columns.Add("pro_ite_des", typeof(string));
+            this._dtb_data.Columns.Add("vei_cod", typeof(int));
+            this._dtb_data.Columns.Add("pro_ite_ret", typeof(bool));
+            this._dtb_data.Columns.Add("pro_ite_ret_dat", typeof(DateTime));
+            this._dtr_data = this._dtb_data.NewRow();
+        }
 
         /// <summary>
         /// Constructor
@@ -87,7 +100,17 @@ namespace BELLERIA.Framework
         /// Código do protocolo
         /// </param>
         /// <returns>Datatable com os itens do protocolo</returns>
-        public DataTable Pesquisar(short sht_ProCod) { return null; }
+        public DataTable Pesquisar(short sht_ProCod)
+        {
+            this._str_sql_transacao = "SELECT pro_ite_cod, pro_ite_des, vei_cod, pro_ite_ret, pro_ite_ret_dat FROM protocolo_item WHERE pro_cod = ? ORDER BY pro_ite_cod";
+            // The transaction's database when one was given, else a connection of its own.
+            if (this._itf_data_base_transacao != null)
+                this._itf_data_base_transacao.SelectByCommand(this._str_sql_transacao, ref this._dtb_data, sht_ProCod);
+            else
+                using (DataBase db = new DataBase())
+                    db.SelectByCommand(this._str_sql_transacao, ref this._dtb_data, sht_ProCod);
+            return this._dtb_data;
+        }
 
         /// <summary>
         /// Exclui

@@ -37,7 +37,19 @@ namespace BELLERIA.Framework
         public DataTable Pesquisar() { return null; }
         public DataTable PesquisarSysObjetoTipo(bool bln_primeira_utilizacao) { return null; }
         public void Salvar(DataTable dtb_usuario_sys_objeto_tipo) { }
-        public DataTable RptUsuarioAcesso(Int16 sht_cd_usuario) { return null; }
+        /// <summary>
+        /// What the user may open in the company: each system object of its permissions (SysObjNom),
+        /// whether maintenance is allowed (PerMan), with the user's login and name.
+        /// </summary>
+        public DataTable RptUsuarioAcesso(Int16 sht_cd_usuario)
+        {
+            DataTable dtb_acesso = null;
+            using (DataBase db = new DataBase())
+                db.SelectByCommand("SELECT s.SysObjNom, u.PerMan, us.UsuLog, us.Nome FROM UsuarioSysObjetoTipo u " +
+                    "INNER JOIN SysObjetoTipo s ON s.SysObjTipCod = u.SysObjTipCod INNER JOIN Usuario us ON us.UsuCod = u.UsuCod " +
+                    "WHERE u.AgeCod = ? AND u.UsuCod = ? ORDER BY s.SysObjNom", ref dtb_acesso, Global.int_age_cod, sht_cd_usuario);
+            return dtb_acesso;
+        }
 
         /// <summary>
         /// Setters discard the value and getters return a fixed constant, so a value written is

@@ -57,9 +57,13 @@ namespace BELLERIA.Desktop
         private DevExpress.XtraEditors.DateEdit dte_matriculas_fim;
         private string str_caption;
         #endregion
+        // The negotiations of the two lists: the open ones (processes being opened) and the concluded ones.
+        private const string FiltroAbertura = "NegDatCon IS NULL AND NegDatCan IS NULL";
+        private const string FiltroEncerramento = "NegDatCon IS NOT NULL";
         public frm_home()
         {
-
+            InitializeComponent();
+            this.AtualizarContadores();
         }
         protected override void Dispose(bool disposing)
         {
@@ -352,6 +356,7 @@ namespace BELLERIA.Desktop
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.frm_home_Activated);
+            this.Load += new System.EventHandler(this.frm_home_Load);
             this.pnl_pesquisa.ResumeLayout(false);
             this.pnl_pesquisa.PerformLayout();
             this.pnl_matriculas.ResumeLayout(false);
@@ -363,6 +368,17 @@ namespace BELLERIA.Desktop
 
         private void AtualizarContadores()
         {
+            // The company's negotiations: the open ones in the search list, the concluded ones in the
+            // second list, each count beside its link.
+            this.Negociacoes._int_AgeCod = Global.int_age_cod;
+            DataTable dtb_negociacoes = this.Negociacoes.Pesquisar("", "");
+            DataView dvw_abertura = new DataView(dtb_negociacoes, FiltroAbertura, "NegCod", DataViewRowState.CurrentRows);
+            DataView dvw_encerramento = new DataView(dtb_negociacoes, FiltroEncerramento, "NegCod", DataViewRowState.CurrentRows);
+            this.gdt_pesquisa.DataSource = dvw_abertura;
+            this.gdt_pesquisa_matriculas.DataSource = dvw_encerramento;
+            this.lb_abertura.Text = dvw_abertura.Count.ToString();
+            this.lb_matriculas.Text = dvw_encerramento.Count.ToString();
+            this.VerificarMonitoramento(dvw_abertura.Count, dvw_encerramento.Count);
         }
 
         private void LimparContadores()
@@ -371,6 +387,10 @@ namespace BELLERIA.Desktop
 
         private void ExibirProgresso(bool exibir)
         {
+            // The "Atualizando ..." labels of the panel, the processes and the list.
+            this.lbAtualizando.Visible = exibir;
+            this.lb_abertura_atualizando.Visible = exibir;
+            this.lb_matriculas_atualizando.Visible = exibir;
         }
         private void VerificarMonitoramento(int quantidade, int quantidade_atualizando)
         {
@@ -525,14 +545,23 @@ namespace BELLERIA.Desktop
 
         private void lnk_webdata_estudante_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            // The WebData of the salesperson of the negotiation selected in the search list.
+            frm_base_padrao frm_p = new frm_base_padrao();
+            frm_p.AbrirFormulario(new frm_webdata(Convert.ToInt32(this.gdt_pesquisa.GetValue("VenCod"))));
         }
 
         private void txt_busca_TextChanged(object sender, System.EventArgs e)
         {
+            // Both lists keep the negotiations whose code or salesperson holds the text typed.
+            string str_busca = System.Text.RegularExpressions.Regex.Replace(this.txt_busca.Text.Trim().Replace("'", "''"), @"[\[\]\*%]", "[$0]");
+            string str_filtro = str_busca == "" ? "" : " AND (Convert(NegCod, 'System.String') LIKE '%" + str_busca + "%' OR VenApe LIKE '%" + str_busca + "%')";
+            ((DataView)this.gdt_pesquisa.DataSource).RowFilter = FiltroAbertura + str_filtro;
+            ((DataView)this.gdt_pesquisa_matriculas.DataSource).RowFilter = FiltroEncerramento + str_filtro;
         }
 
         private void lnk_webdata_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            this.AbrirWebData(sender, e);
         }
 
         private void lnk_matriculas_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -541,10 +570,26 @@ namespace BELLERIA.Desktop
 
         private void lnk_abertura_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            this.AbrirProcessos(this.lnk_abertura.Text, (DataView)this.gdt_pesquisa.DataSource);
         }
 
         private void lnk_encerramento_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
+            this.AbrirProcessos(this.lnk_encerramento.Text, (DataView)this.gdt_pesquisa_matriculas.DataSource);
+        }
+
+        /// <summary>
+        /// The negotiations of a list in a window of their own, beside this one; gdt_turmas keeps it
+        /// in its Tag for RecarregarTurmas.
+        /// </summary>
+        private void AbrirProcessos(string str_titulo, DataView dvw_processos)
+        {
+            BELLERIA.Core.frm_matrix_new frm_processos = new BELLERIA.Core.frm_matrix_new(dvw_processos.ToTable());
+            frm_processos.Text = str_titulo;
+            frm_processos.MdiParent = this.MdiParent;
+            frm_processos.LoadData();
+            this.gdt_turmas.Tag = frm_processos;
+            frm_processos.Show();
         }
 
         private void lnk_aluno_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

@@ -193,12 +193,15 @@ namespace BELLERIA.Desktop
                         return ComDados(new rpt_vistoria_peca(dtb), dtb); }),
                     this.Relatorio("Procuração", RelatorioProcuracao),
                     this.Relatorio("Protocolo de documentos", () => {
-                        Protocolo protocolo = new Protocolo();
+                        Protocolo protocolo = UltimoProtocolo();
                         DataTable dtb = Linhas(new ProtocoloItem().Pesquisar(protocolo._sht_ProCod));
                         return ComDados(new rpt_protocolo_recibo(protocolo, dtb), dtb); }) }),
                 new RichMenuItem("Usuários", new RichMenuItem[] {
-                    this.Relatorio("Acessos do usuário", () => ComDados(new rpt_usuario_acesso(),
-                        Linhas(new UsuarioSysObjetoTipo().RptUsuarioAcesso(Global.sht_usu_cod)))) })
+                    this.Relatorio("Acessos do usuário", () => {
+                        DataTable dtb = Linhas(new UsuarioSysObjetoTipo().RptUsuarioAcesso(Global.sht_usu_cod));
+                        rpt_usuario_acesso rpt = new rpt_usuario_acesso();
+                        rpt.DataBinding(dtb);
+                        return ComDados(rpt, dtb); }) })
             };
         }
 
@@ -310,6 +313,22 @@ namespace BELLERIA.Desktop
             vistoria._int_AgeCod = Global.int_age_cod;
             vistoria._int_VisCod = dtb.Rows.Cast<DataRow>().Max(dtr => Convert.ToInt32(dtr["vis_cod"]));
             return vistoria;
+        }
+
+        /// <summary>The last protocol (the highest code) of the protocols' list.</summary>
+        private static Protocolo UltimoProtocolo()
+        {
+            Protocolo protocolo = new Protocolo();
+            DataTable dtb = protocolo.Pesquisar(null, null, null, null, null, null, null, null, null).Tables[0];
+            if (dtb.Rows.Count == 0)
+                throw new SemRegistros();
+            DataRow dtr = dtb.Rows[0];
+            protocolo._int_AgeCod = Convert.ToInt32(dtr["age_cod"]);
+            protocolo._sht_ProCod = Convert.ToInt16(dtr["pro_cod"]);
+            protocolo._str_ProAss = Convert.ToString(dtr["pro_ass"]);
+            protocolo._dat_ProEmiDat = Convert.ToDateTime(dtr["pro_emi_dat"]);
+            protocolo._str_ProRecNom = Convert.ToString(dtr["pro_rec_nom"]);
+            return protocolo;
         }
 
         /// <summary>The power of attorney of the company's first model (ProcuracaoParametro).</summary>

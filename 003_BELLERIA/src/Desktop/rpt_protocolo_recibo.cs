@@ -13,12 +13,23 @@ namespace BELLERIA.Desktop
             InitializeComponent();
         }
 
+        private Protocolo _cls_protocolo;
+
         /// <summary>
-        /// The protocol and items table are not used here; only the designer layout is built.
+        /// The protocol's receipt: its number, date, subject and receiver in the group header, and
+        /// below the items' caption the rpt_impresso subreport, one line per item of dtb_itens.
         /// </summary>
         public rpt_protocolo_recibo(Protocolo cls_protocolo, DataTable dtb_itens)
         {
             InitializeComponent();
+            this._cls_protocolo = cls_protocolo;
+            this.PreencheProtocolo();
+
+            rpt_impresso rpt_itens = (rpt_impresso)this.sub_itens.ReportSource;
+            rpt_itens.DataSource = dtb_itens;
+            this.DataBindingControl(rpt_itens.Detail.Controls, dtb_itens, 0);
+            this.sub_itens.LocationFloat = new DevExpress.Utils.PointFloat(0F, this.lbl_txt_itens_protocolados.TopF + this.lbl_txt_itens_protocolados.HeightF);
+            this.GroupHeader1.Controls.Add(this.sub_itens);
         }
 
         /// <summary>
@@ -36,6 +47,12 @@ namespace BELLERIA.Desktop
 
         private void PreencheProtocolo()
         {
+            this.lbl_protocolo_numero.Text = "Protocolo Nº " + this._cls_protocolo._sht_ProCod;
+            this.lbl_numero.Text = this._cls_protocolo._sht_ProCod.ToString();
+            this.lbl_data.Text = this._cls_protocolo._dat_ProEmiDat.ToString("dd/MM/yyyy");
+            this.lbl_ticket.Text = this._cls_protocolo._str_ProAss;
+            this.lbl_cliente_item.Text = this._cls_protocolo._str_ProRecNom;
+            this.lbl_recebedor.Text = this._cls_protocolo._str_ProRecNom;
         }
 
         #region "DataBinding"
@@ -58,6 +75,15 @@ namespace BELLERIA.Desktop
 
         public void DataBindingControl(XRControlCollection xr_control, DataTable dtb_binding, int int_coluna)
         {
+            // Each label takes the next column of the table, in order, while there are columns.
+            foreach (XRControl xr_item in xr_control)
+            {
+                if (xr_item is XRLabel && int_coluna < dtb_binding.Columns.Count)
+                {
+                    xr_item.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
+                    int_coluna++;
+                }
+            }
         }
         #endregion
     }

@@ -381,6 +381,8 @@ namespace BELLERIA.Desktop
             // GroupHeader
             // 
             this.GroupHeader.Dpi = 254F;
+            this.GroupHeader.Controls.Add(this.pnlCabecalho);
+            this.GroupHeader.HeightF = 472.82F;
             this.GroupHeader.Name = "GroupHeader";
             this.GroupHeader.RepeatEveryPage = true;
             // 
@@ -431,6 +433,8 @@ namespace BELLERIA.Desktop
             // PageFooter
             // 
             this.PageFooter.Dpi = 254F;
+            this.PageFooter.Controls.Add(this.xrPageInfo);
+            this.PageFooter.Controls.Add(this.lblUsuarios);
             this.PageFooter.HeightF = 40.63643F;
             this.PageFooter.Name = "PageFooter";
             this.PageFooter.Style = this.PageStyle;
@@ -444,6 +448,7 @@ namespace BELLERIA.Desktop
             // Detail
             // 
             this.Detail.Dpi = 254F;
+            this.Detail.Controls.Add(this.pnlDetalhe);
             this.Detail.HeightF = 130F;
             this.Detail.Name = "Detail";
             // 

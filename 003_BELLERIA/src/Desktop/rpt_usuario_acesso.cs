@@ -29,12 +29,27 @@ namespace BELLERIA.Desktop
         {
         }
 
+        /// <summary>The user's login and name in the header; each row's object and permission in the detail table.</summary>
         public void DataBinding(DataTable dtb_binding)
         {
+            this.lblNomeLogin.DataBindings.Add("Text", dtb_binding, "UsuLog");
+            this.lblNomeUsuario.DataBindings.Add("Text", dtb_binding, "Nome");
+            DataBindingControl(dtb_binding, this.pnlDetalhe.Controls, 0);
         }
 
         public void DataBindingControl(DataTable dtb_binding, XRControlCollection xr_control, int int_coluna)
         {
+            // Tables and rows are walked down to their cells; each cell takes the next column.
+            foreach (XRControl item in xr_control)
+            {
+                if (item is XRTable) DataBindingControl(dtb_binding, ((XRTable)item).Rows, int_coluna);
+                else if (item is XRTableRow) DataBindingControl(dtb_binding, ((XRTableRow)item).Cells, int_coluna);
+                else if (item is XRTableCell && int_coluna < dtb_binding.Columns.Count)
+                {
+                    item.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
+                    int_coluna++;
+                }
+            }
         }
     }
 }

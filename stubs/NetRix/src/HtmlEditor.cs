@@ -1,8 +1,10 @@
 // Stand-in for the NetRix HTML editor (Comzept.Genesis.NetRix.HtmlEditor): no HTML engine. The control is a
 // multi-line text box that keeps the HTML it is given as its Text; the formatting commands put the matching
-// tags around the selected text, and the clipboard and undo commands are the text box's own.
+// tags around the selected text, and the clipboard and undo commands are the text box's own. The print
+// commands print its text (without the tags) through the WinForms print classes.
 using System;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -143,10 +145,51 @@ namespace Comzept.Genesis.NetRix
         /// <summary>The editor already shows the HTML source.</summary>
         public void ShowSourceEditor() { this.Focus(); }
 
-        /// <summary>There is no printer here; the print commands do nothing.</summary>
-        public void PrintPage() { }
-        public void PrintPreview() { }
-        public void PrintSetup() { }
+        /// <summary>The page settings that PrintSetup chose (null: the printer's own).</summary>
+        private PageSettings paginaConfigurada;
+
+        /// <summary>Prints the HTML (its text, without the tags, as there is no HTML engine) on the default printer.</summary>
+        public void PrintPage()
+        {
+            using (PrintDocument documento = this.Documento())
+                documento.Print();
+        }
+
+        /// <summary>Shows the printed pages of the HTML in the print preview dialog.</summary>
+        public void PrintPreview()
+        {
+            using (PrintDocument documento = this.Documento())
+            using (PrintPreviewDialog dialogo = new PrintPreviewDialog { Document = documento })
+                dialogo.ShowDialog(this);
+        }
+
+        /// <summary>The page setup dialog; the settings chosen are kept for the next prints.</summary>
+        public void PrintSetup()
+        {
+            using (PageSetupDialog dialogo = new PageSetupDialog { PageSettings = this.paginaConfigurada ?? new PageSettings() })
+                if (dialogo.ShowDialog(this) == DialogResult.OK)
+                    this.paginaConfigurada = dialogo.PageSettings;
+        }
+
+        /// <summary>The document of the HTML's text: a line per line or block of the HTML, as many pages as it takes.</summary>
+        private PrintDocument Documento()
+        {
+            string texto = Regex.Replace(this.Text, @"<br\s*/?>|</(p|div|tr|li|h\d|table)>", "\n", RegexOptions.IgnoreCase);
+            string[] linhas = System.Net.WebUtility.HtmlDecode(Regex.Replace(texto, "<[^>]+>", "")).Replace("\r", "").Split('\n');
+            int proxima = 0;
+            PrintDocument documento = new PrintDocument { DocumentName = "HTML" };
+            if (this.paginaConfigurada != null)
+                documento.DefaultPageSettings = this.paginaConfigurada;
+            documento.BeginPrint += (sender, e) => proxima = 0;
+            documento.PrintPage += (sender, e) =>
+            {
+                float altura = this.Font.GetHeight(e.Graphics), y = e.MarginBounds.Top;
+                for (; proxima < linhas.Length && y + altura <= e.MarginBounds.Bottom; proxima++, y += altura)
+                    e.Graphics.DrawString(linhas[proxima], this.Font, Brushes.Black, e.MarginBounds.Left, y);
+                e.HasMorePages = proxima < linhas.Length;
+            };
+            return documento;
+        }
     }
 
     /// <summary>The dialog that asks for a table's rows, columns and layout.</summary>

@@ -1,0 +1,4 @@
+CREATE TABLE operador (
+    ope_cod INT NOT NULL PRIMARY KEY,
+    col_cod INT
+);

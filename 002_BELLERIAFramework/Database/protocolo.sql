@@ -1,0 +1,22 @@
+CREATE TABLE protocolo (
+    age_cod      INT NOT NULL,
+    pro_cod      SMALLINT NOT NULL,
+    pro_tip      CHAR(1),
+    pro_sta_cod  TINYINT,
+    pro_ass      VARCHAR(100),
+    pro_emi_dat  DATETIME,
+    pro_pra_ent  DATETIME,
+    pest_tip_cod TINYINT,
+    pes_cod      INT,
+    pro_con      VARCHAR(60),
+    pro_det      VARCHAR(1000),
+    pro_obs      VARCHAR(1000),
+    pro_rec_dat  DATETIME,
+    pro_rec_nom  VARCHAR(60),
+    pro_aut_nom  VARCHAR(60),
+    pro_rev_usu  VARCHAR(20),
+    pro_dat_atu  DATETIME,
+    pro_veiprorec INT,
+    pro_veiprocod INT,
+    PRIMARY KEY (age_cod, pro_cod)
+);
