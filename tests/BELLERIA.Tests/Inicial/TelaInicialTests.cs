@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Interface.WindowsForms;
+using BELLERIA.Tests.Janela;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Inicial
+{
+    /// <summary>
+    /// Behind the licence checks: the home screen's lists of negotiations, its search and its
+    /// links; the protocol receipt and the user's accesses from the Relatórios menu.
+    /// </summary>
+    public class TelaInicialTests : IDisposable
+    {
+        private static int proximaNegociacao = 800000;
+
+        public void Dispose()
+        {
+            Apoio.FecharJanelas();
+        }
+
+        [Fact]
+        public void Tela_inicial_lista_as_negociacoes_a_busca_as_reduz_e_os_links_abrem_suas_janelas()
+        {
+            string vendedor = NovaNegociacoes(2, 1);
+            frm_principal_mdi janela = Entrar(out _);
+
+            frm_home home = (frm_home)Abrir(janela, "Janela", "Tela inicial");
+            var abertas = Controle<JanusGridPadrao>(home, "gdt_pesquisa");
+            var encerradas = Controle<JanusGridPadrao>(home, "gdt_pesquisa_matriculas");
+            int total = abertas.RowCount;
+            Assert.True(total >= 2 && encerradas.RowCount >= 1);
+
+            Controle<TextBox>(home, "txt_busca").Text = vendedor;
+            Assert.Equal(2, abertas.RowCount);
+            Assert.Equal(1, encerradas.RowCount);
+            Assert.All(abertas.GetRows(), linha => Assert.Equal(vendedor, linha.Cells["VenApe"].Value));
+
+            Form[] filhos = janela.MdiChildren;
+            Clicar(home, "lnk_abertura");
+            Form processos = Assert.Single(janela.MdiChildren.Except(filhos));
+            Assert.Equal("Abertura de Processos", processos.Text);
+            Assert.Equal(2, ((DataTable)((BELLERIA.Core.frm_matrix_new)processos).GridMestre.DataSource).Rows.Count);
+
+            Clicar(home, "lnk_webdata");
+            Form webdata = Application.OpenForms.OfType<BELLERIA.Infra.frm_base_padrao>().Last();
+            Assert.True(webdata.Visible);
+            Assert.Equal("WebData", webdata.Text);
+        }
+
+        [Fact]
+        public void Busca_sem_resultado_esvazia_as_listas_e_apagada_as_restaura()
+        {
+            NovaNegociacoes(1, 1);
+            Entrar(out _);
+            frm_home home = new frm_home();
+            var abertas = Controle<JanusGridPadrao>(home, "gdt_pesquisa");
+            int total = abertas.RowCount;
+            TextBox busca = Controle<TextBox>(home, "txt_busca");
+
+            busca.Text = "nada ['%*";
+            Assert.Equal(0, abertas.RowCount);
+            Assert.Equal(0, Controle<JanusGridPadrao>(home, "gdt_pesquisa_matriculas").RowCount);
+            busca.Text = "";
+            Assert.Equal(total, abertas.RowCount);
+        }
+
+        [Fact]
+        public void Protocolo_de_documentos_do_menu_imprime_os_itens_do_ultimo_protocolo()
+        {
+            frm_principal_mdi janela = Entrar(out _);
+            string assunto = "Documentos " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var protocolo = new Protocolo { _int_AgeCod = 1, _sht_ProCod = short.MaxValue, _chr_ProTip = 'E', _str_ProAss = assunto,
+                _dat_ProEmiDat = new DateTime(2026, 3, 5), _str_ProRecNom = "Maria Recebedora", _dat_ProDatAtu = DateTime.Now };
+            protocolo.Incluir();
+            using (var banco = new DataBase())
+            {
+                Assert.Equal(1, Convert.ToInt32(((IDataBase)banco).ExecScalar("SELECT age_cod FROM protocolo WHERE pro_ass = @p0", assunto)));
+                foreach (var (codigo, descricao) in new[] { (1, "CRV original"), (2, "Manual do proprietário") })
+                    banco.ExecuteNonQuery("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (1, @pro, @ite, @des, 0)",
+                        banco.CreateParameter("pro", short.MaxValue), banco.CreateParameter("ite", codigo), banco.CreateParameter("des", descricao));
+            }
+
+            string texto = Relatorio(janela, "Veículos", "Protocolo de documentos");
+
+            Assert.Contains(assunto, texto);
+            Assert.Contains("Maria Recebedora", texto);
+            Assert.Contains("05/03/2026", texto);
+            Assert.Contains("1  CRV original", texto);
+            Assert.Contains("2  Manual do proprietário", texto);
+        }
+
+        [Fact]
+        public void Acessos_do_usuario_do_menu_lista_o_que_ele_pode_abrir()
+        {
+            frm_principal_mdi janela = Entrar(out short usuario);
+            string login = Global.str_usu_log;
+            short objeto = (short)(900 + usuario);
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO SysObjetoTipo (SysObjTipCod, SysObjNom) VALUES (@cod, @nom)", banco.CreateParameter("cod", objeto), banco.CreateParameter("nom", "frm_tela_" + login));
+                banco.ExecuteNonQuery("INSERT INTO UsuarioSysObjetoTipo (AgeCod, UsuCod, SysObjTipCod, PerMan) VALUES (1, @usu, @cod, 1)", banco.CreateParameter("usu", usuario), banco.CreateParameter("cod", objeto));
+            }
+            string texto = Relatorio(janela, "Usuários", "Acessos do usuário");
+
+            Assert.Contains(login, texto);
+            Assert.Contains("Usuário " + login, texto);
+            Assert.Contains("frm_tela_" + login + "  True", texto);
+            Assert.Empty(new UsuarioSysObjetoTipo().RptUsuarioAcesso(short.MaxValue).Rows);
+        }
+
+        /// <summary>A salesperson of its own, with that many open and concluded negotiations; gives its name.</summary>
+        private static string NovaNegociacoes(int abertas, int encerradas)
+        {
+            string vendedor = "V" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            int codigo = proximaNegociacao;
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @cod, @ape)", banco.CreateParameter("cod", codigo), banco.CreateParameter("ape", vendedor));
+                for (int i = 0; i < abertas + encerradas; i++)
+                    banco.ExecuteNonQuery("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod) VALUES (1, @neg, 1, 1, @abe, @con, 1, @ven)",
+                        banco.CreateParameter("neg", proximaNegociacao++), banco.CreateParameter("abe", DateTime.Today),
+                        banco.CreateParameter("con", i < abertas ? (object)DBNull.Value : DateTime.Today), banco.CreateParameter("ven", codigo));
+            }
+            return vendedor;
+        }
+
+        private static frm_principal_mdi Entrar(out short usuario)
+        {
+            string login = Apoio.NovoLogin();
+            usuario = Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            return janela;
+        }
+
+        private static MenuItem Entrada(Menu menu, params string[] caminho)
+        {
+            foreach (string texto in caminho)
+                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
+            return (MenuItem)menu;
+        }
+
+        private static Form Abrir(frm_principal_mdi janela, params string[] caminho)
+        {
+            Form[] filhos = janela.MdiChildren;
+            Entrada(janela.Menu, caminho).PerformClick();
+            Application.DoEvents();
+            return Assert.Single(janela.MdiChildren.Except(filhos));
+        }
+
+        /// <summary>Clicks a Relatórios entry and gives the text of the preview it opens.</summary>
+        private static string Relatorio(frm_principal_mdi janela, params string[] caminho)
+        {
+            Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
+            Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
+            Application.DoEvents();
+            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(abertas));
+            return previa.Controls.OfType<TextBox>().Single().Text;
+        }
+
+        private static T Controle<T>(Form form, string nome) where T : Control
+        {
+            return (T)form.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>Clicks a link label as the user would (its LinkClicked event).</summary>
+        private static void Clicar(Form form, string nome)
+        {
+            LinkLabel link = Controle<LinkLabel>(form, nome);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            Application.DoEvents();
+        }
+    }
+}
