@@ -22,6 +22,8 @@ namespace BELLERIA.Tests.Inicial
 
         public void Dispose()
         {
+            BELLERIA.Interface.Configuracao.debug = false;
+            BELLERIA.Interface.Configuracao.login = "";
             Apoio.FecharJanelas();
         }
 
@@ -52,6 +54,33 @@ namespace BELLERIA.Tests.Inicial
             Form webdata = Application.OpenForms.OfType<BELLERIA.Infra.frm_base_padrao>().Last();
             Assert.True(webdata.Visible);
             Assert.Equal("WebData", webdata.Text);
+        }
+
+        [Fact]
+        public void Em_depuracao_a_tela_inicial_pede_o_login_e_abre_o_menu()
+        {
+            frm_principal_mdi janela = Entrar(out short usuario);
+            string login = Global.str_usu_log;
+            BELLERIA.Interface.Configuracao.debug = true;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialogo = Application.OpenForms.OfType<BELLERIA.Intranet.FrmLogin>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null)
+                    return;
+                timer.Stop();
+                Controle<TextBox>(dialogo, "txt_login").Text = login;
+                Controle<TextBox>(dialogo, "txt_senha").Text = "x";
+                Controle<System.Windows.Forms.Button>(dialogo, "btn_ok").PerformClick();
+            };
+            timer.Start();
+
+            Abrir(janela, "Janela", "Tela inicial");
+            timer.Dispose();
+
+            Assert.Equal(login, BELLERIA.Interface.Configuracao.login);
+            Assert.Equal(usuario, BELLERIA.Interface.Configuracao.id_operador);
+            Assert.Contains(Application.OpenForms.OfType<frm_base_menu_new>(), menu => menu.Visible);
         }
 
         [Fact]
