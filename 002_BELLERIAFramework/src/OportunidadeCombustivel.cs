@@ -110,7 +110,22 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable Pesquisar()
         {   
-            return new DataTable();
+            if (itfDataBase == null)
+                itfDataBase = new Sql();
+
+            // Os registros da oportunidade informada nas propriedades
+            this.strCommandText = " SELECT AGE_Cod, OPO_Cod, COM_Sig " +
+                                  " FROM   TB_OPO_Oportunidade_Combustivel " +
+                                  " WHERE  AGE_Cod = :_int_AgeCod " +
+                                  " AND    OPO_Cod = :_sht_OpoCod " +
+                                  " ORDER  BY COM_Sig ";
+            itfDataBase.OpenDatabase();
+            this.itfDataBase.CommandText(this.strCommandText);
+            this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+            this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+            this.oDtrTabela = this.itfDataBase.SelectCommand();
+            this.itfDataBase.CloseDatabase();
+            return this.oDtrTabela;
         }
 
 
@@ -119,7 +134,30 @@ namespace BELLERIA.Framework
         #region Excluir Oportunidade Combustivel
         public bool Excluir()
         {
-            return true;
+            if (itfDataBase == null)
+                itfDataBase = new Sql();
+
+            try
+            {
+                // Exclui o registro informado nas propriedades
+                this.strCommandText = " DELETE FROM TB_OPO_Oportunidade_Combustivel " +
+                                      " WHERE  AGE_Cod = :_int_AgeCod " +
+                                      " AND    OPO_Cod = :_sht_OpoCod " +
+                                      " AND    COM_Sig = :_str_ComSig ";
+                itfDataBase.OpenDatabase();
+                this.itfDataBase.CommandText(this.strCommandText);
+                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+                this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+                this.itfDataBase.AddInParameter("@_str_ComSig", DbType.String, _str_ComSig);
+                this.itfDataBase.ExecNonQuery();
+                this.itfDataBase.CloseDatabase();
+                return true;
+            }
+            catch (Exception exc)
+            {
+                strErro = exc.Message;
+                return false;
+            }
         }
         #endregion
 

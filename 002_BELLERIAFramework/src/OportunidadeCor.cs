@@ -23,6 +23,7 @@ namespace BELLERIA.Framework
 
         public OportunidadeCor()
         {
+            this.itf_data_base = new Sql();
         }
 
         /// <summary>
@@ -31,6 +32,7 @@ namespace BELLERIA.Framework
         /// </summary>
         public OportunidadeCor(IDataBase itf_data_base_transacao)
         {
+            this.itf_data_base = itf_data_base_transacao;
         }
 
         #endregion
@@ -39,6 +41,19 @@ namespace BELLERIA.Framework
 
         public void Incluir()
         {
+            if (itf_data_base == null)
+                itf_data_base = new Sql();
+
+            str_query_final = " INSERT INTO TB_OPO_Oportunidade_Cor " +
+                         "        ( AGE_Cod, OPO_Cod, COR_Cod ) " +
+                         " VALUES ( :_int_AgeCod, :_sht_OpoCod, :_sht_CorCod ) ";
+            itf_data_base.OpenDatabase();
+            itf_data_base.CommandText(str_query_final);
+            itf_data_base.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+            itf_data_base.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+            itf_data_base.AddInParameter("@_sht_CorCod", DbType.Int16, _sht_CorCod);
+            itf_data_base.ExecNonQuery();
+            itf_data_base.CloseDatabase();
         }
 
         public bool Alterar()
@@ -57,12 +72,50 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable Pesquisar()
         {
-            return null;
+            if (itf_data_base == null)
+                itf_data_base = new Sql();
+
+            // Os registros da oportunidade informada nas propriedades
+            str_query_final = " SELECT AGE_Cod, OPO_Cod, COR_Cod " +
+                         " FROM   TB_OPO_Oportunidade_Cor " +
+                         " WHERE  AGE_Cod = :_int_AgeCod " +
+                         " AND    OPO_Cod = :_sht_OpoCod " +
+                         " ORDER  BY COR_Cod ";
+            itf_data_base.OpenDatabase();
+            itf_data_base.CommandText(str_query_final);
+            itf_data_base.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+            itf_data_base.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+            dt_sql_query_result = itf_data_base.SelectCommand();
+            itf_data_base.CloseDatabase();
+            return dt_sql_query_result;
         }
 
         public bool Excluir()
         {
-            return true;
+            if (itf_data_base == null)
+                itf_data_base = new Sql();
+
+            try
+            {
+                // Exclui o registro informado nas propriedades
+                str_query_final = " DELETE FROM TB_OPO_Oportunidade_Cor " +
+                             " WHERE  AGE_Cod = :_int_AgeCod " +
+                             " AND    OPO_Cod = :_sht_OpoCod " +
+                             " AND    COR_Cod = :_sht_CorCod ";
+                itf_data_base.OpenDatabase();
+                itf_data_base.CommandText(str_query_final);
+                itf_data_base.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+                itf_data_base.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+                itf_data_base.AddInParameter("@_sht_CorCod", DbType.Int16, _sht_CorCod);
+                itf_data_base.ExecNonQuery();
+                itf_data_base.CloseDatabase();
+                return true;
+            }
+            catch (System.Exception exc)
+            {
+                str_err = exc.Message;
+                return false;
+            }
         }
 
         /// <summary>
@@ -77,15 +130,19 @@ namespace BELLERIA.Framework
 
         #region Prop
 
+        private Int16 sht_opo_cod;
+        private Int16 sht_cor_cod;
+        private int int_age_cod;
+
         public Int16 _sht_OpoCod
         {
             get
             {
-                return 0;
+                return sht_opo_cod;
             }
-            // The assigned value is discarded, and the getter always reads 0.
             set
             {
+                sht_opo_cod = value;
             }
         }
 
@@ -93,10 +150,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return 0;
+                return sht_cor_cod;
             }
             set
             {
+                sht_cor_cod = value;
             }
         }
 
@@ -104,15 +162,14 @@ namespace BELLERIA.Framework
         {
             get
             {
-                // Always null, so callers cannot tell a failed operation from a successful one.
-                return null;
+                return str_err;
             }
         }
 
         public int _int_AgeCod
         {
-            get { return 0; }
-            set { }
+            get { return int_age_cod; }
+            set { int_age_cod = value; }
         }
 
         #endregion

@@ -119,8 +119,22 @@ namespace BELLERIA.Framework
         
         public DataTable Pesquisar()
         {   
-            return new DataTable();
-        
+            if (itfDataBase == null)
+                itfDataBase = new Sql();
+
+            // Os registros da oportunidade informada nas propriedades
+            this.strCommandText = " SELECT AGE_Cod, OPO_Cod, OPO_MOD_Cod, OPO_MOD_Des " +
+                                  " FROM   TB_OPO_Oportunidade_Modelo " +
+                                  " WHERE  AGE_Cod = :_int_AgeCod " +
+                                  " AND    OPO_Cod = :_sht_OpoCod " +
+                                  " ORDER  BY OPO_MOD_Cod ";
+            itfDataBase.OpenDatabase();
+            this.itfDataBase.CommandText(this.strCommandText);
+            this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+            this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
+            this.oDtrTabela = this.itfDataBase.SelectCommand();
+            this.itfDataBase.CloseDatabase();
+            return this.oDtrTabela;
         }
 
 
@@ -132,7 +146,28 @@ namespace BELLERIA.Framework
         /// </summary>
         public bool Excluir(Int16 sht_opo_cod)
         {
-            return true;
+            if (itfDataBase == null)
+                itfDataBase = new Sql();
+
+            try
+            {
+                // Exclui os modelos da oportunidade
+                this.strCommandText = " DELETE FROM TB_OPO_Oportunidade_Modelo " +
+                                      " WHERE  AGE_Cod = :_int_AgeCod " +
+                                      " AND    OPO_Cod = :_sht_OpoCod ";
+                itfDataBase.OpenDatabase();
+                this.itfDataBase.CommandText(this.strCommandText);
+                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+                this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, sht_opo_cod);
+                this.itfDataBase.ExecNonQuery();
+                this.itfDataBase.CloseDatabase();
+                return true;
+            }
+            catch (Exception exc)
+            {
+                strErro = exc.Message;
+                return false;
+            }
         }
         #endregion
 

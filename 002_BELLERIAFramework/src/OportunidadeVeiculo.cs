@@ -23,6 +23,7 @@ namespace BELLERIA.Framework
 
         public OportunidadeVeiculo()
         {
+            this.itf_data_base = new Sql();
         }
 
         /// <summary>
@@ -56,7 +57,19 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable Pesquisar(Int16 sht_opo_cod)
         {
-            return null;
+            // Os veículos da oportunidade, na concessionária informada nas propriedades
+            str_query_final = " SELECT AGE_Cod, OPO_Cod, VEI_Cod, VEI_VAL_Des " +
+                              " FROM   TB_OPO_Oportunidade_Veiculo " +
+                              " WHERE  AGE_Cod = :_int_AgeCod " +
+                              " AND    OPO_Cod = :_sht_OpoCod " +
+                              " ORDER  BY VEI_Cod ";
+            itf_data_base.OpenDatabase();
+            itf_data_base.CommandText(str_query_final);
+            itf_data_base.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
+            itf_data_base.AddInParameter("@_sht_OpoCod", DbType.Int16, sht_opo_cod);
+            dt_sql_query_result = itf_data_base.SelectCommand();
+            itf_data_base.CloseDatabase();
+            return dt_sql_query_result;
         }
 
         /// <summary>
@@ -124,10 +137,12 @@ namespace BELLERIA.Framework
         /// <summary>
         /// The getter always returns 0 and assignments have no effect.
         /// </summary>
+        private int int_age_cod;
+
         public int _int_AgeCod
         {
-            get { return 0; }
-            set { }
+            get { return int_age_cod; }
+            set { int_age_cod = value; }
         }
 
         #endregion

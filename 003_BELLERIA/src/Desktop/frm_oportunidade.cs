@@ -7,6 +7,8 @@ using BELLERIA.Desktop.Relatorios;
 using System.Net.Mail;
 using System.Web;
 using Janus.Windows.GridEX;
+using BELLERIA.Framework;
+using DevExpress.XtraEditors;
 
 namespace BELLERIA.Desktop
 {
@@ -288,6 +290,19 @@ namespace BELLERIA.Desktop
         /// </summary>
         public bool Validar()
         {
+            // The description and the status are required (the opportunity keeps no row without them).
+            if (this.txt_descricao.Text.Trim().Length == 0)
+            {
+                XtraMessageBox.Show("Informe a descrição da oportunidade.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.txt_descricao.Focus();
+                return false;
+            }
+            if (this.rdg_situacao.SelectedIndex < 0)
+            {
+                XtraMessageBox.Show("Informe a situação da oportunidade.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.rdg_situacao.Focus();
+                return false;
+            }
             return true;
         }
 
@@ -297,6 +312,79 @@ namespace BELLERIA.Desktop
         /// </summary>
         public bool Salvar(bool bln_inclusao)
         {
+            if (!this.Validar())
+                return false;
+
+            // The opportunity, its wanted vehicles and a history entry are saved in one transaction.
+            Sql banco = new Sql();
+            try
+            {
+                banco.BeginTransaction();
+                Oportunidade oportunidade = new Oportunidade(banco);
+                oportunidade._int_AgeCod = BELLERIA.Framework.Global.int_age_cod;
+                if (bln_inclusao)
+                {
+                    oportunidade._dat_OpoDatAbe = DateTime.Now;
+                    oportunidade._sht_UsuCodResAtu = BELLERIA.Framework.Global.sht_usu_cod;
+                }
+                else
+                {
+                    oportunidade._sht_OpoCod = short.Parse(this.txt_opo_cod.Text);
+                    if (!oportunidade.Detalhe())
+                        throw new Exception(oportunidade._str_error);
+                }
+                short sht_prioridade;
+                oportunidade._str_OpoDes = this.txt_descricao.Text.Trim();
+                oportunidade._sht_SitCod = Convert.ToInt16(this.rdg_situacao.Properties.Items[this.rdg_situacao.SelectedIndex].Value);
+                oportunidade._sht_OpoTipCod = short.TryParse(this.txt_prioridade.Text, out sht_prioridade) ? sht_prioridade : (short?)null;
+                oportunidade._str_OpoObs = this.mem_observacao.Text;
+                oportunidade._sht_OpoUsuAtu = BELLERIA.Framework.Global.sht_usu_cod;
+                oportunidade._dat_OpoDatAtu = DateTime.Now;
+                if (bln_inclusao)
+                    oportunidade.Incluir();
+                else
+                    oportunidade.Alterar();
+                if (oportunidade._str_error != null)
+                    throw new Exception(oportunidade._str_error);
+
+                this.SalvarItens(banco, oportunidade._sht_OpoCod, bln_inclusao);
+
+                OportunidadeHistorico historico = new OportunidadeHistorico(banco);
+                historico._int_AgeCod = oportunidade._int_AgeCod;
+                historico._sht_OpoCod = oportunidade._sht_OpoCod;
+                historico._dat_OpoHisDat = DateTime.Now;
+                historico._sht_SitCod = oportunidade._sht_SitCod;
+                historico._str_OpoHisDes = this.rdg_situacao.Properties.Items[this.rdg_situacao.SelectedIndex].Description;
+                historico._sht_UsuCod = BELLERIA.Framework.Global.sht_usu_cod;
+                historico._bln_OpoHisEnc = oportunidade._bln_OpoEnc;
+                historico.Incluir();
+                banco.CommitTransaction();
+
+                this.txt_opo_cod.Text = oportunidade._sht_OpoCod.ToString();
+                this.txt_dt_emissao.Text = Convert.ToString(oportunidade._dat_OpoDatAbe);
+            }
+            catch (Exception ex)
+            {
+                banco.RollbackTransaction();
+                XtraMessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            finally
+            {
+                banco.Dispose();
+            }
+
+            // The saved values are the new baseline.
+            this.str_opo_cod_original = this.txt_opo_cod.Text;
+            this.str_descricao_original = this.txt_descricao.Text;
+            this.str_situacao_original = this.rdg_situacao.Properties.Items[this.rdg_situacao.SelectedIndex].Value.ToString();
+            this.str_dt_emissao_original = this.txt_dt_emissao.EditValue.ToString();
+            this.str_usuario_original = this.txt_usuario.Text;
+            this.str_prioridade_original = this.txt_prioridade.EditValue.ToString();
+            this.str_observacao_original = this.mem_observacao.Text;
+            this.bln_salvo = true;
+            this.bln_alterado = false;
+            this.CarregarGrades(short.Parse(this.txt_opo_cod.Text));
             return true;
         }
 
@@ -305,12 +393,27 @@ namespace BELLERIA.Desktop
         /// </summary>
         private void PreencherValorTotal(string str_unidade)
         {
-
+            // Total = quantity x unit value; counted in units ("UN") the quantity is a whole number.
+            decimal dec_quantidade, dec_valor;
+            decimal.TryParse(this.txt_campo3.Text, out dec_quantidade);
+            decimal.TryParse(this.txt_campo2.Text, out dec_valor);
+            if (str_unidade == "UN")
+                dec_quantidade = Math.Truncate(dec_quantidade);
+            this.txt_campo7.Text = (dec_quantidade * dec_valor).ToString("N2");
         }
 
         private void frm_oportunidade_Activated(object sender, EventArgs e)
         {
-
+            // First activation of a new opportunity: today's date and the logged-in user, then the description.
+            if (this.bln_inicializado)
+                return;
+            this.bln_inicializado = true;
+            if (this.txt_opo_cod.Text.Length == 0)
+            {
+                this.txt_dt_emissao.Text = DateTime.Now.ToString();
+                this.txt_usuario.Text = BELLERIA.Framework.Global.str_usu_nom;
+            }
+            this.txt_descricao.Focus();
         }
 
         /// <summary>
@@ -353,7 +456,8 @@ namespace BELLERIA.Desktop
 
         private void txt_opo_cod_Validated(object sender, EventArgs e)
         {
-
+            // A code typed in opens that opportunity.
+            CarregarDados();
         }
 
 
@@ -523,12 +627,20 @@ namespace BELLERIA.Desktop
 
         private void btn_acao8_Click(object sender, EventArgs e)
         {
-
+            // The items (the wanted models) of the opportunity, printed.
+            System.Data.DataTable dtb_itens = this.grd_janus.DataSource as System.Data.DataTable;
+            if (dtb_itens == null || dtb_itens.Rows.Count == 0)
+            {
+                Dialogs.Information("Nenhum registro encontrado para o relatório.");
+                return;
+            }
+            new rpt_oportunidade_detalhe_item(dtb_itens).ShowPreview();
         }
 
         private void btn_salvar_Click(object sender, EventArgs e)
         {
-
+            // A new opportunity (no code yet) is included; an opened one is changed.
+            this.Salvar(this.txt_opo_cod.Text.Length == 0);
         }
 
         private void btn_cancelar_Click(object sender, EventArgs e)

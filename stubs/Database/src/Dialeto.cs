@@ -34,6 +34,10 @@ namespace Database
             Tuple.Create(new Regex(@"^\s*BACKUP\s+DATABASE\s+\S+\s+TO\s+DISK\s*=\s*(\S+).*$", Opcoes), "VACUUM INTO $1"),
             // T-SQL's column alias "alias = 'text'" in a SELECT list: "'text' AS alias".
             Tuple.Create(new Regex(@"(?<=(?:\bSELECT\b(?:(?!\bFROM\b).)*,|\bSELECT)\s*)(\w+)\s*=\s*(\u0001\d+\u0001)(?=\s*(?:,|\bFROM\b))", Opcoes), "$2 AS $1"),
+            // Oracle-style ":name" placeholders are "@name"; T-SQL's "OUTPUT INSERTED.col" before VALUES
+            // is SQLite's "RETURNING col" at the end of the INSERT.
+            Tuple.Create(new Regex(@"(?<![\w:]):(?=[A-Za-z_])", Opcoes), "@"),
+            Tuple.Create(new Regex(@"\bOUTPUT\s+INSERTED\.(\w+)\s+(.*?)[\s;]*$", Opcoes), "$2 RETURNING $1"),
         };
 
         /// <summary>The folder of the schema that ships beside the program's assemblies.</summary>

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.RadioGroup: a panel (also a BaseControl) holding one WinForms
 // RadioButton per item of Properties.Items, laid out in a row. SelectedIndex is the index of the
-// checked button, or -1 when none is checked.
+// checked button, or -1 when none is checked; setting it checks that button.
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -27,6 +27,15 @@ namespace DevExpress.XtraEditors
                         return i;
                 }
                 return -1;
+            }
+            set
+            {
+                for (int i = 0; i < this.Controls.Count; i++)
+                {
+                    RadioButton button = this.Controls[i] as RadioButton;
+                    if (button != null)
+                        button.Checked = i == value;
+                }
             }
         }
 

@@ -1,0 +1,6 @@
+CREATE TABLE TB_OPO_Oportunidade_Cor (
+    AGE_Cod INT NOT NULL,
+    OPO_Cod SMALLINT NOT NULL,
+    COR_Cod SMALLINT NOT NULL,
+    PRIMARY KEY (AGE_Cod, OPO_Cod, COR_Cod)
+);

@@ -1,0 +1,11 @@
+CREATE TABLE TB_OPO_Oportunidade_Historico (
+    AGE_Cod     INT NOT NULL,
+    OPO_HIS_Cod INT NOT NULL,
+    OPO_Cod     SMALLINT NOT NULL,
+    OPO_HIS_Dat DATETIME NOT NULL,
+    SIT_Cod     SMALLINT NOT NULL,
+    OPO_HIS_Des TEXT,
+    USU_Cod     SMALLINT,
+    OPO_HIS_Enc BIT NOT NULL DEFAULT 0,
+    PRIMARY KEY (AGE_Cod, OPO_HIS_Cod)
+);

@@ -1,0 +1,6 @@
+CREATE TABLE TB_OPO_Oportunidade_Marca (
+    AGE_Cod INT NOT NULL,
+    OPO_Cod SMALLINT NOT NULL,
+    MAR_Cod SMALLINT NOT NULL,
+    PRIMARY KEY (AGE_Cod, OPO_Cod, MAR_Cod)
+);

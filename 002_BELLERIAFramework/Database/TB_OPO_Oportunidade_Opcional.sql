@@ -1,0 +1,6 @@
+CREATE TABLE TB_OPO_Oportunidade_Opcional (
+    AGE_Cod INT NOT NULL,
+    OPO_Cod SMALLINT NOT NULL,
+    OPC_Sig VARCHAR(5) NOT NULL,
+    PRIMARY KEY (AGE_Cod, OPO_Cod, OPC_Sig)
+);

@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Oportunidade
+{
+    /// <summary>
+    /// Behind the licence checks, with the opportunities module on: the opportunity screen opened
+    /// from the main window's menu saves an opportunity with the vehicles wanted and its history,
+    /// opens it again, exports its items and prints them (rpt_oportunidade_detalhe_item).
+    /// </summary>
+    public class OportunidadeTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Global.bln_par_mod_opo = false;
+            Apoio.FecharJanelas();
+        }
+
+        [Fact]
+        public void Oportunidade_salva_reabre_com_os_mesmos_valores_exporta_e_imprime_os_itens()
+        {
+            frm_principal_mdi janela = Entrar();
+            frm_oportunidade tela = Abrir(janela);
+            Texto(tela, "txt_descricao").Text = "Cliente quer um utilitário";
+            Situacao(tela).SelectedIndex = 1;
+            Texto(tela, "txt_prioridade").Text = "2";
+            Texto(tela, "mem_observacao").Text = "Ligar na sexta";
+            Texto(tela, "ccb_filtro1").Text = "3, 5";
+            Texto(tela, "txt_campo4").Text = "Compass, Renegade";
+            Texto(tela, "ccb_filtro2").Text = "2";
+            Texto(tela, "ccb_filtro3").Text = "F";
+            Texto(tela, "ccb_filtro4").Text = "1";
+            Texto(tela, "ccb_filtro5").Text = "AR, DH";
+            Texto(tela, "txt_campo2").Text = "1000";
+            Texto(tela, "txt_campo3").Text = "3";
+            Assert.Equal((3000m).ToString("N2"), Texto(tela, "txt_campo7").Text);
+
+            using (var mensagens = new Mensagens())
+            {
+                Botao(tela, "btn_salvar").PerformClick();
+                Assert.Empty(mensagens.Textos);
+                string codigo = Texto(tela, "txt_opo_cod").Text;
+                Assert.NotEqual("", codigo);
+
+                // Opened again from the menu, by its code: the same values, the history, the items.
+                frm_oportunidade reaberta = Abrir(janela);
+                Texto(reaberta, "txt_opo_cod").Text = codigo;
+                typeof(frm_oportunidade).GetMethod("txt_opo_cod_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reaberta, new object[] { null, EventArgs.Empty });
+                Assert.Equal("Cliente quer um utilitário", Texto(reaberta, "txt_descricao").Text);
+                Assert.Equal(1, Situacao(reaberta).SelectedIndex);
+                Assert.Equal("2", Texto(reaberta, "txt_prioridade").Text);
+                Assert.Equal("Ligar na sexta", Texto(reaberta, "mem_observacao").Text);
+                Assert.Equal(new[] { "3, 5", "Compass, Renegade", "2", "F", "1", "AR, DH" },
+                    new[] { "ccb_filtro1", "txt_campo4", "ccb_filtro2", "ccb_filtro3", "ccb_filtro4", "ccb_filtro5" }.Select(n => Texto(reaberta, n).Text));
+                DataTable historico = (DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource;
+                Assert.Equal("Em negociação", Assert.Single(historico.Rows.Cast<DataRow>())["OPO_HIS_Des"]);
+
+                Botao(reaberta, "btn_exportar").PerformClick();
+                string arquivo = Assert.Single(mensagens.Textos).Replace("Arquivo exportado: ", "");
+                Assert.Contains("Renegade", File.ReadAllText(arquivo));
+
+                int janelas = Application.OpenForms.Count;
+                Botao(reaberta, "btn_acao8").PerformClick();
+                Application.DoEvents();
+                Form previa = Application.OpenForms.Cast<Form>().Last();
+                Assert.Equal(janelas + 1, Application.OpenForms.Count);
+                Assert.Contains("Compass", previa.Controls[0].Text);
+                Assert.Contains("Renegade", previa.Controls[0].Text);
+
+                // Saved again with other makes: they replace the former ones, and the history grows.
+                Texto(reaberta, "ccb_filtro1").Text = "7";
+                Situacao(reaberta).SelectedIndex = 2;
+                Botao(reaberta, "btn_salvar").PerformClick();
+                Assert.Single(mensagens.Textos);
+                using (var banco = new DataBase())
+                {
+                    Assert.Equal("7", Convert.ToString(banco.ExecuteDataTable("SELECT MAR_Cod FROM TB_OPO_Oportunidade_Marca WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo).Rows.Cast<DataRow>().Single()[0]));
+                    Assert.Equal(3, banco.LoadInt32("SELECT SIT_Cod FROM TB_OPO_Oportunidade WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo));
+                }
+                Assert.Equal(2, ((DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource).Rows.Count);
+            }
+        }
+
+        [Theory]
+        [InlineData("", 0, "", "Informe a descrição da oportunidade.")]
+        [InlineData("Sem situação", -1, "", "Informe a situação da oportunidade.")]
+        [InlineData("Código que não existe", 0, "9999", "Oportunidade não encontrada.")]
+        public void Oportunidade_sem_campo_obrigatorio_ou_inexistente_nao_e_salva(string descricao, int situacao, string codigo, string mensagem)
+        {
+            frm_oportunidade tela = Abrir(Entrar());
+            Texto(tela, "txt_opo_cod").Text = codigo;
+            Texto(tela, "txt_descricao").Text = descricao;
+            Situacao(tela).SelectedIndex = situacao;
+            int antes = new DataBase().LoadInt32("SELECT COUNT(*) FROM TB_OPO_Oportunidade");
+
+            using (var mensagens = new Mensagens())
+            {
+                Botao(tela, "btn_salvar").PerformClick();
+                Assert.Equal(new[] { mensagem }, mensagens.Textos);
+            }
+            Assert.Equal(antes, new DataBase().LoadInt32("SELECT COUNT(*) FROM TB_OPO_Oportunidade"));
+        }
+
+        /// <summary>Logs in (company 1) with the opportunities module on; the main window, shown.</summary>
+        private static frm_principal_mdi Entrar()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+            Global.bln_par_mod_opo = true;
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            return janela;
+        }
+
+        private static frm_oportunidade Abrir(frm_principal_mdi janela)
+        {
+            Form[] antes = janela.MdiChildren;
+            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Oportunidades").MenuItems[0].PerformClick();
+            Application.DoEvents();
+            return (frm_oportunidade)janela.MdiChildren.Except(antes).Single();
+        }
+
+        private static TextBox Texto(Form tela, string nome)
+        {
+            return (TextBox)tela.Controls.Find(nome, true)[0];
+        }
+
+        private static Button Botao(Form tela, string nome)
+        {
+            return (Button)tela.Controls.Find(nome, true)[0];
+        }
+
+        private static DevExpress.XtraEditors.RadioGroup Situacao(Form tela)
+        {
+            return (DevExpress.XtraEditors.RadioGroup)tela.Controls.Find("rdg_situacao", true)[0];
+        }
+    }
+}
