@@ -110,13 +110,10 @@ namespace BELLERIA.Tests.Oportunidade
             Assert.Equal(antes, new DataBase().LoadInt32("SELECT COUNT(*) FROM TB_OPO_Oportunidade"));
         }
 
-        /// <summary>Logs in (company 1) with the opportunities module on; the main window, shown.</summary>
+        /// <summary>Enters as Main does, with the opportunities module on; the main window, shown.</summary>
         private static frm_principal_mdi Entrar()
         {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
+            Apoio.Entrar();
             Global.bln_par_mod_opo = true;
             var janela = new frm_principal_mdi(new string[0]);
             janela.Show();
