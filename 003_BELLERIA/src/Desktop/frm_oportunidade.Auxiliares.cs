@@ -55,6 +55,8 @@ namespace BELLERIA.Desktop
                     this.ccb_filtro5.EditValue = Listar(opcional.Pesquisar(), "OPC_Sig");
                     this.txt_campo4.Text = Listar(modelo.Pesquisar(), "OPO_MOD_Des");
                     this.CarregarGrades(sht_opo_cod);
+                    // The form is now opened with this code (see FormClosing).
+                    this.str_opo_cod_original = this.txt_opo_cod.Text;
                 }
             }
             finally
