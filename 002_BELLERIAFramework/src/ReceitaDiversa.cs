@@ -419,6 +419,33 @@ namespace BELLERIA.Framework
             });
         }
 
+        /// <summary>
+        /// Writes the record's date, description, amount, settlement and update stamp to its row of
+        /// the table; false, with _str_error set, when no row of this Id (of its company) exists.
+        /// </summary>
+        public bool Alterar()
+        {
+            int int_age_cod = this.AgeCod;
+            DataRow drw = this._drwReceitaDiversa;
+            bool bln_alterou = this.NoBanco(db =>
+            {
+                db.CommandText("UPDATE " + TABELA + " SET rec_div_dat = @rec_div_dat, rec_div_des = @rec_div_des, rec_div_val = @rec_div_val, rec_div_bai = @rec_div_bai,"
+                    + " rec_div_usu_atu = @rec_div_usu_atu, rec_div_dat_atu = @rec_div_dat_atu WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
+                db.AddInParameter("@rec_div_dat", DbType.DateTime, drw["rec_div_dat"]);
+                db.AddInParameter("@rec_div_des", DbType.String, drw["rec_div_des"]);
+                db.AddInParameter("@rec_div_val", DbType.Decimal, drw["rec_div_val"]);
+                db.AddInParameter("@rec_div_bai", DbType.Boolean, drw["rec_div_bai"]);
+                db.AddInParameter("@rec_div_usu_atu", DbType.String, drw["rec_div_usu_atu"]);
+                db.AddInParameter("@rec_div_dat_atu", DbType.DateTime, drw["rec_div_dat_atu"]);
+                db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
+                db.AddInParameter("@rec_div_cod", DbType.Int32, this.Id);
+                return db.ExecNonQuery() > 0;
+            });
+            if (!bln_alterou)
+                this._strError = "Registro não encontrado.";
+            return bln_alterou;
+        }
+
         #endregion
     }
 }

@@ -238,17 +238,22 @@ frm_receita_diversa_cadastro cadNfe = new frm_receita_diversa_cadastro(seleciona
 
       private void dtInicial_EditValueChanged(object sender, EventArgs e)
       {
-
+          // The final date never stays before the initial one.
+          if (dtFinal.EditValue != null && dtInicial.DateTime > dtFinal.DateTime)
+              dtFinal.EditValue = dtInicial.EditValue;
       }
 
       private void cboTipoFiltro1_SelectedIndexChanged(object sender, EventArgs e)
       {
-
+          PreecherGrid();
       }
 
       private void simpleButton2_Click(object sender, EventArgs e)
       {
-
+          // Prints the period's revenues; with the Open filter only those not yet settled.
+          rpt_receita_diversa relatorio = new rpt_receita_diversa(dtInicial.DateTime, dtFinal.DateTime, cboTipoFiltro.Text == "Open" ? "à Emitir" : "");
+          relatorio.CreateDocument();
+          relatorio.ShowPreview();
       }
    
   }
@@ -299,73 +304,115 @@ frm_receita_diversa_cadastro cadNfe = new frm_receita_diversa_cadastro(seleciona
       this.groupControl1.Controls.Add(this.simpleButton6);
       this.groupControl1.Controls.Add(this.simpleButton3);
       this.groupControl1.Controls.Add(this.simpleButton2);
+      this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
       this.groupControl1.Name = "groupControl1";
+      this.groupControl1.Text = "Filtros";
       // 
       // panel3
       // 
       this.panel3.Controls.Add(this.groupControl1);
+      this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
       this.panel3.Name = "panel3";
+      this.panel3.Size = new System.Drawing.Size(760, 92);
       // 
       // cboFiltro
       // 
+      this.cboFiltro.Location = new System.Drawing.Point(450, 28);
       this.cboFiltro.Name = "cboFiltro";
+      this.cboFiltro.Size = new System.Drawing.Size(190, 20);
       // 
       // lbl_tipodatas2
       // 
+      this.lbl_tipodatas2.Location = new System.Drawing.Point(210, 62);
       this.lbl_tipodatas2.Name = "lbl_tipodatas2";
+      this.lbl_tipodatas2.Size = new System.Drawing.Size(230, 16);
       // 
       // label172
       // 
+      this.label172.Location = new System.Drawing.Point(450, 62);
       this.label172.Name = "label172";
+      this.label172.Size = new System.Drawing.Size(190, 16);
       // 
       // label10
       // 
+      this.label10.Location = new System.Drawing.Point(400, 31);
       this.label10.Name = "label10";
+      this.label10.Size = new System.Drawing.Size(48, 16);
+      this.label10.Text = "Filtro:";
       // 
       // label11
       // 
+      this.label11.Location = new System.Drawing.Point(10, 61);
       this.label11.Name = "label11";
+      this.label11.Size = new System.Drawing.Size(78, 16);
+      this.label11.Text = "Situação:";
       // 
       // cboTipoFiltro
       // 
       this.cboTipoFiltro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.cboTipoFiltro.Items.AddRange(new object[] { "Todas", "Open" });
+      this.cboTipoFiltro.Location = new System.Drawing.Point(90, 58);
       this.cboTipoFiltro.Name = "cboTipoFiltro";
+      this.cboTipoFiltro.SelectedIndex = 0;
+      this.cboTipoFiltro.Size = new System.Drawing.Size(110, 21);
       this.cboTipoFiltro.SelectedIndexChanged += new System.EventHandler(this.cboTipoFiltro1_SelectedIndexChanged);
       // 
       // labelControl14
       // 
+      this.labelControl14.Location = new System.Drawing.Point(210, 31);
       this.labelControl14.Name = "labelControl14";
+      this.labelControl14.Size = new System.Drawing.Size(66, 16);
+      this.labelControl14.Text = "Data final:";
       // 
       // labelControl6
       // 
+      this.labelControl6.Location = new System.Drawing.Point(10, 31);
       this.labelControl6.Name = "labelControl6";
+      this.labelControl6.Size = new System.Drawing.Size(78, 16);
+      this.labelControl6.Text = "Data inicial:";
       // 
       // dtInicial
       // 
+      this.dtInicial.Location = new System.Drawing.Point(90, 28);
       this.dtInicial.Name = "dtInicial";
+      this.dtInicial.Size = new System.Drawing.Size(110, 20);
       this.dtInicial.EditValueChanged += new System.EventHandler(this.dtInicial_EditValueChanged);
       // 
       // dtFinal
       // 
+      this.dtFinal.Location = new System.Drawing.Point(280, 28);
       this.dtFinal.Name = "dtFinal";
+      this.dtFinal.Size = new System.Drawing.Size(110, 20);
       // 
       // btn_consultar
       // 
+      this.btn_consultar.Location = new System.Drawing.Point(655, 24);
       this.btn_consultar.Name = "btn_consultar";
+      this.btn_consultar.Size = new System.Drawing.Size(95, 26);
       this.btn_consultar.Text = "Consultar";
       this.btn_consultar.Click += new System.EventHandler(this.btn_consultar_Click);
       // 
       // simpleButton6
       // 
+      // No code of the window handles simpleButton6 or simpleButton3: placed, not shown.
+      this.simpleButton6.Location = new System.Drawing.Point(555, 56);
       this.simpleButton6.Name = "simpleButton6";
+      this.simpleButton6.Size = new System.Drawing.Size(95, 26);
+      this.simpleButton6.Visible = false;
       // 
       // simpleButton3
       // 
+      this.simpleButton3.Location = new System.Drawing.Point(455, 56);
       this.simpleButton3.Name = "simpleButton3";
+      this.simpleButton3.Size = new System.Drawing.Size(95, 26);
+      this.simpleButton3.Visible = false;
       // 
       // simpleButton2
       // 
+      this.simpleButton2.Location = new System.Drawing.Point(655, 56);
       this.simpleButton2.Name = "simpleButton2";
+      this.simpleButton2.Size = new System.Drawing.Size(95, 26);
+      this.simpleButton2.Text = "Imprimir";
       this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
       // 
       // p_grade
@@ -373,13 +420,18 @@ frm_receita_diversa_cadastro cadNfe = new frm_receita_diversa_cadastro(seleciona
       this.p_grade.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+      this.p_grade.Location = new System.Drawing.Point(0, 92);
       this.p_grade.Name = "p_grade";
+      this.p_grade.Size = new System.Drawing.Size(760, 388);
+      this.p_grade.ColumnButtonClick += new Janus.Windows.GridEX.ColumnActionEventHandler(this.gridEX_1_ColumnActionsExecute);
       // 
       // frm_receita_diversa_consulta
       // 
+      this.ClientSize = new System.Drawing.Size(760, 480);
       this.Controls.Add(this.p_grade);
       this.Controls.Add(this.panel3);
       this.Name = "frm_receita_diversa_consulta";
+      this.Text = "Receitas diversas";
       this.Load += new System.EventHandler(this.ConsultaClientes_Load);
       this.groupControl1.ResumeLayout(false);
       this.groupControl1.PerformLayout();

@@ -11,7 +11,13 @@ namespace BELLERIA.Desktop
         public frm_receita_diversa_detalhe(ReceitaDiversa receita)
         {
             this.receita = receita;
+            this.InitializeComponent();
             this.Text = "Receita diversa";
+            this.lbl_codigo.Text = receita.Id.ToString();
+            this.lbl_data.Text = receita.Data.ToString("dd/MM/yyyy");
+            this.lbl_descricao.Text = receita.Observacao;
+            this.lbl_valor.Text = receita.ValorReceber.ToString("n2");
+            this.lbl_recebido.Text = receita.ValorRecebido.ToString("n2");
         }
     }
 }

@@ -295,6 +295,7 @@ namespace BELLERIA.Desktop
             rowDetalhe.HeightF = 17.08333F;
             celDescricao.CanGrow = true;
             celDescricao.Name = "celDescricao";
+            celDescricao.DataBindings.Add(new XRBinding("Text", null, "rec_div_des"));
             celDescricao.WidthF = 203.2167F;
             expressionBinding1.EventName = "BeforePrint";
             expressionBinding1.Expression = "MAP([rec_div_sit_descricao], \'Emitido\', 0, \'à Emitir\', 1, 2)";
@@ -304,10 +305,12 @@ namespace BELLERIA.Desktop
             celSituacao.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             celSituacao.WidthF = 63.37503F;
             celHistorico.Name = "celHistorico";
+            celHistorico.DataBindings.Add(new XRBinding("Text", null, "rec_div_dat", "{0:dd/MM/yyyy}"));
             celHistorico.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             celHistorico.WidthF = 239.4397F;
             celValor.CanGrow = true;
             celValor.Name = "celValor";
+            celValor.DataBindings.Add(new XRBinding("Text", null, "rec_div_val"));
             celValor.TextFormatString = "{0:n2}";
             celValor.WidthF = 53.70829F;
             styleCabeCam.Borders = DevExpress.XtraPrinting.BorderSide.None;
