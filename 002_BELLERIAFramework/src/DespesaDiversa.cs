@@ -44,9 +44,35 @@ namespace BELLERIA.Framework
         {
         }
 
+        /// <summary>
+        /// The session company's active expenses dated from str_des_div_dat_de to
+        /// str_des_div_dat_ate (dd/MM/yyyy, whole days), of the situation given (all when empty),
+        /// in date order.
+        /// </summary>
         public DataTable Pesquisar(string str_des_div_dat_de, string str_des_div_dat_ate, string str_des_div_sit)
         {
-            return null;
+            return this.NoBanco(db =>
+            {
+                db.CommandText("SELECT des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, age_cod, des_div_usu_atu, des_div_dat_atu FROM despesa_diversa"
+                    + " WHERE age_cod = @age_cod AND des_div_ati = 1 AND des_div_dat BETWEEN @dat_de AND @dat_ate"
+                    + (string.IsNullOrEmpty(str_des_div_sit) ? "" : " AND des_div_sit = @des_div_sit")
+                    + " ORDER BY des_div_dat, des_div_cod");
+                db.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                db.AddInParameter("@dat_de", DbType.DateTime, System.DateTime.ParseExact(str_des_div_dat_de, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                db.AddInParameter("@dat_ate", DbType.DateTime, System.DateTime.ParseExact(str_des_div_dat_ate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).AddDays(1).AddSeconds(-1));
+                if (!string.IsNullOrEmpty(str_des_div_sit))
+                    db.AddInParameter("@des_div_sit", DbType.String, str_des_div_sit);
+                return db.SelectCommand();
+            });
+        }
+
+        /// <summary>Runs the work on the caller's database (ItfTransacao) or on one opened for it.</summary>
+        private T NoBanco<T>(System.Func<IDataBase, T> acao)
+        {
+            if (this.ItfTransacao != null)
+                return acao(this.ItfTransacao);
+            using (DataBase dataBase = new DataBase())
+                return acao(dataBase);
         }
 
         /// <summary>
@@ -67,9 +93,26 @@ namespace BELLERIA.Framework
             return null;
         }
 
+        /// <summary>
+        /// The session company's active expenses by description for the month str_ref (MM/yyyy):
+        /// the description (ntitulo), the month's total (mtitulo) and the total from January to that
+        /// month (atitulo), in description order.
+        /// </summary>
         public DataTable RptVisaoGrafico(string str_ref)
         {
-            return null;
+            System.DateTime dat_mes = System.DateTime.ParseExact("01/" + str_ref.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            return this.NoBanco(db =>
+            {
+                db.CommandText("SELECT des_div_des AS ntitulo,"
+                    + " SUM(CASE WHEN des_div_dat >= @dat_mes THEN des_div_val ELSE 0 END) AS mtitulo, SUM(des_div_val) AS atitulo"
+                    + " FROM despesa_diversa WHERE age_cod = @age_cod AND des_div_ati = 1 AND des_div_dat BETWEEN @dat_ano AND @dat_fim"
+                    + " GROUP BY des_div_des ORDER BY des_div_des");
+                db.AddInParameter("@dat_mes", DbType.DateTime, dat_mes);
+                db.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                db.AddInParameter("@dat_ano", DbType.DateTime, new System.DateTime(dat_mes.Year, 1, 1));
+                db.AddInParameter("@dat_fim", DbType.DateTime, dat_mes.AddMonths(1).AddSeconds(-1));
+                return db.SelectCommand();
+            });
         }
 
         public DataTable RptFechamentoMensal(System.DateTime dat_ref)

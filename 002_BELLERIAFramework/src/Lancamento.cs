@@ -244,18 +244,120 @@ namespace BELLERIA.Framework
         #endregion
 
         #region RptFechamentoGrafico
+        /// <summary>
+        /// The totals of the company's entries of the period (store, account list and settled-only
+        /// when given): total_debito (to pay), total_credito (to receive), total_saldo (credit less
+        /// debit) and total_qtd (how many), in one row.
+        /// </summary>
         public DataTable RptFechamentoGrafico(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, bool bln_divida_assumida, bool bln_somente_baixado, string str_pla_con_cod)
         {
+            IDataBase itf_banco = _itf_data_base;
+            System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, bln_somente_baixado);
+            System.Collections.Generic.List<string> lst_contas = new System.Collections.Generic.List<string>();
+            foreach (string str_conta in (str_pla_con_cod ?? "").Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                lst_contas.Add("@pla_con_cod" + lst_contas.Count);
+                lst_parametros.Add(Tuple.Create(lst_contas[lst_contas.Count - 1], DbType.Int16, (object)Convert.ToInt16(str_conta)));
+            }
+            if (lst_contas.Count > 0)
+                str_condicao += " AND L.pla_con_cod IN (" + string.Join(", ", lst_contas.ToArray()) + ")";
+            itf_banco.CommandText("SELECT ISNULL(SUM(CASE WHEN L.lan_tip = 'P' THEN L.lan_val ELSE 0 END), 0) AS total_debito,"
+                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE 0 END), 0) AS total_credito,"
+                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END), 0) AS total_saldo,"
+                + " COUNT(*) AS total_qtd FROM lancamento L WHERE " + str_condicao);
+            return ConsultarRelatorio(itf_banco, lst_parametros);
+        }
 
-            return null;
+        /// <summary>
+        /// The SQL condition (parameters added to itf_banco) on the entries (alias str_alias) of the
+        /// session's company: the store when given, the period by the filter chosen ("Mês/Ano": the
+        /// reference month; "Vencimento": the due date; "Baixa": the settlement date; otherwise the
+        /// issue date between the dates given as dd/MM/yyyy) and, when asked, only the settled ones.
+        /// </summary>
+        private static string CondicaoPeriodoLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, string str_alias, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, bool bln_somente_baixado)
+        {
+            string str_condicao = str_alias + ".age_cod = @age_cod";
+            lst_parametros.Add(Tuple.Create("@age_cod", DbType.Int32, (object)(Global.int_age_cod)));
+            if (byt_est_cod.HasValue)
+            {
+                str_condicao += " AND " + str_alias + ".est_cod = @est_cod";
+                lst_parametros.Add(Tuple.Create("@est_cod", DbType.Byte, (object)(byt_est_cod.Value)));
+            }
+            string str_filtro = (str_filtro_por ?? "").Trim().ToUpperInvariant();
+            if (str_filtro.StartsWith("M") || str_filtro.StartsWith("R"))
+            {
+                str_condicao += " AND " + str_alias + ".lan_mes_ano_ref = @lan_mes_ano_ref";
+                lst_parametros.Add(Tuple.Create("@lan_mes_ano_ref", DbType.String, (object)(str_mes_ano_ref)));
+            }
+            else
+            {
+                string str_coluna = str_filtro.StartsWith("V") ? "lan_ven_dat" : str_filtro.StartsWith("B") ? "lan_bai_dat" : "lan_emi_dat";
+                str_condicao += " AND " + str_alias + "." + str_coluna + " BETWEEN @dat_inicial AND @dat_final";
+                lst_parametros.Add(Tuple.Create("@dat_inicial", DbType.DateTime, (object)(DataRelatorio(str_data_inicial, DateTime.MinValue))));
+                lst_parametros.Add(Tuple.Create("@dat_final", DbType.DateTime, (object)(DataRelatorio(str_data_final, new DateTime(9998, 12, 31)).AddDays(1).AddSeconds(-1))));
+            }
+            if (bln_somente_baixado)
+                str_condicao += " AND " + str_alias + ".lan_bai_cod IS NOT NULL";
+            return str_condicao;
+        }
+
+        /// <summary>Runs the report's query set in itf_banco with its parameters.</summary>
+        private static DataTable ConsultarRelatorio(IDataBase itf_banco, System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros)
+        {
+            foreach (Tuple<string, DbType, object> parametro in lst_parametros)
+                itf_banco.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
+            return itf_banco.SelectCommand();
+        }
+
+        /// <summary>A report's date given as dd/MM/yyyy; the default when empty.</summary>
+        private static DateTime DataRelatorio(string str_data, DateTime dat_padrao)
+        {
+            if (string.IsNullOrEmpty(str_data) || str_data.Trim().Length == 0)
+                return dat_padrao;
+            return DateTime.ParseExact(str_data.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
         }
         #endregion
 
         #region RptDespesaFornecedor
+        /// <summary>
+        /// The company's entries to pay to a supplier (a person) in the period, the supplier's
+        /// when one is given, in supplier and date order: store (cod_caixa), supplier (cod_fornecedor,
+        /// Fornecedor), description (Descricao), account (gpc_codigo, Descricao_pdv), entry
+        /// (sgp_cdgo), dates, value, and the year and month of the charge (Ano_Cobranca,
+        /// Mes_Cobranca, from the due date).
+        /// </summary>
         public DataTable RptDespesaFornecedor(string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_for_pes_tip_cod,int? int_for_pes_cod, bool bln_somente_baixado)
         {
-
-            return null;
+            IDataBase itf_banco = _itf_data_base;
+            System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", null, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, bln_somente_baixado);
+            if (byt_for_pes_tip_cod.HasValue)
+            {
+                str_condicao += " AND L.pes_tip_cod = @pes_tip_cod";
+                lst_parametros.Add(Tuple.Create("@pes_tip_cod", DbType.Byte, (object)(byt_for_pes_tip_cod.Value)));
+            }
+            if (int_for_pes_cod.HasValue)
+            {
+                str_condicao += " AND L.pes_cod = @pes_cod";
+                lst_parametros.Add(Tuple.Create("@pes_cod", DbType.Int32, (object)(int_for_pes_cod.Value)));
+            }
+            itf_banco.CommandText("SELECT L.est_cod AS cod_caixa, L.pes_tip_cod, L.pes_cod AS cod_fornecedor, L.pes_cod AS Fornecedor, L.lan_des AS Descricao,"
+                + " PC.pla_con_dsc AS Descricao_pdv, L.pla_con_cod AS gpc_codigo, L.lan_cod AS sgp_cdgo, L.lan_emi_dat, L.lan_ven_dat, L.lan_bai_dat, L.lan_val AS valor"
+                + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
+                + " WHERE L.lan_tip = 'P' AND L.pes_cod IS NOT NULL AND " + str_condicao + " ORDER BY L.pes_cod, L.lan_ven_dat, L.lan_cod");
+            DataTable dtb_despesa = ConsultarRelatorio(itf_banco, lst_parametros);
+            dtb_despesa.Columns.Add("Ano_Cobranca", typeof(int));
+            dtb_despesa.Columns.Add("Mes_Cobranca", typeof(int));
+            foreach (DataRow dtr in dtb_despesa.Rows)
+            {
+                object obj_data = dtr["lan_ven_dat"] != DBNull.Value ? dtr["lan_ven_dat"] : dtr["lan_emi_dat"];
+                if (obj_data == DBNull.Value)
+                    continue;
+                dtr["Ano_Cobranca"] = Convert.ToDateTime(obj_data).Year;
+                dtr["Mes_Cobranca"] = Convert.ToDateTime(obj_data).Month;
+            }
+            return dtb_despesa;
         }
         #endregion
 
@@ -307,8 +409,60 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable RptResultadoVenda(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, string str_ped_tip_cod)
         {
-            
-            return null;
+            // The concluded sales (or the order types listed) of the period, with what their
+            // entries receive and pay and the result.
+            string str_tipos = string.IsNullOrEmpty(str_ped_tip_cod) || str_ped_tip_cod.Trim().Length == 0
+                ? (int)enmPedidoTipo.Venda + "," + (int)enmPedidoTipo.venda_veiculo : str_ped_tip_cod;
+            return ResultadoPedido(byt_est_cod, str_mes_ano_ref, str_data_inicial, str_data_final, str_tipos,
+                "P.est_cod, P.ped_cod, P.ped_dat_con, P.ped_tip_cod, P.cli_pes_cod, P.ven_pes_cod, P.ped_val,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) AS vlr_receita,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'P'), 0) AS vlr_despesa");
+        }
+
+        /// <summary>
+        /// The company's concluded orders of the given types (a list of codes) concluded in the
+        /// period (the month of str_mes_ano_ref when no dates are given), in date order, with the
+        /// columns given; and vlr_resultado (vlr_receita less vlr_despesa) when they are there.
+        /// </summary>
+        private DataTable ResultadoPedido(byte? byt_est_cod, string str_mes_ano_ref, string str_data_inicial, string str_data_final, string str_tipos, string str_colunas)
+        {
+            IDataBase itf_banco = _itf_data_base;
+            System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+            DateTime dat_inicial = DataRelatorio(str_data_inicial, DateTime.MinValue);
+            DateTime dat_final = DataRelatorio(str_data_final, new DateTime(9998, 12, 31));
+            if (string.IsNullOrEmpty(str_data_inicial) && !string.IsNullOrEmpty(str_mes_ano_ref))
+            {
+                dat_inicial = DateTime.ParseExact("01/" + str_mes_ano_ref.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                dat_final = dat_inicial.AddMonths(1).AddDays(-1);
+            }
+            string str_condicao = "P.age_cod = @age_cod AND P.ped_sta_cod = @ped_sta_cod AND P.ped_dat_con BETWEEN @dat_inicial AND @dat_final";
+            lst_parametros.Add(Tuple.Create("@age_cod", DbType.Int32, (object)(Global.int_age_cod)));
+            lst_parametros.Add(Tuple.Create("@ped_sta_cod", DbType.Byte, (object)((byte)enmPedidoStatus.Concretizado)));
+            lst_parametros.Add(Tuple.Create("@dat_inicial", DbType.DateTime, (object)(dat_inicial)));
+            lst_parametros.Add(Tuple.Create("@dat_final", DbType.DateTime, (object)(dat_final.AddDays(1).AddSeconds(-1))));
+            if (byt_est_cod.HasValue)
+            {
+                str_condicao += " AND P.est_cod = @est_cod";
+                lst_parametros.Add(Tuple.Create("@est_cod", DbType.Byte, (object)(byt_est_cod.Value)));
+            }
+            System.Collections.Generic.List<string> lst_tipos = new System.Collections.Generic.List<string>();
+            foreach (string str_tipo in str_tipos.Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string str_parametro = "@ped_tip_cod" + lst_tipos.Count;
+                lst_parametros.Add(Tuple.Create(str_parametro, DbType.Byte, (object)Convert.ToByte(str_tipo)));
+                lst_tipos.Add(str_parametro);
+            }
+            if (lst_tipos.Count > 0)
+                str_condicao += " AND P.ped_tip_cod IN (" + string.Join(", ", lst_tipos.ToArray()) + ")";
+            itf_banco.CommandText("SELECT " + str_colunas + " FROM pedido P WHERE " + str_condicao + " ORDER BY P.ped_dat_con, P.ped_cod");
+            DataTable dtb_resultado = ConsultarRelatorio(itf_banco, lst_parametros);
+            if (dtb_resultado.Columns.Contains("vlr_receita") && dtb_resultado.Columns.Contains("vlr_despesa"))
+            {
+                dtb_resultado.Columns.Add("vlr_resultado", typeof(decimal));
+                foreach (DataRow dtr in dtb_resultado.Rows)
+                    dtr["vlr_resultado"] = Convert.ToDecimal(dtr["vlr_receita"]) - Convert.ToDecimal(dtr["vlr_despesa"]);
+            }
+            return dtb_resultado;
         }
         #endregion
 
@@ -347,8 +501,15 @@ namespace BELLERIA.Framework
         #region RptResultadoIntermediacao
         public DataTable RptResultadoIntermediacao(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final)
         {
-            
-            return null;
+            // The concluded brokerage (commercial) orders of the period: the order (Intermediacao),
+            // its type (Tipo), the client (Nr_Cliente), the gross amount (Passagem_Bruta, Valor_Nf)
+            // and the commission its entries receive (Comissao_Embarcador_Bruta); the deductions,
+            // which no table holds, are 0.
+            return ResultadoPedido(byt_est_cod, str_mes_ano_ref, str_data_inicial, str_data_final, ((int)enmPedidoTipo.Comercial).ToString(),
+                "CAST(P.ped_cod AS VARCHAR(10)) AS Intermediacao, CAST(P.ped_tip_cod AS VARCHAR(3)) AS Tipo, P.cli_pes_cod AS Nr_Cliente, P.ped_val AS Passagem_Bruta,"
+                + " 0 AS Passagem_Irrf, 0 AS Passagem_Rgr, 0 AS Passagem_Outras,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) AS Comissao_Embarcador_Bruta,"
+                + " 0 AS Comissao_Embarcador_Irrf, 0 AS Comissao_Embarcador_Rgr, 0 AS Comissao_Embarcador_Outras, 0 AS Comissao_Embarcador_Taxa, P.ped_val AS Valor_Nf");
         }
         #endregion
 
@@ -373,8 +534,21 @@ namespace BELLERIA.Framework
         /// <returns>System.Data.DataTable</returns>
         public DataTable RptDRE(byte? byt_est_cod, DateTime dat_inicial, DateTime dat_final)
         {
-            return null;
-
+            // The income statement of the session's company (the store's when given): per account,
+            // its name (Campo1), whether it is revenue or expense (Campo2) and the total of its
+            // entries issued in the period (Campo3; expenses negative), revenues first.
+            IDataBase itf_banco = _itf_data_base;
+            System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, "", null,
+                dat_inicial.ToString("dd/MM/yyyy"), dat_final.ToString("dd/MM/yyyy"), false);
+            itf_banco.CommandText("SELECT ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))) AS Campo1,"
+                + " CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END AS Campo2,"
+                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) AS Campo3"
+                + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
+                + " WHERE " + str_condicao
+                + " GROUP BY ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))), CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END"
+                + " ORDER BY 2 DESC, 1");
+            return ConsultarRelatorio(itf_banco, lst_parametros);
         }
 
 

@@ -47,6 +47,10 @@ namespace BELLERIA.Desktop
 			// The report reads its rows from this view; DataBinding can replace it later with a
 			// DataTable.
 			this.DataSource = dtv_resultado_venda;
+			// Each detail label shows the column of its own position.
+			for (int int_coluna = 0; int_coluna < dtv_resultado_venda.Table.Columns.Count && int_coluna < this.uOHs3VIeGNr.Controls.Count; int_coluna++)
+				if (this.uOHs3VIeGNr.Controls[int_coluna] is DevExpress.XtraReports.UI.XRLabel)
+					DataBindingControl(this.uOHs3VIeGNr.Controls, dtv_resultado_venda.Table, int_coluna);
 			
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 		}

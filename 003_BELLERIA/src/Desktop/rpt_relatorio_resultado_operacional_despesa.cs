@@ -74,6 +74,24 @@ namespace BELLERIA.Desktop {
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 
 			this.Detail.Name = "Detail";
+			// The detail's labels: Tag 1 the description, 2 the month's amount, 3 the year's.
+			this.xrLabel1.Tag = 1;
+			this.xrLabel1.Name = "xrLabel1";
+			this.xrLabel1.SizeF = new System.Drawing.SizeF(300F, 18F);
+			this.xrLabel2.Tag = 2;
+			this.xrLabel2.Name = "xrLabel2";
+			this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(300F, 0F);
+			this.xrLabel2.SizeF = new System.Drawing.SizeF(120F, 18F);
+			this.xrLabel3.Tag = 3;
+			this.xrLabel3.Name = "xrLabel3";
+			this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(420F, 0F);
+			this.xrLabel3.SizeF = new System.Drawing.SizeF(120F, 18F);
+			this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel1, this.xrLabel2, this.xrLabel3 });
+			this.Detail.HeightF = 18F;
+			this.xrLabel4.Name = "xrLabel4";
+			this.xrLabel4.SizeF = new System.Drawing.SizeF(540F, 20F);
+			this.xrLabel4.Text = "Resultado operacional - despesas";
+			this.ReportHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel4 });
 			this.ReportFooter.Name = "ReportFooter";
 			this.topMarginBand1.Name = "topMarginBand1";
 			this.bottomMarginBand1.Name = "bottomMarginBand1";

@@ -559,12 +559,12 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        // A binding reads the row being printed when it is bound to the report's data; a binding to
-        // other data reads that data's first row.
+        // A binding reads the row being printed when it is bound to the report's data (or to a text
+        // in place of a data source); a binding to other data reads that data's first row.
         private object BindingValue(XRBinding binding)
         {
             object row = this.currentRow;
-            if (binding.DataSource != null && !this.IsReportData(binding.DataSource, row))
+            if (binding.DataSource != null && !(binding.DataSource is string) && !this.IsReportData(binding.DataSource, row))
             {
                 row = FirstRow(binding.DataSource, binding.DataMember);
             }
