@@ -15,6 +15,11 @@ namespace BELLERIA.Desktop
         private DevExpress.XtraReports.UI.XRLabel xrLabel7;
         private DevExpress.XtraReports.UI.XRLabel xrLabel29;
         private DevExpress.XtraReports.UI.XRLabel xrLabel56;
+        private DevExpress.XtraReports.UI.XRLabel lbl_receita_total;
+        private DevExpress.XtraReports.UI.XRLabel lbl_despesa_total;
+        private DevExpress.XtraReports.UI.XRLabel lbl_conta;
+        private DevExpress.XtraReports.UI.XRLabel lbl_tipo;
+        private DevExpress.XtraReports.UI.XRLabel lbl_valor;
 
         /// <summary>
         /// Cria as faixas e os rótulos do cabeçalho (data e hora da impressão, filtro) e do
@@ -36,6 +41,11 @@ namespace BELLERIA.Desktop
             this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel29 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel56 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lbl_receita_total = new DevExpress.XtraReports.UI.XRLabel();
+            this.lbl_despesa_total = new DevExpress.XtraReports.UI.XRLabel();
+            this.lbl_conta = new DevExpress.XtraReports.UI.XRLabel();
+            this.lbl_tipo = new DevExpress.XtraReports.UI.XRLabel();
+            this.lbl_valor = new DevExpress.XtraReports.UI.XRLabel();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
             // PageHeader
@@ -46,14 +56,34 @@ namespace BELLERIA.Desktop
             this.xrLabel7.Name = "xrLabel7";
             this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 20F);
             this.xrLabel7.SizeF = new System.Drawing.SizeF(750F, 18F);
-            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_dh_impressao, this.xrLabel7 });
-            this.PageHeader.HeightF = 40F;
+            // The revenue and expense totals, written by PageHeader_BeforePrint.
+            this.lbl_receita_total.Name = "lbl_receita_total";
+            this.lbl_receita_total.LocationFloat = new DevExpress.Utils.PointFloat(0F, 40F);
+            this.lbl_receita_total.SizeF = new System.Drawing.SizeF(250F, 18F);
+            this.lbl_despesa_total.Name = "lbl_despesa_total";
+            this.lbl_despesa_total.LocationFloat = new DevExpress.Utils.PointFloat(250F, 40F);
+            this.lbl_despesa_total.SizeF = new System.Drawing.SizeF(250F, 18F);
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_dh_impressao, this.xrLabel7, this.lbl_receita_total, this.lbl_despesa_total });
+            this.PageHeader.HeightF = 60F;
             this.PageHeader.Name = "PageHeader";
             this.PageHeader.BeforePrint += new System.ComponentModel.CancelEventHandler(this.PageHeader_BeforePrint);
             // 
             // Groups and detail
             // 
             this.DetailBand1.Name = "DetailBand1";
+            // The account, revenue or expense, and its total (Campo1, Campo2, Campo3 by DataBinding).
+            this.lbl_conta.Name = "lbl_conta";
+            this.lbl_conta.SizeF = new System.Drawing.SizeF(400F, 18F);
+            this.lbl_tipo.Name = "lbl_tipo";
+            this.lbl_tipo.LocationFloat = new DevExpress.Utils.PointFloat(400F, 0F);
+            this.lbl_tipo.SizeF = new System.Drawing.SizeF(100F, 18F);
+            this.lbl_valor.Name = "lbl_valor";
+            this.lbl_valor.LocationFloat = new DevExpress.Utils.PointFloat(500F, 0F);
+            this.lbl_valor.SizeF = new System.Drawing.SizeF(150F, 18F);
+            this.lbl_valor.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.lbl_valor.TextFormatString = "{0:n2}";
+            this.DetailBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_conta, this.lbl_tipo, this.lbl_valor });
+            this.DetailBand1.HeightF = 18F;
             this.GroupHeader1.Name = "GroupHeader1";
             this.GroupHeader1.Level = 2;
             this.GroupFooter1.Name = "GroupFooter1";

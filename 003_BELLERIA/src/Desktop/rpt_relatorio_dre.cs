@@ -53,7 +53,9 @@ namespace BELLERIA.Desktop
 
         private void PageHeader_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-
+            // The expense total comes negative; it prints as the amount spent.
+            lbl_receita_total.Text = "Receitas: " + dec_receita_total.ToString("n2");
+            lbl_despesa_total.Text = "Despesas: " + (-dec_despesa_total).ToString("n2");
         }
 
         private void xrLabel29_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

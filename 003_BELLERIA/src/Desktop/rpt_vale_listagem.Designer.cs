@@ -57,6 +57,8 @@ namespace BELLERIA.Desktop
             lbl_qtd_qtd_propeca.Text = string.Empty;
 
             DataBinding(dtb_negociacao);
+            // The detail's labels show the listing's columns in their order (Column1, Column2...).
+            DataBindingControl(Detail.Controls, dtb_negociacao, 1);
 
             lbl_dh_impressao.Text = string.Format(lbl_dh_impressao.Text, DateTime.Now);
         }
@@ -121,6 +123,12 @@ namespace BELLERIA.Desktop
             // 
             // Detail
             // 
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.lbl_osv_nre,
+            this.lbl_pro_qtd_material,
+            this.lbl_pro_qtd_propeca,
+            this.lbl_qtd_qtd_propeca,
+            this.lbl_qtd_qtd_material});
             this.Detail.HeightF = 61.12499F;
             this.Detail.Name = "Detail";
             this.Detail.Style.FontName = "Times New Roman";
