@@ -1,0 +1,294 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Interface.WindowsForms;
+using BELLERIA.Tests.Janela;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.ReceitaDespesa
+{
+    /// <summary>
+    /// Behind the licence checks: the revenue lookup, the expense/income groups, the income
+    /// statement, the salespeople's vouchers and the expense and result reports, from the main
+    /// window's menus, on rows put in the database.
+    /// </summary>
+    public class ReceitaDespesaTests : IDisposable
+    {
+        private static int proximoCodigo = 500;
+        private frm_principal_mdi janela;
+
+        public void Dispose()
+        {
+            Global.bln_usu_adm = true;
+            Apoio.FecharJanelas();
+        }
+
+        private void Entrar()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+            this.janela = new frm_principal_mdi(new string[0]);
+            this.janela.Show();
+        }
+
+        private static void Executar(string sql, params object[] valores)
+        {
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery(sql, valores.Select((v, i) => banco.CreateParameter("p" + i, v)).ToArray());
+        }
+
+        private static int NovoCodigo()
+        {
+            return proximoCodigo++;
+        }
+
+        /// <summary>Clicks the menu entry (by its path) and gives the window or preview it opened.</summary>
+        private Form Clicar(params string[] caminho)
+        {
+            Menu menu = this.janela.Menu;
+            foreach (string texto in caminho)
+                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
+            Form[] antes = Application.OpenForms.Cast<Form>().Concat(this.janela.MdiChildren).ToArray();
+            ((MenuItem)menu).PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Concat(this.janela.MdiChildren).Except(antes).Last();
+        }
+
+        private static T Controle<T>(Control pai, string nome = null) where T : Control
+        {
+            foreach (Control filho in pai.Controls)
+            {
+                if (filho is T && (nome == null || filho.Name == nome))
+                    return (T)filho;
+                T achado = Controle<T>(filho, nome);
+                if (achado != null)
+                    return achado;
+            }
+            return null;
+        }
+
+        /// <summary>What the preview opened by the action shows (its lines).</summary>
+        private static string Previa(Action acao)
+        {
+            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
+            acao();
+            Application.DoEvents();
+            Form previa = Application.OpenForms.Cast<Form>().Except(antes).Last();
+            return Controle<TextBox>(previa).Text;
+        }
+
+        private static DataGridView Grade(Control janela)
+        {
+            return (DataGridView)Controle<JanusGridPadrao>(janela).Controls[0];
+        }
+
+        /// <summary>Clicks the button column of the grid's row, as the user would.</summary>
+        private static void ClicarBotao(DataGridView grade, string coluna, int linha)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grade, new object[] { new DataGridViewCellEventArgs(grade.Columns[coluna].Index, linha) });
+        }
+
+        /// <summary>While it lives, does the action on each modal dialog of type T the code shows.</summary>
+        private sealed class Dialogo<T> : IDisposable where T : Form
+        {
+            private readonly Timer timer = new Timer { Interval = 100 };
+
+            public Dialogo(Action<T> acao)
+            {
+                this.timer.Tick += (sender, e) =>
+                {
+                    foreach (T dialogo in Application.OpenForms.OfType<T>().Where(f => f.Modal).ToList())
+                        acao(dialogo);
+                };
+                this.timer.Start();
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        private static int NovaReceita(DateTime data, string descricao, decimal valor, bool recebida)
+        {
+            int codigo = NovoCodigo();
+            Executar("INSERT INTO receita_diversa (age_cod, rec_div_cod, rec_div_dat, rec_div_des, rec_div_val, age_gru_des_rec_cod, gru_des_rec_cod, rec_div_bai, rec_div_usu_atu, rec_div_dat_atu, rec_div_ati)"
+                + " VALUES (1, @p0, @p1, @p2, @p3, 1, 1, @p4, 'teste', @p1, 1)", codigo, data, descricao, valor, recebida);
+            return codigo;
+        }
+
+        private static int Linha(DataGridView grade, int codigo)
+        {
+            return grade.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["Id"].Value) == codigo).Index;
+        }
+
+        [Fact]
+        public void Revenue_lookup_lists_by_period_and_text_and_prints_them()
+        {
+            this.Entrar();
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int aberta = NovaReceita(DateTime.Today.AddDays(-2), "Aluguel " + marca, 321.5m, false);
+            NovaReceita(DateTime.Today.AddDays(-1), "Comissão " + marca, 99m, true);
+            NovaReceita(DateTime.Today.AddYears(-1), "Antiga " + marca, 10m, false);
+
+            Form tela = this.Clicar("Financeiro", "Receitas diversas");
+            Controle<DevExpress.XtraEditors.DateEdit>(tela, "dtInicial").EditValue = DateTime.Today.AddDays(-10);
+            Controle<TextBox>(tela, "cboFiltro").Text = marca;
+            Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btn_consultar").PerformClick();
+            DataGridView grade = Grade(tela);
+            Assert.Equal(2, grade.Rows.Count);
+
+            ComboBox tipo = Controle<ComboBox>(tela, "cboTipoFiltro");
+            tipo.SelectedItem = "Open";
+            Assert.Equal(aberta, Convert.ToInt32(Assert.Single(grade.Rows.Cast<DataGridViewRow>()).Cells["Id"].Value));
+
+            string previa = Previa(() => Controle<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton2").PerformClick());
+            Assert.Contains("Aluguel " + marca, previa);
+            Assert.Contains(321.5m.ToString("n2"), previa);
+            Assert.DoesNotContain("Comissão " + marca, previa);
+        }
+
+        [Fact]
+        public void Revenue_lookup_opens_edits_and_deletes_with_the_permission_only()
+        {
+            this.Entrar();
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int codigo = NovaReceita(DateTime.Today, "Serviço " + marca, 50m, false);
+            Form tela = this.Clicar("Financeiro", "Receitas diversas");
+            Controle<TextBox>(tela, "cboFiltro").Text = marca;
+            Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btn_consultar").PerformClick();
+            DataGridView grade = Grade(tela);
+
+            string detalhe = null;
+            using (new Dialogo<frm_receita_diversa_detalhe>(d => { detalhe = string.Join("|", d.Controls.Cast<Control>().Select(c => c.Text)); d.Close(); }))
+                ClicarBotao(grade, "btn_detalhar", Linha(grade, codigo));
+            Assert.Contains("Serviço " + marca, detalhe);
+            Assert.Contains(50m.ToString("n2"), detalhe);
+
+            using (new Dialogo<frm_receita_diversa_cadastro>(d =>
+            {
+                Controle<TextBox>(d, "txt_descricao").Text = "Serviço alterado " + marca;
+                Controle<TextBox>(d, "txt_valor").Text = 75.25m.ToString(CultureInfo.CurrentCulture);
+                Controle<CheckBox>(d, "chk_recebida").Checked = true;
+                Controle<DevExpress.XtraEditors.SimpleButton>(d, "btn_salvar").PerformClick();
+            }))
+                ClicarBotao(grade, "btn_editar", Linha(grade, codigo));
+            var receita = new ReceitaDiversa { Id = codigo };
+            Assert.True(receita.Carregar());
+            Assert.Equal("Serviço alterado " + marca, receita.Observacao);
+            Assert.Equal(75.25, receita.ValorRecebido);
+
+            // Without the permission and the master password the deletion is refused.
+            Global.bln_usu_adm = false;
+            using (var mensagens = new Mensagens())
+            using (new Dialogo<frm_pergunta_login>(d => d.Close()))
+            {
+                ClicarBotao(grade, "btn_excluir", Linha(grade, codigo));
+                Assert.Equal(new[] { "Usuario sem permissão para esta função!" }, mensagens.Textos);
+            }
+            Assert.True(new ReceitaDiversa { Id = codigo }.Carregar());
+
+            Global.bln_usu_adm = true;
+            using (new Dialogo<frm_pergunta_login>(d => d.Close()))
+                ClicarBotao(grade, "btn_excluir", Linha(grade, codigo));
+            var excluida = new ReceitaDiversa { Id = codigo };
+            Assert.False(excluida.Carregar());
+            Assert.Equal("Registro não encontrado.", excluida._str_error);
+            Assert.Empty(grade.Rows.Cast<DataGridViewRow>());
+        }
+
+        [Fact]
+        public void Groups_look_up_by_code_and_tick_and_untick()
+        {
+            this.Entrar();
+            Executar("INSERT INTO GrupoDespesaReceitaDiversa (AgeCod, GruDesRecCod, GruDesRecNom, GruDesRecTip) VALUES (1, 41, 'Aluguéis', '1'), (1, 42, 'Energia', '2')");
+            Form tela = this.Clicar("Cadastros", "Grupos de despesa e receita");
+            Controle<TextBox>(tela, "txtInicio").Text = "42";
+            Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnBuscar").PerformClick();
+            DataGridView grade = Grade(tela);
+            Assert.Equal("Energia", Convert.ToString(Assert.Single(grade.Rows.Cast<DataGridViewRow>()).Cells["GruDesRecNom"].Value));
+
+            // The space bar ticks the current group and unticks it again.
+            MethodInfo teclar = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            teclar.Invoke(grade, new object[] { new KeyEventArgs(Keys.Space) });
+            Assert.True((bool)grade.Rows[0].Cells["MCG_FGDESPESARECEITADIVERSA"].Value);
+            teclar.Invoke(grade, new object[] { new KeyEventArgs(Keys.Space) });
+            Assert.False((bool)grade.Rows[0].Cells["MCG_FGDESPESARECEITADIVERSA"].Value);
+        }
+
+        [Fact]
+        public void Income_statement_prints_the_accounts_and_the_revenue_and_expense_totals()
+        {
+            this.Entrar();
+            Executar("INSERT OR IGNORE INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN, AGE_CNPJ) VALUES (1, 'Loja Modelo Ltda', 'Loja Modelo', '00.000.000/0001-00')");
+            Executar("INSERT OR IGNORE INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc) VALUES (1, 901, 'Vendas de serviços'), (1, 902, 'Aluguel da loja')");
+            Executar("DELETE FROM lancamento WHERE pla_con_cod IN (901, 902)");
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p2, 'R', 1500, 901), (1, @p1, @p2, 'P', 400, 902)",
+                NovoCodigo(), NovoCodigo(), DateTime.Today);
+
+            Form tela = this.Clicar("Financeiro", "DRE");
+            var empresa = Controle<DevExpress.XtraEditors.GridLookUpEdit>(tela, "lkpEmpresa");
+            empresa.EditValue = 1;
+            Assert.Equal("Loja Modelo", empresa.Text);
+            string previa = Previa(() => Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnPesquisar").PerformClick());
+
+            Assert.Contains("Vendas de serviços", previa);
+            Assert.Contains("Aluguel da loja", previa);
+            Assert.Contains("Empresa: Loja Modelo", previa);
+            Assert.Contains("Receitas: " + 1500m.ToString("n2"), previa);
+            Assert.Contains("Despesas: " + 400m.ToString("n2"), previa);
+        }
+
+        [Fact]
+        public void Vouchers_of_a_period_list_and_print()
+        {
+            this.Entrar();
+            int vendedor = NovoCodigo();
+            Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (@p0, 1, 'Vendedor Vale')", vendedor);
+            Executar("INSERT INTO vendedor_vale (age_cod, ven_val_cod, ven_cod, ven_val_dat, ven_val_des, ven_val_val) VALUES (1, @p0, @p2, @p3, 'Adiantamento', 250), (1, @p1, @p2, @p4, 'Antigo', 10)",
+                NovoCodigo(), NovoCodigo(), vendedor, DateTime.Today, DateTime.Today.AddYears(-2));
+
+            Form tela = this.Clicar("Financeiro", "Vales de vendedores");
+            Controle<TextBox>(tela, "txtCondicao").Text = "Vendedor Vale";
+            Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnFiltrar").PerformClick();
+            DataGridView grade = Grade(tela);
+            Assert.Equal("Adiantamento", Convert.ToString(Assert.Single(grade.Rows.Cast<DataGridViewRow>()).Cells["ven_val_des"].Value));
+
+            string previa = Previa(() => Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnAbrir").PerformClick());
+            Assert.Contains("Vendedor Vale", previa);
+            Assert.Contains(250m.ToString("n2"), previa);
+            Assert.DoesNotContain("Antigo", previa);
+        }
+
+        [Fact]
+        public void Expense_and_result_reports_show_the_rows_of_the_month()
+        {
+            this.Entrar();
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 123.45, 'A', 1)",
+                NovoCodigo(), DateTime.Today, "Energia " + marca);
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_ven_dat, lan_tip, lan_val, pes_tip_cod, pes_cod, lan_des) VALUES (1, @p0, @p1, @p1, 'P', 777, 1, 4242, @p2)",
+                NovoCodigo(), DateTime.Today, "Peças " + marca);
+
+            Assert.Contains("Energia " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas diversas")));
+            Assert.Contains("Energia " + marca, Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Despesas")));
+            string fechamento = Previa(() => this.Clicar("Relatórios", "Financeiro", "Fechamento (gráfico)"));
+            DataTable debito = null;
+            using (var banco = new DataBase())
+                banco.SelectByCommand("SELECT SUM(lan_val) AS total FROM lancamento WHERE age_cod = 1 AND lan_tip = 'P' AND lan_emi_dat >= @p0", ref debito, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1));
+            Assert.Contains(Convert.ToDecimal(debito.Rows[0]["total"]).ToString(CultureInfo.InvariantCulture), fechamento);
+            Assert.Contains("Peças " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas por fornecedor")));
+            Assert.Contains("Peças " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas por fornecedor, mês a mês")));
+        }
+    }
+}
