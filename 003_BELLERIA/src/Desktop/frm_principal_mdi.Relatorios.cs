@@ -123,7 +123,10 @@ namespace BELLERIA.Desktop
                         Linhas(new PedidoFinanciamento().RptFinanciamento(Data(DataInicial), Data(DateTime.Today), null)))),
                     this.Relatorio("Despesas diversas", () => ComDados(new rpt_despesa_diversa(DataInicial, DateTime.Today, ""),
                         Linhas(new DespesaDiversa().Pesquisar(Data(DataInicial), Data(DateTime.Today), "")))),
-                    this.Relatorio("Despesas por fornecedor", () => ComDados(new rpt_fornecedor_despesa(), DespesasFornecedor())),
+                    this.Relatorio("Despesas por fornecedor", () => {
+                        rpt_fornecedor_despesa rpt = new rpt_fornecedor_despesa();
+                        rpt.DataBinding(DespesasFornecedor());
+                        return rpt; }),
                     this.Relatorio("Despesas por fornecedor, mês a mês", () => {
                         DataTable dtb = DespesasFornecedor();
                         return ComDados(new rpt_relatorio_despesa_fornecedor(dtb, Periodo), dtb); }),

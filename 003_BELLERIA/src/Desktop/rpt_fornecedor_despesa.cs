@@ -725,6 +725,16 @@ namespace BELLERIA.Desktop
 			this.styleNormal.BorderWidth = 0.08f;
 			this.styleNormal.Borders = DevExpress.XtraPrinting.BorderSide.None;
 			this.styleNormal.Name = "styleNormal";
+			// The bands' controls: the title; the store and the supplier heading their groups; per
+			// expense its description and value. The Tag names the column DataBinding binds.
+			this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblTitulo, this.lblGerado });
+			this.lblEstabelecimento.Tag = "cod_caixa";
+			this.GroupHeaderCaixa.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblEstabelecimento });
+			this.lblCodigo.Tag = "cod_fornecedor";
+			this.GroupHeaderFornecedor.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblCodigo });
+			this.lblNome.Tag = "Descricao";
+			this.lblValorTotal.Tag = "valor";
+			this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblNome, this.lblValorTotal });
 			base.Bands.AddRange(new DevExpress.XtraReports.UI.Band[10]
 			{
 				this.Detail,

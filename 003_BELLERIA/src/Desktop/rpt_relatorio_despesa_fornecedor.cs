@@ -90,12 +90,12 @@ namespace BELLERIA.Desktop
         /// </summary>
         public rpt_relatorio_despesa_fornecedor(DataTable dtb_fechamento, string str_filtro)
         {
-            // vincula os itens do relatório conforme seu nome na aplicação
-            DataBinding(dtb_fechamento);
-
             // Creates the bands and controls. The lines below dereference these fields, so they
             // must stay after this call.
             InitializeComponent();
+
+            // vincula os itens do relatório conforme seu nome na aplicação
+            DataBinding(dtb_fechamento);
 
             // Captures the moment the report is built, not when it is printed, in the current
             // culture's default format. The field is public, so callers can overwrite it.
@@ -619,6 +619,7 @@ namespace BELLERIA.Desktop
             this.lbl_fornecedor_descricao.StylePriority.UseFont = false;
             this.lbl_fornecedor_descricao.StylePriority.UseTextAlignment = false;
             this.lbl_fornecedor_descricao.Summary = xrSummary1;
+            this.lbl_fornecedor_descricao.Tag = "Descricao+";
             this.lbl_fornecedor_descricao.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lbl_gpc_codigo
@@ -632,6 +633,7 @@ namespace BELLERIA.Desktop
             this.lbl_gpc_codigo.StylePriority.UseFont = false;
             this.lbl_gpc_codigo.StylePriority.UseTextAlignment = false;
             this.lbl_gpc_codigo.Text = "gpc_codigo";
+            this.lbl_gpc_codigo.Tag = "gpc_codigo+";
             this.lbl_gpc_codigo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lbl_sgp_cdgo
@@ -645,6 +647,7 @@ namespace BELLERIA.Desktop
             this.lbl_sgp_cdgo.StylePriority.UseFont = false;
             this.lbl_sgp_cdgo.StylePriority.UseTextAlignment = false;
             this.lbl_sgp_cdgo.Text = "sgp_cdgo";
+            this.lbl_sgp_cdgo.Tag = "Fornecedor+";
             this.lbl_sgp_cdgo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // GroupHeaderMes
