@@ -262,9 +262,9 @@ namespace BELLERIA.Framework
             }
             if (lst_contas.Count > 0)
                 str_condicao += " AND L.pla_con_cod IN (" + string.Join(", ", lst_contas.ToArray()) + ")";
-            itf_banco.CommandText("SELECT ISNULL(SUM(CASE WHEN L.lan_tip = 'P' THEN L.lan_val ELSE 0 END), 0) AS total_debito,"
-                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE 0 END), 0) AS total_credito,"
-                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END), 0) AS total_saldo,"
+            itf_banco.CommandText("SELECT ISNULL(SUM(CASE WHEN L.lan_tip = 'P' THEN L.lan_val ELSE 0 END), 0) * 1.0 AS total_debito,"
+                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE 0 END), 0) * 1.0 AS total_credito,"
+                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END), 0) * 1.0 AS total_saldo,"
                 + " COUNT(*) AS total_qtd FROM lancamento L WHERE " + str_condicao);
             return ConsultarRelatorio(itf_banco, lst_parametros);
         }
@@ -302,7 +302,10 @@ namespace BELLERIA.Framework
             return str_condicao;
         }
 
-        /// <summary>Runs the report's query set in itf_banco with its parameters.</summary>
+        /// <summary>
+        /// Runs the report's query set in itf_banco with its parameters. (The reports' computed
+        /// amounts are multiplied by 1.0, so that whole and broken amounts come back as one type.)
+        /// </summary>
         private static DataTable ConsultarRelatorio(IDataBase itf_banco, System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros)
         {
             foreach (Tuple<string, DbType, object> parametro in lst_parametros)
@@ -415,8 +418,8 @@ namespace BELLERIA.Framework
                 ? (int)enmPedidoTipo.Venda + "," + (int)enmPedidoTipo.venda_veiculo : str_ped_tip_cod;
             return ResultadoPedido(byt_est_cod, str_mes_ano_ref, str_data_inicial, str_data_final, str_tipos,
                 "P.est_cod, P.ped_cod, P.ped_dat_con, P.ped_tip_cod, P.cli_pes_cod, P.ven_pes_cod, P.ped_val,"
-                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) AS vlr_receita,"
-                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'P'), 0) AS vlr_despesa");
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) * 1.0 AS vlr_receita,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'P'), 0) * 1.0 AS vlr_despesa");
         }
 
         /// <summary>
@@ -508,7 +511,7 @@ namespace BELLERIA.Framework
             return ResultadoPedido(byt_est_cod, str_mes_ano_ref, str_data_inicial, str_data_final, ((int)enmPedidoTipo.Comercial).ToString(),
                 "CAST(P.ped_cod AS VARCHAR(10)) AS Intermediacao, CAST(P.ped_tip_cod AS VARCHAR(3)) AS Tipo, P.cli_pes_cod AS Nr_Cliente, P.ped_val AS Passagem_Bruta,"
                 + " 0 AS Passagem_Irrf, 0 AS Passagem_Rgr, 0 AS Passagem_Outras,"
-                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) AS Comissao_Embarcador_Bruta,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) * 1.0 AS Comissao_Embarcador_Bruta,"
                 + " 0 AS Comissao_Embarcador_Irrf, 0 AS Comissao_Embarcador_Rgr, 0 AS Comissao_Embarcador_Outras, 0 AS Comissao_Embarcador_Taxa, P.ped_val AS Valor_Nf");
         }
         #endregion
@@ -519,8 +522,17 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable RptResultadoPagasRecebidas(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, Boolean bln_considerar_nao_baixada)
         {
-           
-            return null;
+            // Per account, the entries received less those paid in the period (only the settled
+            // ones unless asked otherwise): the account's code (cod_receita), name (nom_receita)
+            // and result (vlr_resultado), in code order.
+            IDataBase itf_banco = _itf_data_base;
+            System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, !bln_considerar_nao_baixada);
+            itf_banco.CommandText("SELECT CAST(L.pla_con_cod AS VARCHAR(10)) AS cod_receita, ISNULL(PC.pla_con_dsc, '') AS nom_receita,"
+                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) * 1.0 AS vlr_resultado"
+                + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
+                + " WHERE " + str_condicao + " GROUP BY L.pla_con_cod, PC.pla_con_dsc ORDER BY L.pla_con_cod");
+            return ConsultarRelatorio(itf_banco, lst_parametros);
         }
         #endregion
 
@@ -543,7 +555,7 @@ namespace BELLERIA.Framework
                 dat_inicial.ToString("dd/MM/yyyy"), dat_final.ToString("dd/MM/yyyy"), false);
             itf_banco.CommandText("SELECT ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))) AS Campo1,"
                 + " CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END AS Campo2,"
-                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) AS Campo3"
+                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) * 1.0 AS Campo3"
                 + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
                 + " WHERE " + str_condicao
                 + " GROUP BY ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))), CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END"

@@ -150,8 +150,8 @@ namespace BELLERIA.Desktop
                         DataTable dtb = Linhas(new Lancamento().RptResultadoIntermediacao(null, "", MesAno, Data(DataInicial), Data(DateTime.Today)));
                         return ComDados(new rpt_relatorio_resultado_operacional_antigo_intermediacao(dtb.DefaultView), dtb); }),
                     this.Relatorio("Receitas", () => {
-                        DataTable dtb = Linhas(new Negociacao().RptVisaoGraficoReceitaVenda(MesAno));
-                        return ComDados(new rpt_relatorio_resultado_operacional_receita(dtb.DefaultView), dtb); }),
+                        DataTable dtb = Linhas(new Lancamento().RptResultadoPagasRecebidas(null, "", MesAno, Data(DataInicial), Data(DateTime.Today), true));
+                        return new rpt_relatorio_resultado_operacional_receita(dtb.DefaultView); }),
                     this.Relatorio("Despesas", () => {
                         DataTable dtb = Linhas(new DespesaDiversa().RptVisaoGrafico(MesAno));
                         return ComDados(new rpt_relatorio_resultado_operacional_despesa(dtb.DefaultView), dtb); }),

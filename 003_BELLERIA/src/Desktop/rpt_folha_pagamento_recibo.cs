@@ -523,6 +523,13 @@ namespace BELLERIA.Desktop
             // 
             // rpt_folha_pagamento_recibo
             // 
+            // The company's header above; the receipt (its title, the column heads, the date of the
+            // payment and the signature line) in the detail.
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrPictureBox1, this.titulo, this.Razao_social, this.Endereco, this.Cidade, this.CNPJ, this.Nome_Relatorio, this.Periodo, this.lbl_dh_impressao});
+            this.xrPanel15.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel14, this.xrLabel13, this.xrLabel15 });
+            this.xrPanel17.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel4, this.xrPanel15, this.lblData, this.xrPanel16, this.xrLine4, this.xrLabel2 });
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrPanel17 });
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail,
             this.PageHeader,
@@ -635,7 +642,8 @@ namespace BELLERIA.Desktop
 
         private void rpt_folha_pagamento_recibo_BeforePrint(object b, System.ComponentModel.CancelEventArgs c)
         {
-            
+            // The moment of printing, in place of the designer's sample.
+            this.lbl_dh_impressao.Text = DateTime.Now.ToString("dd/MM/yyyy - HH:mm:ss");
         }
 
         protected override void Dispose(bool disposing)

@@ -86,6 +86,7 @@ namespace BELLERIA.Desktop
         public rpt_relatorio_financeiro_folha_pagamento(DataTable dtb_folha_pgto, string str_filtro)
         {
             InitializeComponent();
+            DataBinding(dtb_folha_pgto);
         }
 
         /// <summary>

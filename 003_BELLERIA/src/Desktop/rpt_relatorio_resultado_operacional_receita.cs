@@ -29,6 +29,9 @@ namespace BELLERIA.Desktop
 		private DevExpress.XtraReports.UI.XRLine lineCodigo;
 		private DevExpress.XtraReports.UI.XRLine lineValor;
 		private DevExpress.XtraReports.UI.XRLabel lblCabecalhoValor;
+		private DevExpress.XtraReports.UI.XRLabel lblCodigo;
+		private DevExpress.XtraReports.UI.XRLabel lblNome;
+		private DevExpress.XtraReports.UI.XRLabel lblValor;
 		
 		public rpt_relatorio_resultado_operacional_receita(System.Data.DataView dtv_resultado_receitas)
 		{
@@ -92,6 +95,20 @@ namespace BELLERIA.Desktop
 			// 
 			this.Detail.HeightF = 26.0417F;
 			this.Detail.Name = "Detail";
+			// The revenue's code, name and result, bound by position (DataBindingControl).
+			this.lblCodigo = new DevExpress.XtraReports.UI.XRLabel();
+			this.lblCodigo.Name = "lblCodigo";
+			this.lblCodigo.SizeF = new System.Drawing.SizeF(80F, 18F);
+			this.lblNome = new DevExpress.XtraReports.UI.XRLabel();
+			this.lblNome.LocationFloat = new DevExpress.Utils.PointFloat(80F, 0F);
+			this.lblNome.Name = "lblNome";
+			this.lblNome.SizeF = new System.Drawing.SizeF(400F, 18F);
+			this.lblValor = new DevExpress.XtraReports.UI.XRLabel();
+			this.lblValor.LocationFloat = new DevExpress.Utils.PointFloat(480F, 0F);
+			this.lblValor.Name = "lblValor";
+			this.lblValor.SizeF = new System.Drawing.SizeF(120F, 18F);
+			this.lblValor.TextFormatString = "{0:n2}";
+			this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblCodigo, this.lblNome, this.lblValor });
 			// 
 			// ReportFooter
 			// 

@@ -289,6 +289,24 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Assert.Contains(Convert.ToDecimal(debito.Rows[0]["total"]).ToString(CultureInfo.InvariantCulture), fechamento);
             Assert.Contains("Peças " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas por fornecedor")));
             Assert.Contains("Peças " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas por fornecedor, mês a mês")));
+
+            // The month's concluded sale and brokerage orders, the salespeople's payroll.
+            int venda = NovoCodigo(), intermediacao = NovoCodigo(), vendedor = NovoCodigo();
+            foreach (var pedido in new[] { Tuple.Create(venda, 1, 4321.5m), Tuple.Create(intermediacao, 8, 9876.5m) })
+                Executar("INSERT INTO pedido (age_cod, ped_cod, ped_dat_abe, ped_dat_con, ped_tip_cod, ped_sta_cod, cli_pes_tip_cod, cli_pes_cod, ven_pes_tip_cod, ven_pes_cod, ped_val,"
+                    + " ped_usu_inc, ped_dat_inc, ped_usu_atu, age_vei_pes_tip_cod, age_vei_pes_cod, est_cod) VALUES (1, @p0, @p1, @p1, @p2, 2, 1, 77, 1, 7, @p3, 'teste', @p1, 'teste', 1, 1, 1)",
+                    pedido.Item1, DateTime.Today, pedido.Item2, pedido.Item3);
+            string vendas = Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Vendas"));
+            Assert.Contains(venda + Environment.NewLine, vendas);
+            Assert.Contains(4321.5m.ToString(CultureInfo.CurrentCulture), vendas);
+            Assert.Contains(9876.5m.ToString(CultureInfo.CurrentCulture), Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Intermediação")));
+            int conta = NovoCodigo();
+            Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc) VALUES (1, @p0, @p1)", conta, "Receita " + marca);
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p1, 'R', 55.5, @p2)", NovoCodigo(), DateTime.Today, conta);
+            string receitas = Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Receitas"));
+            Assert.Contains(conta + "  Receita " + marca + "  " + 55.5m.ToString("n2"), receitas);
+            Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_fix) VALUES (@p0, 1, 'Vendedor Folha', 1500)", vendedor);
+            Assert.Contains(vendedor.ToString(), Previa(() => this.Clicar("Relatórios", "Vendedores", "Folha de pagamento")));
         }
     }
 }
