@@ -308,5 +308,44 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_fix) VALUES (@p0, 1, 'Vendedor Folha', 1500)", vendedor);
             Assert.Contains(vendedor.ToString(), Previa(() => this.Clicar("Relatórios", "Vendedores", "Folha de pagamento")));
         }
+
+        [Fact]
+        public void Screens_say_when_nothing_is_found_or_a_typed_value_is_wrong()
+        {
+            this.Entrar();
+            int codigo = NovaReceita(DateTime.Today, "Valor errado", 20m, false);
+            using (var mensagens = new Mensagens())
+            {
+                Form dre = this.Clicar("Financeiro", "DRE");
+                Controle<DevExpress.XtraEditors.DateEdit>(dre, "dtInicio").EditValue = new DateTime(1990, 1, 1);
+                Controle<DevExpress.XtraEditors.DateEdit>(dre, "dtFim").EditValue = new DateTime(1990, 1, 31);
+                Controle<DevExpress.XtraEditors.SimpleButton>(dre, "btnPesquisar").PerformClick();
+
+                Form vales = this.Clicar("Financeiro", "Vales de vendedores");
+                Controle<TextBox>(vales, "txtCondicao").Text = Guid.NewGuid().ToString("N");
+                Controle<DevExpress.XtraEditors.SimpleButton>(vales, "btnAbrir").PerformClick();
+                Assert.Equal(new[] { "Nenhum registro encontrado para o relatório.", "Nenhum registro encontrado para o relatório." }, mensagens.Textos);
+
+                Form grupos = this.Clicar("Cadastros", "Grupos de despesa e receita");
+                Controle<TextBox>(grupos, "txtInicio").Text = "ab";
+                Controle<DevExpress.XtraEditors.SimpleButton>(grupos, "btnBuscar").PerformClick();
+                Assert.Contains("O campo fornecido deve ser numérico", mensagens.Textos.Last());
+                Assert.Null(Grade(grupos).DataSource);
+
+                Form receitas = this.Clicar("Financeiro", "Receitas diversas");
+                DataGridView grade = Grade(receitas);
+                using (new Dialogo<frm_receita_diversa_cadastro>(d =>
+                {
+                    Controle<TextBox>(d, "txt_valor").Text = "vinte";
+                    Controle<DevExpress.XtraEditors.SimpleButton>(d, "btn_salvar").PerformClick();
+                    d.Close();
+                }))
+                    ClicarBotao(grade, "btn_editar", Linha(grade, codigo));
+                Assert.Equal("Valor inválido.", mensagens.Textos.Last());
+            }
+            var receita = new ReceitaDiversa { Id = codigo };
+            Assert.True(receita.Carregar());
+            Assert.Equal(20.0, receita.ValorReceber);
+        }
     }
 }
