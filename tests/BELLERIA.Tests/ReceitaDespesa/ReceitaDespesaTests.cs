@@ -32,10 +32,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
 
         private void Entrar()
         {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
+            Apoio.Entrar();
             this.janela = new frm_principal_mdi(new string[0]);
             this.janela.Show();
         }
@@ -230,7 +227,6 @@ namespace BELLERIA.Tests.ReceitaDespesa
         public void Income_statement_prints_the_accounts_and_the_revenue_and_expense_totals()
         {
             this.Entrar();
-            Executar("INSERT OR IGNORE INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN, AGE_CNPJ) VALUES (1, 'Loja Modelo Ltda', 'Loja Modelo', '00.000.000/0001-00')");
             Executar("INSERT OR IGNORE INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc) VALUES (1, 901, 'Vendas de serviços'), (1, 902, 'Aluguel da loja')");
             Executar("DELETE FROM lancamento WHERE pla_con_cod IN (901, 902)");
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p2, 'R', 1500, 901), (1, @p1, @p2, 'P', 400, 902)",
@@ -239,12 +235,12 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Form tela = this.Clicar("Financeiro", "DRE");
             var empresa = Controle<DevExpress.XtraEditors.GridLookUpEdit>(tela, "lkpEmpresa");
             empresa.EditValue = 1;
-            Assert.Equal("Loja Modelo", empresa.Text);
+            Assert.Equal("Bélleria Veículos", empresa.Text);
             string previa = Previa(() => Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnPesquisar").PerformClick());
 
             Assert.Contains("Vendas de serviços", previa);
             Assert.Contains("Aluguel da loja", previa);
-            Assert.Contains("Empresa: Loja Modelo", previa);
+            Assert.Contains("Empresa: Bélleria Veículos", previa);
             Assert.Contains("Receitas: " + 1500m.ToString("n2"), previa);
             Assert.Contains("Despesas: " + 400m.ToString("n2"), previa);
         }
