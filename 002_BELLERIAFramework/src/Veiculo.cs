@@ -130,14 +130,16 @@ namespace BELLERIA.Framework
 
         public Veiculo()
         {
+            this._int_age_cod = Global.int_age_cod;
         }
 
         /// <summary>
         /// Overload that receives a database interface, for use when work must share one already
         /// supplied by the caller.
         /// </summary>
-        public Veiculo(IDataBase itf_data_base_transacao)
+        public Veiculo(IDataBase itf_data_base_transacao) : this()
         {
+            this._itf_data_base_transacao = itf_data_base_transacao;
         }
 
         #region _______ Métodos de controle do registro
@@ -283,12 +285,56 @@ namespace BELLERIA.Framework
 
         public DataTable Pesquisar(bool bln_estoque, string str_mod_nom, int int_mes_reg_cod, string str_est_vei_sig, int int_mar_cod, short sht_cor_cod, int int_vei_qui, string str_vei_ano_mod, int int_loc_cod, string str_com_sig, decimal dec_vei_val_par, short sht_vei_qtd_dia_sin, string str_vei_opc_sig, bool bln_vei_sta_somente_disponivel, string str_vei_pla, short sht_loc_cod, string str_vei_cha, bool bln_banco_veiculo)
         {
-            return null;
+            return this.Pesquisar(bln_estoque, str_mod_nom, int_mes_reg_cod, str_est_vei_sig, int_mar_cod, sht_cor_cod, int_vei_qui, str_vei_ano_mod, int_loc_cod, str_com_sig, dec_vei_val_par, sht_vei_qtd_dia_sin, str_vei_opc_sig, bln_vei_sta_somente_disponivel, str_vei_pla, sht_loc_cod, str_vei_cha, bln_banco_veiculo, null);
         }
 
         public DataTable Pesquisar(bool bln_estoque, string str_mod_nom, int int_mes_reg_cod, string str_est_vei_sig, int int_mar_cod, short sht_cor_cod, int int_vei_qui, string str_vei_ano_mod, int int_loc_cod, string str_com_sig, decimal dec_vei_val_par, short sht_vei_qtd_dia_sin, string str_vei_opc_sig, bool bln_vei_sta_somente_disponivel, string str_vei_pla, short sht_loc_cod, string str_vei_cha, bool bln_banco_veiculo, Nullable<byte> byt_per_sta_cod)
         {
-            return null;
+            // Each filter counts only when given (text not empty, code not 0); the chassis is
+            // searched by its end. In stock: not sold ('V') nor entered by mistake ('L').
+            string str_sql = SelectVeiculo +
+                "WHERE V.age_cod = @age_cod " +
+                "AND (@estoque = 0 OR V.vei_sta NOT IN ('V', 'L')) " +
+                "AND (@disponivel = 0 OR V.vei_sta = 'D') " +
+                "AND (@mod_nom = '' OR M.mod_nom LIKE '%' || @mod_nom || '%') " +
+                "AND (@est_vei_sig = '' OR V.est_vei_sig = @est_vei_sig) " +
+                "AND (@mar_cod = 0 OR M.mar_cod = @mar_cod) " +
+                "AND (@cor_cod = 0 OR V.cor_cod = @cor_cod) " +
+                "AND (@vei_qui = 0 OR V.vei_qui <= @vei_qui) " +
+                "AND (@vei_ano_mod = '' OR V.vei_ano_mod = @vei_ano_mod) " +
+                "AND (@loc_cod = 0 OR V.loc_cod = @loc_cod) " +
+                "AND (@com_sig = '' OR V.com_sig = @com_sig) " +
+                "AND (@vei_val_par = 0 OR V.vei_val_par <= @vei_val_par) " +
+                "AND (@vei_opc_sig = '' OR V.vei_opc_sig LIKE '%' || @vei_opc_sig || '%') " +
+                "AND (@vei_pla = '' OR V.vei_pla LIKE '%' || @vei_pla || '%') " +
+                "AND (@vei_cha = '' OR V.vei_cha LIKE '%' || @vei_cha) " +
+                "AND (@per_sta_cod IS NULL OR V.per_sta_cod = @per_sta_cod) " +
+                "ORDER BY M.mod_nom, V.vei_pla";
+            int int_loc_cod_filtro = sht_loc_cod != 0 ? sht_loc_cod : int_loc_cod;
+            return this.Consultar(str_sql, this._int_age_cod, bln_estoque ? 1 : 0, bln_vei_sta_somente_disponivel ? 1 : 0, (str_mod_nom ?? "").Trim(), str_est_vei_sig ?? "",
+                int_mar_cod, sht_cor_cod, int_vei_qui, str_vei_ano_mod ?? "", int_loc_cod_filtro, str_com_sig ?? "", (double)dec_vei_val_par, (str_vei_opc_sig ?? "").Trim(),
+                (str_vei_pla ?? "").Trim(), (str_vei_cha ?? "").Trim(), byt_per_sta_cod.HasValue ? (object)byt_per_sta_cod.Value : null);
+        }
+
+        /// <summary>The vehicle's columns with its model and make, as the searches and the vehicle sheet read them.</summary>
+        private const string SelectVeiculo =
+            "SELECT V.age_cod, V.vei_cod, V.vei_pla, M.mod_nom, MA.mar_nom, V.vei_ano_fab, V.vei_ano_mod, V.cor_cod, V.com_sig, " +
+            "V.vei_qui, V.vei_cha, V.vei_val_par, V.vei_sta, V.est_vei_sig, V.vei_opc_sig, V.vei_obs " +
+            "FROM veiculo V LEFT JOIN modelo M ON M.mod_cod = V.mod_cod LEFT JOIN marca MA ON MA.mar_cod = M.mar_cod ";
+
+        /// <summary>Runs a search on the caller's database when one was given, on a new connection otherwise.</summary>
+        private DataTable Consultar(string str_sql, params object[] valores)
+        {
+            DataTable dtb_resultado = null;
+            DataBase banco = this._itf_data_base_transacao as DataBase;
+            if (banco != null)
+            {
+                banco.SelectByCommand(str_sql, ref dtb_resultado, valores);
+                return dtb_resultado;
+            }
+            using (banco = new DataBase())
+                banco.SelectByCommand(str_sql, ref dtb_resultado, valores);
+            return dtb_resultado;
         }
 
         public bool PesquisarVeiculoRemovido(int int_vei_cod)
@@ -298,7 +344,23 @@ namespace BELLERIA.Framework
 
         public DataTable PesquisarSelecao(string str_mod_nom, int int_mar_cod, short sht_cor_cod, int int_vei_qui, string str_vei_ano_mod, int int_loc_cod, string str_com_sig, decimal dec_vei_val_par, short sht_vei_qtd_dia_sin, string str_vei_opc_sig, string str_vei_pla, bool bln_negociacao_compra)
         {
-            return null;
+            // The vehicles open for selection: in stock (not sold nor entered by mistake), narrowed
+            // by the filters that are given.
+            string str_sql = SelectVeiculo +
+                "WHERE V.age_cod = @age_cod AND V.vei_sta NOT IN ('V', 'L') " +
+                "AND (@mod_nom = '' OR M.mod_nom LIKE '%' || @mod_nom || '%') " +
+                "AND (@mar_cod = 0 OR M.mar_cod = @mar_cod) " +
+                "AND (@cor_cod = 0 OR V.cor_cod = @cor_cod) " +
+                "AND (@vei_qui = 0 OR V.vei_qui <= @vei_qui) " +
+                "AND (@vei_ano_mod = '' OR V.vei_ano_mod = @vei_ano_mod) " +
+                "AND (@loc_cod = 0 OR V.loc_cod = @loc_cod) " +
+                "AND (@com_sig = '' OR V.com_sig = @com_sig) " +
+                "AND (@vei_val_par = 0 OR V.vei_val_par <= @vei_val_par) " +
+                "AND (@vei_opc_sig = '' OR V.vei_opc_sig LIKE '%' || @vei_opc_sig || '%') " +
+                "AND (@vei_pla = '' OR V.vei_pla LIKE '%' || @vei_pla || '%') " +
+                "ORDER BY M.mod_nom, V.vei_pla";
+            return this.Consultar(str_sql, this._int_age_cod, (str_mod_nom ?? "").Trim(), int_mar_cod, sht_cor_cod, int_vei_qui, str_vei_ano_mod ?? "", int_loc_cod,
+                str_com_sig ?? "", (double)dec_vei_val_par, (str_vei_opc_sig ?? "").Trim(), (str_vei_pla ?? "").Trim());
         }
 
         /// <summary>

@@ -65,6 +65,9 @@ namespace BELLERIA.Desktop
         private void gridVeiculoConsulta(JanusGridPadrao grade)
         {
             this.veiculo = new BELLERIA.Framework.Veiculo();
+            int int_age_cod;
+            if (this.cb_empresa.SelectedValue != null && int.TryParse(Convert.ToString(this.cb_empresa.SelectedValue), out int_age_cod))
+                this.veiculo._int_age_cod = int_age_cod;
             DataTable dtb_veiculos = this.veiculo.Pesquisar(false, this.txt_modelo.Text.Trim(), 0, null, 0, 0, 0, null, 0, null, 0m, 0, null, false, null, 0, null, true);
             grade.DataSource = dtb_veiculos;
             grade.RetrieveStructure(true);

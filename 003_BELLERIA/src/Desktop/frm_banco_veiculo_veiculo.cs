@@ -746,6 +746,19 @@ namespace BELLERIA.Desktop
 		
 		void lnk_busca_cliente_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
+			// Lists the clients that the user may see in the chosen company.
+			if (string.IsNullOrEmpty(cb_empresa.Text)) return;
+			using (BELLERIA.Framework.Acessa.UsuarioCliente acessa = new BELLERIA.Framework.Acessa.UsuarioCliente())
+			{
+				acessa.Usuario = seguranca.Usuario;
+				acessa.Empresa = cb_empresa.Text;
+				acessa.ConsultarClientes();
+				
+				lst_clientes.DataSource = acessa.Tabela;
+				lst_clientes.ValueMember = "empresa_ou_cliente";
+				lst_clientes.DisplayMember = "nome";
+			}
+			lbl_qtde_encontradas.Text = "(" + lst_clientes.Items.Count + ")";
 		}
 		
 		void lnk_busca_veiculos_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

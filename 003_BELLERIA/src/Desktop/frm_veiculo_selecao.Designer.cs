@@ -89,7 +89,23 @@ namespace BELLERIA.Desktop
             this.Name = "frm_veiculo_selecao";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Seleção de Veículos";
+            this.Shown += new System.EventHandler(this.frm_veiculo_selecao_Shown);
+            this.lnk_filtro.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnk_filtro_LinkClicked);
+            this.lst_filtro.SelectedIndexChanged += new System.EventHandler(this.lst_filtro_SelectedIndexChanged);
+            this.grd_veiculo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grd_veiculo_KeyDown);
+            this.grd_veiculo.FormattingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.grd_veiculo_FormattingRow);
+            this.btn_atualizar.Click += new System.EventHandler(this.btn_atualizar_Click);
+            this.btn_selecionar.Click += new System.EventHandler(this.btn_selecionar_Click);
+            this.btn_confirmar.Click += new System.EventHandler(this.btn_selecionar_Click);
+            this.btn_cancelar.Click += new System.EventHandler(this.btn_cancelar_Click);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>Closes without a choice (also when the screen is not a dialog).</summary>
+        private void btn_cancelar_Click(object sender, System.EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Close();
         }
     }
 }

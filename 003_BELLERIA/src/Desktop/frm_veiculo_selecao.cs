@@ -66,7 +66,7 @@ namespace BELLERIA.Desktop
 			{
                 DataSet dts_veiculo = new DataSet();
                 Socket_FD.FD_Veiculo oVeiculo = new Socket_FD.FD_Veiculo();
-                dts_veiculo = oVeiculo.pubListar();
+                dts_veiculo = oVeiculo.pubListar(this.frm_consulta_veiculo_filtro);
                 
 				this.grd_veiculo.Refresh();
 				// The whole table is replaced, not merged. Only the first table of the returned

@@ -33,6 +33,8 @@ namespace Janus.Windows.GridEX
     {
     }
 
+    public delegate void RowLoadEventHandler(object sender, RowLoadEventArgs e);
+
     /// <summary>Arguments of the start of a custom cell editor.</summary>
     public class InitCustomEditEventArgs : EventArgs
     {

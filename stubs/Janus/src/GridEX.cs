@@ -46,6 +46,9 @@ namespace Janus.Windows.GridEX
         /// <summary>Raised when a cell of a button column is clicked.</summary>
         public event ColumnActionEventHandler ColumnButtonClick;
 
+        /// <summary>Raised for each row shown, once its data is bound.</summary>
+        public event RowLoadEventHandler FormattingRow;
+
         #region Data
 
         public object DataSource
@@ -242,6 +245,9 @@ namespace Janus.Windows.GridEX
         {
             if (e.ListChangedType == ListChangedType.Reset)
                 this.ApplyFrozenColumns();
+            if (this.FormattingRow != null)
+                for (int i = 0; i < this.grid.Rows.Count; i++)
+                    this.FormattingRow(this, new RowLoadEventArgs());
         }
 
         private void ApplyDecimalFormat(DataGridViewColumn column)

@@ -1,0 +1,23 @@
+CREATE TABLE veiculo (
+    age_cod     INT NOT NULL,
+    vei_cod     INT NOT NULL,
+    est_vei_sig VARCHAR(2),
+    vei_pla     VARCHAR(10),
+    mod_cod     INT,
+    com_sig     VARCHAR(2),
+    cor_cod     SMALLINT,
+    vei_qui     INT,
+    vei_ano_fab VARCHAR(4),
+    vei_ano_mod VARCHAR(4),
+    vei_val_com DECIMAL(12, 2),
+    vei_val_par DECIMAL(12, 2),
+    vei_opc_sig VARCHAR(255),
+    vei_obs     VARCHAR(1000),
+    vei_sta     CHAR(1),
+    vei_dat_atu DATETIME,
+    vei_cha     VARCHAR(30),
+    vei_uf      VARCHAR(2),
+    loc_cod     SMALLINT,
+    per_sta_cod TINYINT,
+    PRIMARY KEY (age_cod, vei_cod)
+);
