@@ -45,8 +45,26 @@ namespace Database
         /// <summary>The statement as SQLite runs it.</summary>
         internal static string Adaptar(string sql, CommandType tipo)
         {
+            return Adaptar(sql, tipo, null);
+        }
+
+        /// <summary>
+        /// The statement as SQLite runs it. A procedure called by name with its parameters bound
+        /// (their names in ligados) takes NULL for each listed parameter the call does not give,
+        /// as a T-SQL parameter declared "= NULL" does.
+        /// </summary>
+        internal static string Adaptar(string sql, CommandType tipo, System.Collections.Generic.ICollection<string> ligados)
+        {
             if (tipo == CommandType.StoredProcedure)
-                return Procedimento(sql.Trim(), null);
+            {
+                string corpo = Procedimento(sql.Trim(), null);
+                if (ligados == null)
+                    return corpo;
+                foreach (string parametro in Regex.Matches(corpo.Split('\n')[0], @"@\w+").Cast<Match>().Select(m => m.Value))
+                    if (!ligados.Any(l => string.Equals(l, parametro, StringComparison.OrdinalIgnoreCase)))
+                        corpo = Regex.Replace(corpo, parametro + @"\b", "NULL", RegexOptions.IgnoreCase);
+                return corpo;
+            }
 
             var literais = new System.Collections.Generic.List<string>();
             string texto = Literal.Replace(sql, m => { literais.Add(Data(m.Value)); return "\u0001" + (literais.Count - 1) + "\u0001"; });

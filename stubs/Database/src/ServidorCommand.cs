@@ -4,6 +4,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -59,7 +60,8 @@ namespace Database
         {
             this.interna.Connection = ((ServidorConnection)this.DbConnection).Interna;
             this.interna.Transaction = (SqliteTransaction)this.DbTransaction;
-            this.interna.CommandText = Dialeto.Adaptar(this.CommandText, this.CommandType);
+            this.interna.CommandText = Dialeto.Adaptar(this.CommandText, this.CommandType,
+                this.interna.Parameters.Cast<DbParameter>().Select(p => p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName).ToList());
             return this.interna;
         }
     }

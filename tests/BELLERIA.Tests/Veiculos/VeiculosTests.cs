@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Veiculos
+{
+    /// <summary>
+    /// Behind the licence checks: the vehicle bank, the vehicle picker with its filter window, the
+    /// sharing window, the registry lookup and the vehicle reports.
+    /// </summary>
+    public class VeiculosTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Apoio.FecharJanelas();
+        }
+
+        private static int proximoVeiculo = 1000;
+
+        /// <summary>Logs a new user in, in company 1 (a row of AGENCIA), as the main window's tests do.</summary>
+        private static string Entrar()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN) VALUES (1, 'Loja Exemplo Ltda', 'Loja Exemplo')");
+                banco.ExecuteNonQuery("UPDATE Usuario SET INT_AGE_COD = 1 WHERE UsuLog = @log", banco.CreateParameter("log", login));
+            }
+            return login;
+        }
+
+        /// <summary>A vehicle of company 1 (with its model and make); gives its code.</summary>
+        private static int NovoVeiculo(string placa, string modelo, string chassi, string status = "D")
+        {
+            int codigo = proximoVeiculo++;
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (1, 'MARCA EXEMPLO')");
+                banco.ExecuteNonQuery("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@cod, 1, @nom)", banco.CreateParameter("cod", codigo), banco.CreateParameter("nom", modelo));
+                banco.ExecuteNonQuery("INSERT INTO veiculo (age_cod, vei_cod, vei_pla, mod_cod, vei_cha, vei_ano_fab, vei_ano_mod, vei_val_par, vei_sta, vei_opc_sig, vei_obs) " +
+                    "VALUES (1, @cod, @pla, @cod, @cha, '2019', '2020', 45990.5, @sta, 'AR DIREÇÃO', 'Único dono')",
+                    banco.CreateParameter("cod", codigo), banco.CreateParameter("pla", placa), banco.CreateParameter("cha", chassi), banco.CreateParameter("sta", status));
+            }
+            return codigo;
+        }
+
+        private static Form Abrir(string texto)
+        {
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            Form[] filhos = janela.MdiChildren;
+            Entrada(janela.Menu, texto).PerformClick();
+            Application.DoEvents();
+            return Assert.Single(janela.MdiChildren.Except(filhos));
+        }
+
+        private static MenuItem Entrada(Menu menu, string texto)
+        {
+            return Folhas(menu).Single(item => item.Text.Replace("&", "") == texto);
+        }
+
+        private static IEnumerable<MenuItem> Folhas(Menu menu)
+        {
+            return menu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Count == 0 ? new[] { m } : Folhas(m));
+        }
+
+        private static T Campo<T>(object objeto, string nome)
+        {
+            return (T)objeto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
+        }
+
+        private static void Chamar(object objeto, string metodo, params object[] argumentos)
+        {
+            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
+        }
+
+        /// <summary>While it lives, closes each report preview shown as a dialog and keeps its text.</summary>
+        private sealed class Previas : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 100 };
+
+            public List<string> Textos { get; } = new List<string>();
+
+            public Previas(string relatorio)
+            {
+                this.timer.Tick += (sender, e) =>
+                {
+                    foreach (Form previa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == relatorio).ToList())
+                    {
+                        this.Textos.Add(previa.Controls.OfType<TextBox>().Single().Text);
+                        previa.Close();
+                    }
+                };
+                this.timer.Start();
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Banco_de_veiculos_lista_os_veiculos_do_modelo_e_imprime_a_ficha()
+        {
+            Entrar();
+            NovoVeiculo("ABC1D23", "GOL 1.0 TREND", "9BWAA05U0EP000001");
+            NovoVeiculo("XYZ9K87", "ONIX LT", "9BGKS48U0FG000002");
+
+            using (var mensagens = new Mensagens())
+            using (var previas = new Previas("rpt_veiculo"))
+            {
+                Form banco = Abrir("Banco de veículos");
+                var empresa = Campo<ComboBox>(banco, "cb_empresa");
+                var clientes = Campo<ListBox>(banco, "lst_clientes");
+                Assert.Equal("Loja Exemplo Ltda", empresa.Text);
+                Assert.Equal("Loja Exemplo", clientes.GetItemText(clientes.Items[0]));
+
+                Campo<TextBox>(banco, "txt_modelo").Text = "GOL";
+                Campo<Button>(banco, "btn_consulta").PerformClick();
+                var grade = Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos");
+                Assert.Equal(1, grade.RowCount);
+                Assert.Equal("ABC1D23", grade.GetValue("vei_pla"));
+
+                Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.F6));
+                string ficha = Assert.Single(previas.Textos);
+                Assert.Contains("ABC1D23", ficha);
+                Assert.Contains("GOL 1.0 TREND", ficha);
+                Assert.Contains(45990.5m.ToString("N2"), ficha);
+                Assert.Contains("Único dono", ficha);
+                Assert.Empty(mensagens.Textos);
+            }
+        }
+    
+        private static int proximaVistoria = 1;
+
+        /// <summary>An inspection of company 1 (Vistoria.Incluir) of a vehicle, by salesperson 7; gives its code.</summary>
+        private static int NovaVistoria(int veiculo, string motivo, DateTime data)
+        {
+            int codigo = proximaVistoria++;
+            var vistoria = new Vistoria();
+            vistoria._int_AgeCod = 1;
+            vistoria._int_VisCod = codigo;
+            vistoria._str_VisTip = "E";
+            vistoria._str_VisMot = motivo;
+            vistoria._dat_VisDat = data;
+            vistoria._int_AgeVeiCod = 1;
+            vistoria._int_VeiCod = veiculo;
+            vistoria._int_VisVeiQui = 32100;
+            vistoria._int_AgeOrdSerCod = 1;
+            vistoria._int_OrdSerCod = 500 + codigo;
+            vistoria._int_AgeVisVenCod = 1;
+            vistoria._int_VisVenCod = 7;
+            vistoria._byt_VeiQtdCom = 1;
+            vistoria._str_VisObs = "";
+            vistoria._bln_VisAti = true;
+            vistoria._str_VisUsuAtu = "teste";
+            vistoria._dat_VisDatAtu = data;
+            vistoria.Incluir();
+            return codigo;
+        }
+
+        [Fact]
+        public void Vistoria_imprime_o_veiculo_e_os_equipamentos_da_ultima_vistoria()
+        {
+            Entrar();
+            int veiculo = NovoVeiculo("VIS1T00", "CIVIC EXL", "93HFC1650GZ000003");
+            int codigo = NovaVistoria(veiculo, "ENTRADA NO ESTOQUE", new DateTime(2026, 11, 20, 10, 30, 0));
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (7, 1, 'VENDEDOR SETE')");
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (3, 'ESTEPE')");
+                banco.ExecuteNonQuery("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @vis, 3)", banco.CreateParameter("vis", codigo));
+            }
+
+            using (var mensagens = new Mensagens())
+            {
+                var janela = new frm_principal_mdi(new string[0]);
+                janela.Show();
+                int janelas = Application.OpenForms.Count;
+                Entrada(janela.Menu, "Vistoria").PerformClick();
+                Application.DoEvents();
+                Assert.Empty(mensagens.Textos);
+                Form previa = Application.OpenForms.Cast<Form>().Single(f => f.Text == "rpt_vistoria");
+                string texto = previa.Controls.OfType<TextBox>().Single().Text;
+                Assert.Contains("Vistoria de Entrada", texto);
+                Assert.Contains("VIS1T00", texto);
+                Assert.Contains("CIVIC EXL", texto);
+                Assert.Contains("ENTRADA NO ESTOQUE", texto);
+                Assert.Contains("VENDEDOR SETE", texto);
+                Assert.Contains("Nº OC " + (500 + codigo), texto);
+            }
+        }
+
+        [Fact]
+        public void Pesquisa_de_vistorias_filtra_pelos_parametros_dados()
+        {
+            Entrar();
+            int gol = NovoVeiculo("PES1Q11", "FOX CONNECT", "9BWAB45Z0J0000004");
+            int onix = NovoVeiculo("PES2Q22", "ONIX PLUS", "9BGEB69H0LG000005");
+            int v1 = NovaVistoria(gol, "TROCA", new DateTime(2026, 10, 5));
+            int v2 = NovaVistoria(onix, "COMPRA", new DateTime(2026, 10, 25));
+            var vistoria = new Vistoria();
+            Func<DataTable, int[]> codigos = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["vis_cod"])).Where(c => c == v1 || c == v2).OrderBy(c => c).ToArray();
+
+            Assert.Equal(new[] { v1, v2 }, codigos(vistoria.Pesquisar("", "", "", "", "", "", "PES")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("COMPRA", "", "", "", "", "", "")));
+            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", "", "FOX", "", "", "")));
+            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", v1.ToString(), "", "", "", "")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("", "", "", "", "20/10/2026", "31/10/2026", "PES")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar((int?)onix)));
+            Assert.Empty(codigos(vistoria.Pesquisar("", "", "", "", "", "", "NAOEXISTE")));
+        }
+}
+}
