@@ -261,16 +261,47 @@ namespace BELLERIA.Framework
 
         public DataTable RptGarantiaOrigem(string str_data_inicial, string str_data_final)
         {
-
-            return null;
-
+            // The company's guarantees opened in the period (dates as dd/MM/yyyy), with the deal
+            // and the supplier they come from.
+            return this.ConsultarOrigem(
+                "SELECT GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_FOR_COD, GAR_DEF, GAR_VAL, GAR_STA_COD " +
+                "FROM GARANTIA WHERE GAR_COD_AGE = @age " +
+                "AND date(GAR_DAT_ABE) BETWEEN @ini AND @fim ORDER BY GAR_DAT_ABE, GAR_COD",
+                Global.int_age_cod, DataIso(str_data_inicial), DataIso(str_data_final));
         }
 
         public DataTable RptVeiculoOrigem(int? int_vei_cod)
         {
+            // The entries whose origin is a vehicle (of one vehicle when given): the plate, then
+            // the value, paid, discount, addition and balance, then the entry itself.
+            return this.ConsultarOrigem(
+                "SELECT V.vei_pla, L.lan_val, ifnull(L.lan_bai_val, 0) AS lan_bai_val, ifnull(L.lan_bai_val_des, 0) AS lan_bai_val_des, " +
+                "ifnull(L.lan_bai_val_acr, 0) AS lan_bai_val_acr, L.lan_val - ifnull(L.lan_bai_val, 0) AS lan_sal, " +
+                "L.vei_cod, L.lan_cod, L.lan_des, L.lan_tip, L.lan_emi_dat " +
+                "FROM lancamento L INNER JOIN veiculo V ON V.age_cod = L.age_cod AND V.vei_cod = L.vei_cod " +
+                "WHERE L.age_cod = @age AND (@vei IS NULL OR L.vei_cod = @vei) ORDER BY V.vei_pla, L.lan_emi_dat, L.lan_cod",
+                Global.int_age_cod, int_vei_cod);
+        }
 
-            return null;
+        /// <summary>A date given as dd/MM/yyyy (or already as yyyy-MM-dd) as SQLite compares it.</summary>
+        private static string DataIso(string str_data)
+        {
+            DateTime dat_data;
+            return DateTime.TryParseExact(str_data, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_data)
+                ? dat_data.ToString("yyyy-MM-dd") : str_data;
+        }
 
+        /// <summary>Runs an origin report's query on the caller's database when one was given.</summary>
+        private DataTable ConsultarOrigem(string str_sql, params object[] valores)
+        {
+            DataTable dtb_resultado = null;
+            DataBase banco = this.itf_data_base_transacao as DataBase;
+            if (banco != null)
+                banco.SelectByCommand(str_sql, ref dtb_resultado, valores);
+            else
+                using (banco = new DataBase())
+                    banco.SelectByCommand(str_sql, ref dtb_resultado, valores);
+            return dtb_resultado;
         }
 
         public DataTable RptVeiculoOrigem(int? int_vei_cod, string str_mes_ano_ref, Boolean bln_buscar_veiculo_relacionado)

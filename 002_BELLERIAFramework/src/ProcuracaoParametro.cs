@@ -22,9 +22,11 @@ namespace BELLERIA.Framework {
 		#endregion
 		#region Construtor
 		public ProcuracaoParametro() {
+			this._int_AgeCod = Global.int_age_cod;
 		}
 
-		public ProcuracaoParametro(IDataBase itf_data_base_transacao) {
+		public ProcuracaoParametro(IDataBase itf_data_base_transacao) : this() {
+			this.itfDB = itf_data_base_transacao;
 		}
 		#endregion
 		#region Métodos
@@ -54,7 +56,24 @@ namespace BELLERIA.Framework {
 		}
 
 		public DataTable Carregar(bool bln_item_inserir_novo) {
-			return null;
+			// The company's power-of-attorney models by name; asked for, a first item (code 0)
+			// stands for a new model.
+			DataTable dtb_resultado = null;
+			string str_sql = "SELECT AgeCod, ProParCod, ProParNom, ProParDes, ProParOut, ProParUsuAtu, ProParDatAtu FROM ProcuracaoParametro WHERE AgeCod = @age ORDER BY ProParNom";
+			DataBase banco = this.itfDB as DataBase;
+			if (banco != null)
+				banco.SelectByCommand(str_sql, ref dtb_resultado, this._int_AgeCod);
+			else
+				using (banco = new DataBase())
+					banco.SelectByCommand(str_sql, ref dtb_resultado, this._int_AgeCod);
+			if (bln_item_inserir_novo) {
+				DataRow drw_novo = dtb_resultado.NewRow();
+				drw_novo["AgeCod"] = this._int_AgeCod;
+				drw_novo["ProParCod"] = 0;
+				drw_novo["ProParNom"] = "<Novo>";
+				dtb_resultado.Rows.InsertAt(drw_novo, 0);
+			}
+			return dtb_resultado;
 		}
 
 		/// <summary>

@@ -162,7 +162,7 @@ namespace BELLERIA.Desktop
                         return ComDados(new rpt_relatorio_pedido_visao_refinanciamento(dtb_total.DefaultView, dtb_veiculo.DefaultView), dtb_total); }),
                     this.Relatorio("Origem das garantias", () => {
                         DataTable dtb = Linhas(new Lancamento().RptGarantiaOrigem(Data(DataInicial), Data(DateTime.Today)));
-                        return ComDados(new rpt_relatorio_origem_garantia(dtb, Periodo), dtb); }),
+                        return ComDados(new rpt_relatorio_origem_garantia(dtb, null), dtb); }),
                     this.Relatorio("Origem dos veículos", () => {
                         DataTable dtb = Linhas(new Lancamento().RptVeiculoOrigem(null));
                         return ComDados(new rpt_relatorio_origem_veiculo(dtb), dtb); }) }),

@@ -26,8 +26,29 @@ namespace BELLERIA.Desktop
             this.PageHeader.HeightF = 20F;
             this.PageHeader.Name = "PageHeader";
             // 
-            // Detail
+            // Detail: code, opening date, deal, supplier, defect and value of each guarantee
             // 
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
+            DevExpress.XtraReports.UI.XRLabel[] lbl_detalhe = { this.xrLabel2, this.xrLabel3, this.xrLabel4, this.xrLabel5, this.xrLabel6, this.xrLabel7 };
+            string[] str_colunas = { "GAR_COD", "GAR_DAT_ABE", "GAR_NEG_COD", "GAR_FOR_COD", "GAR_DEF", "GAR_VAL" };
+            float[] flt_larguras = { 60F, 90F, 80F, 80F, 300F, 90F };
+            float flt_x = 0F;
+            for (int i = 0; i < lbl_detalhe.Length; i++)
+            {
+                lbl_detalhe[i].Name = "xrLabel" + (i + 2);
+                lbl_detalhe[i].LocationFloat = new DevExpress.Utils.PointFloat(flt_x, 0F);
+                lbl_detalhe[i].SizeF = new System.Drawing.SizeF(flt_larguras[i], 16F);
+                lbl_detalhe[i].DataBindings.Add("Text", null, str_colunas[i]);
+                flt_x += flt_larguras[i];
+            }
+            this.xrLabel3.TextFormatString = "{0:dd/MM/yyyy}";
+            this.xrLabel7.TextFormatString = "{0:N2}";
+            this.Detail.Controls.AddRange(lbl_detalhe);
             this.Detail.HeightF = 16F;
             this.Detail.Name = "Detail";
             // 

@@ -222,5 +222,65 @@ namespace BELLERIA.Tests.Veiculos
             Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar((int?)onix)));
             Assert.Empty(codigos(vistoria.Pesquisar("", "", "", "", "", "", "NAOEXISTE")));
         }
+
+        /// <summary>Clicks a report entry of the main window and gives the text of the preview it opens.</summary>
+        private static string Relatorio(string entrada, string relatorio)
+        {
+            using (var mensagens = new Mensagens())
+            {
+                var janela = new frm_principal_mdi(new string[0]);
+                janela.Show();
+                Entrada(janela.Menu, entrada).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(mensagens.Textos);
+                Form previa = Application.OpenForms.Cast<Form>().Single(f => f.Text == relatorio);
+                return previa.Controls.OfType<TextBox>().Single().Text;
+            }
+        }
+
+        [Fact]
+        public void Origem_dos_veiculos_mostra_os_lancamentos_de_cada_veiculo()
+        {
+            Entrar();
+            int veiculo = NovoVeiculo("ORI9G00", "HB20 SENSE", "9BHBG51CAKP000006");
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
+                    "VALUES (1, @lan, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @vei)", banco.CreateParameter("lan", 9000 + veiculo), banco.CreateParameter("vei", veiculo));
+
+            string texto = Relatorio("Origem dos veículos", "rpt_relatorio_origem_veiculo");
+            Assert.Contains("ORI9G00", texto);
+            Assert.Contains(350.75m.ToString("N2"), texto);
+            Assert.Contains(100m.ToString("N2"), texto);
+        }
+
+        [Fact]
+        public void Origem_das_garantias_mostra_as_garantias_do_periodo()
+        {
+            Entrar();
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 41, @hoje, 77, 'CAMBIO RUIDOSO', 1200)",
+                    banco.CreateParameter("hoje", DateTime.Today.ToString("yyyy-MM-dd")));
+                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 42, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
+            }
+
+            string texto = Relatorio("Origem das garantias", "rpt_relatorio_origem_garantia");
+            Assert.Contains("CAMBIO RUIDOSO", texto);
+            Assert.Contains(1200m.ToString("N2"), texto);
+            Assert.DoesNotContain("FORA DO PERIODO", texto);
+        }
+
+        [Fact]
+        public void Procuracao_carrega_os_modelos_da_empresa()
+        {
+            Entrar();
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO ProcuracaoParametro (AgeCod, ProParCod, ProParNom, ProParDes) VALUES (1, 2, 'VENDA', 'Poderes para vender')");
+
+            DataTable modelos = new ProcuracaoParametro().Carregar(true);
+            Assert.Equal(new[] { 0, 2 }, modelos.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ProParCod"])));
+            Assert.Equal("VENDA", modelos.Rows[1]["ProParNom"]);
+            Relatorio("Procuração", "rpt_procuracao");
+        }
 }
 }
