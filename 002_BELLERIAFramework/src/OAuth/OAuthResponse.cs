@@ -23,11 +23,15 @@ namespace BELLERIA.Framework.OAuth
             }
         }
 
+        /// <summary>A value of the reply (name=value&amp;...), or null when the reply has none of that name.</summary>
         public string this[string ix]
         {
             get
             {
-                return null;
+                if (this.responseValues == null)
+                    this.responseValues = Manager.ParseResponse(this.allText);
+                string valor;
+                return this.responseValues.TryGetValue(ix, out valor) ? valor : null;
             }
         }
 
@@ -35,6 +39,7 @@ namespace BELLERIA.Framework.OAuth
 
         internal OAuthResponse(string alltext)
         {
+            this.AllText = alltext;
         }
     }
 }

@@ -34,6 +34,7 @@ namespace BELLERIA.Desktop
             this.btn_atualizar.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.btn_atualizar.Name = "btn_atualizar";
             this.btn_atualizar.Text = "Atualizar";
+            this.btn_atualizar.Click += new System.EventHandler(this.btn_atualizar_Click);
 
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.pnl_compartilhar);
@@ -43,6 +44,7 @@ namespace BELLERIA.Desktop
             this.Name = "frm_veiculo_consulta_financeiro_compartilhar";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Compartilhar Veículo";
+            this.Shown += new System.EventHandler(this.frm_veiculo_consulta_financeiro_compartilhar_Shown);
             this.ResumeLayout(false);
         }
     }

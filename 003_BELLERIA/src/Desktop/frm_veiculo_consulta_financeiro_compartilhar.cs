@@ -19,13 +19,13 @@ namespace BELLERIA.Desktop
     {
         #region Endereços OAuth
         /// <summary>
-        /// All five endpoints are empty, so ConfigurarOAuth hands the manager empty request,
-        /// access, authorize and callback addresses.
+        /// The sign-in service's addresses, under the setting FD_Desktop_Compartilhar_OAuth (on
+        /// this machine); the realm stays empty.
         /// </summary>
-        public static readonly string URL_REQUEST_TOKEN = "";
-        public static readonly string URL_AUTHORIZE = "";
-        public static readonly string URL_ACCESS_TOKEN = "";
-        public static readonly string URL_VERIFY_CREDS = "";
+        public static readonly string URL_REQUEST_TOKEN = BELLERIA.Desktop.Properties.Settings.Default.FD_Desktop_Compartilhar_OAuth + "request_token";
+        public static readonly string URL_AUTHORIZE = BELLERIA.Desktop.Properties.Settings.Default.FD_Desktop_Compartilhar_OAuth + "authorize";
+        public static readonly string URL_ACCESS_TOKEN = BELLERIA.Desktop.Properties.Settings.Default.FD_Desktop_Compartilhar_OAuth + "access_token";
+        public static readonly string URL_VERIFY_CREDS = BELLERIA.Desktop.Properties.Settings.Default.FD_Desktop_Compartilhar_OAuth + "verify_credentials";
         public static readonly string AUTHENTICATION_REALM = "";
         #endregion
 
@@ -182,6 +182,29 @@ namespace BELLERIA.Desktop
         private void btn_atualizar_Click(object sender, EventArgs e)
         {
             this.Atualizar();
+            this.Conectar();
+        }
+
+        /// <summary>
+        /// Asks the sign-in service for a request token (ConfigurarOAuth) and shows the token it
+        /// gave, or why the request failed.
+        /// </summary>
+        private void Conectar()
+        {
+            try
+            {
+                this.ConfigurarOAuth();
+                this.lbl_descricao.Text = "Token: " + this._str_WebShaNom_Page;
+            }
+            catch (Exception ex)
+            {
+                this.lbl_descricao.Text = "Falha ao acessar " + URL_REQUEST_TOKEN + ": " + ex.Message;
+            }
+        }
+
+        private void frm_veiculo_consulta_financeiro_compartilhar_Shown(object sender, EventArgs e)
+        {
+            this.Conectar();
         }
         #endregion
 

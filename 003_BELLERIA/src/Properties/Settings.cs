@@ -46,6 +46,18 @@ namespace BELLERIA.Desktop.Properties
             get { return (string)this["FD_Desktop_AtualizacaoSite_AtualizacaoSite"]; }
         }
 
+        /// <summary>
+        /// Address of the social network's sign-in service (OAuth) that the vehicle sharing window
+        /// asks for its request token; its request_token, authorize, access_token and
+        /// verify_credentials addresses are under it. It points at this machine.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("http://127.0.0.1:8094/compartilhar/")]
+        public string FD_Desktop_Compartilhar_OAuth
+        {
+            get { return (string)this["FD_Desktop_Compartilhar_OAuth"]; }
+        }
+
         /// <summary>Caption of the last home screen shown (frm_home writes it and saves).</summary>
         [UserScopedSetting]
         [DefaultSettingValue("")]

@@ -282,5 +282,44 @@ namespace BELLERIA.Tests.Veiculos
             Assert.Equal("VENDA", modelos.Rows[1]["ProParNom"]);
             Relatorio("Procuração", "rpt_procuracao");
         }
+
+        [Fact]
+        public void Compartilhar_pede_o_token_ao_servico_de_entrada_e_mostra_a_resposta_ou_a_falha()
+        {
+            Entrar();
+            string autorizacao = null;
+            var servico = new System.Net.HttpListener();
+            servico.Prefixes.Add("http://127.0.0.1:8094/compartilhar/");
+            servico.Start();
+            var atendimento = System.Threading.Tasks.Task.Run(() =>
+            {
+                var contexto = servico.GetContext();
+                autorizacao = contexto.Request.Headers["Authorization"] + " " + contexto.Request.HttpMethod + " " + contexto.Request.Url.AbsolutePath;
+                byte[] resposta = System.Text.Encoding.ASCII.GetBytes("oauth_token=tok%2B123&oauth_token_secret=segredo");
+                contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
+                contexto.Response.Close();
+            });
+
+            Form compartilhar = Abrir("Compartilhar veículo");
+            Assert.True(atendimento.Wait(10000));
+            servico.Close();
+            var descricao = Campo<Control>(compartilhar, "lbl_descricao");
+            Assert.Equal("Token: tok%2b123", descricao.Text);
+            Assert.StartsWith("OAuth oauth_callback=", autorizacao);
+            Assert.Contains("oauth_signature_method=\"HMAC-SHA1\"", autorizacao);
+            Assert.Matches("oauth_signature=\"[A-Za-z0-9%]{20,}\"", autorizacao);
+            Assert.EndsWith(" POST /compartilhar/request_token", autorizacao);
+            // The signature is HMAC-SHA1 (key "&": no secrets yet) of the RFC 5849 signature base.
+            var valores = System.Text.RegularExpressions.Regex.Matches(autorizacao, "(oauth_\\w+)=\"([^\"]*)\"").Cast<System.Text.RegularExpressions.Match>()
+                .ToDictionary(m => m.Groups[1].Value, m => Uri.UnescapeDataString(m.Groups[2].Value));
+            string parametros = string.Join("&", valores.Where(v => v.Key != "oauth_signature").OrderBy(v => v.Key, StringComparer.Ordinal)
+                .Select(v => v.Key + "=" + Uri.EscapeDataString(v.Value)));
+            string base_assinatura = "POST&" + Uri.EscapeDataString("http://127.0.0.1:8094/compartilhar/request_token") + "&" + Uri.EscapeDataString(parametros);
+            using (var hmac = new System.Security.Cryptography.HMACSHA1(System.Text.Encoding.ASCII.GetBytes("&")))
+                Assert.Equal(Convert.ToBase64String(hmac.ComputeHash(System.Text.Encoding.UTF8.GetBytes(base_assinatura))), valores["oauth_signature"]);
+
+            Campo<Button>(compartilhar, "btn_atualizar").PerformClick();
+            Assert.StartsWith("Falha ao acessar http://127.0.0.1:8094/compartilhar/request_token", descricao.Text);
+        }
 }
 }
