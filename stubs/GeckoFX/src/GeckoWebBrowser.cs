@@ -1,6 +1,7 @@
 // Stand-in for GeckoFX (the Gecko browser engine control): the engine is not rebuilt. The control keeps the
-// address it is sent to, shows it, and raises DocumentCompleted for it; the document it holds has no
-// elements.
+// address it is sent to, shows it, and raises DocumentCompleted for it on a later turn of the message loop
+// (as a page finishes loading after Navigate returns). No page is loaded: the document's fields are the
+// ones the code asks for by id, each keeping the attributes set on it.
 using System;
 using System.Windows.Forms;
 using Gecko.Events;
@@ -34,7 +35,16 @@ namespace Gecko
             this.Document = new GeckoDocument(new Uri(url));
             this.Text = url;
             this.Invalidate();
-            this.DocumentCompleted?.Invoke(this, new GeckoDocumentCompletedEventArgs(this.Document.Url));
+            GeckoDocument documento = this.Document;
+            Action concluir = () =>
+            {
+                if (!this.IsDisposed && this.Document == documento)
+                    this.DocumentCompleted?.Invoke(this, new GeckoDocumentCompletedEventArgs(documento.Url));
+            };
+            if (this.IsHandleCreated)
+                this.BeginInvoke(concluir);
+            else
+                concluir();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -53,17 +63,33 @@ namespace Gecko
 
         public Uri Url { get; }
 
-        /// <summary>No page is loaded, so no element is found.</summary>
+        private readonly System.Collections.Generic.Dictionary<string, GeckoHtmlElement> elementos = new System.Collections.Generic.Dictionary<string, GeckoHtmlElement>();
+
+        /// <summary>The field of that id (kept from the first time it is asked for); none for an empty id.</summary>
         public GeckoHtmlElement GetHtmlElementById(string id)
         {
-            return null;
+            if (string.IsNullOrEmpty(id))
+                return null;
+            GeckoHtmlElement elemento;
+            if (!this.elementos.TryGetValue(id, out elemento))
+                this.elementos[id] = elemento = new GeckoHtmlElement();
+            return elemento;
         }
     }
 
     public class GeckoHtmlElement
     {
+        private readonly System.Collections.Generic.Dictionary<string, string> atributos = new System.Collections.Generic.Dictionary<string, string>();
+
         public void SetAttribute(string name, string value)
         {
+            this.atributos[name] = value;
+        }
+
+        public string GetAttribute(string name)
+        {
+            string valor;
+            return this.atributos.TryGetValue(name, out valor) ? valor : null;
         }
 
         public void Click()

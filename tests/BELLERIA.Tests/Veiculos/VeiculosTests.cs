@@ -321,5 +321,23 @@ namespace BELLERIA.Tests.Veiculos
             Campo<Button>(compartilhar, "btn_atualizar").PerformClick();
             Assert.StartsWith("Falha ao acessar http://127.0.0.1:8094/compartilhar/request_token", descricao.Text);
         }
+
+        [Fact]
+        public void Consulta_detran_abre_a_pagina_do_estado_e_preenche_placa_e_chassi()
+        {
+            Entrar();
+            Form consulta = Abrir("Consulta DETRAN");
+            Application.DoEvents();
+            var navegador = Campo<Gecko.GeckoWebBrowser>(consulta, "gec_navegador");
+            Assert.Equal("https://www.detran.pr.gov.br/modules/roubotfurto/analise.php", navegador.Document.Url.ToString());
+
+            var pr = new frm_webbrowser("PR", "ABC1D23", "", "9BWAA05U0EP000001", enmRenavam.PR);
+            pr.Show();
+            Application.DoEvents();
+            navegador = Campo<Gecko.GeckoWebBrowser>(pr, "gec_navegador");
+            Assert.Equal("ABC1D23", navegador.Document.GetHtmlElementById("placa").GetAttribute("value"));
+            Assert.Equal("9BWAA05U0EP000001", navegador.Document.GetHtmlElementById("chassi").GetAttribute("value"));
+            pr.Dispose();
+        }
 }
 }
