@@ -339,5 +339,62 @@ namespace BELLERIA.Tests.Veiculos
             Assert.Equal("9BWAA05U0EP000001", navegador.Document.GetHtmlElementById("chassi").GetAttribute("value"));
             pr.Dispose();
         }
+
+        [Fact]
+        public void Selecao_de_veiculos_estreita_a_lista_pelo_filtro_e_devolve_os_veiculos()
+        {
+            Entrar();
+            NovoVeiculo("SEL1A11", "KWID ZEN", "93YRBB000KJ000007");
+            NovoVeiculo("SEL2B22", "KA SE", "9BFZH55L0J8000008");
+            NovoVeiculo("SEL3C33", "KWID INTENSE", "93YRBB000KJ000009", "V");
+
+            Form selecao = Abrir("Seleção de veículos");
+            Application.DoEvents();
+            Func<string[]> placas = () => ((DataTable)Campo<Janus.Windows.GridEX.GridEX>(selecao, "grd_veiculo").DataSource).Rows.Cast<DataRow>()
+                .Select(r => (string)r["vei_pla"]).Where(p => p.StartsWith("SEL")).OrderBy(p => p).ToArray();
+            Assert.Equal(new[] { "SEL1A11", "SEL2B22" }, placas());
+
+            Chamar(selecao, "lnk_filtro_LinkClicked", Campo<LinkLabel>(selecao, "lnk_filtro"), null);
+            var filtro = Campo<frm_consulta_veiculo_filtro>(selecao, "frm_consulta_veiculo_filtro");
+            Assert.True(filtro.Visible);
+            filtro.Modelo = "KWID";
+            filtro.AcceptButton.PerformClick();
+            Assert.Equal(new[] { "SEL1A11" }, placas());
+
+            Campo<Button>(selecao, "btn_confirmar").PerformClick();
+            Assert.Equal(DialogResult.OK, selecao.DialogResult);
+            Assert.Equal(new[] { "SEL1A11" }, ((frm_veiculo_selecao)selecao)._dtb_veiculo.Rows.Cast<DataRow>().Select(r => (string)r["vei_pla"]));
+        }
+
+        [Fact]
+        public void Banco_de_veiculos_lista_os_clientes_do_usuario_e_respeita_o_centro_de_custo()
+        {
+            string login = Entrar();
+            NovoVeiculo("CCU1X00", "UP TAKE", "9BWAG4120GT000010");
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO usuario_acesso (usu_log, cen_cus_cod, uac_apr_cli_pro) VALUES (@log, '*', 0)", banco.CreateParameter("log", login));
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 31, 'CLIENTE TRINTA E UM')");
+                banco.ExecuteNonQuery("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@log, 1, 31, 0)", banco.CreateParameter("log", login));
+            }
+
+            using (var mensagens = new Mensagens())
+            {
+                Form banco = Abrir("Banco de veículos");
+                var clientes = Campo<ListBox>(banco, "lst_clientes");
+                // A cost centre of "*": choosing a client does not search by itself.
+                Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
+
+                Chamar(banco, "lnk_busca_cliente_LinkClicked", null, null);
+                Assert.Equal(new[] { "CLIENTE TRINTA E UM" }, clientes.Items.Cast<object>().Select(clientes.GetItemText));
+                Assert.Equal(31, Convert.ToInt32(clientes.SelectedValue));
+                Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
+
+                Campo<TextBox>(banco, "txt_modelo").Text = "MODELO QUE NAO HA";
+                Campo<Button>(banco, "btn_consulta").PerformClick();
+                Assert.Equal(0, Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos").RowCount);
+                Assert.Empty(mensagens.Textos);
+            }
+        }
 }
 }
