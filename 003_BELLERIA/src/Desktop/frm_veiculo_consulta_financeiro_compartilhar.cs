@@ -151,7 +151,9 @@ namespace BELLERIA.Desktop
             this._oauth_Page["shared_secret"] = "YOUR_SHARED_SECRET";
             //Tenta solicitar primeira liberação, web_enc_login abaixo e a propria conexão personalizada ao mob;
             this._str_WebShaNom_Page = this._oauth_Page._getRequestTokenMobCommerce(_str_url_Page);
-            this._str_WebShaNom_Page = System.Web.HttpUtility.UrlEncode(this._str_WebShaNom_Page);
+            // WebUtility rather than System.Web's HttpUtility: under Mono the latter loads the web
+            // configuration, which then hides the program's own config (its database connection).
+            this._str_WebShaNom_Page = System.Net.WebUtility.UrlEncode(this._str_WebShaNom_Page);
             this._oauth_Page._str_request_token = this._str_WebShaNom_Page;
         }
         #endregion

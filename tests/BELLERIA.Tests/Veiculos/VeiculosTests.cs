@@ -304,7 +304,7 @@ namespace BELLERIA.Tests.Veiculos
             Assert.True(atendimento.Wait(10000));
             servico.Close();
             var descricao = Campo<Control>(compartilhar, "lbl_descricao");
-            Assert.Equal("Token: tok%2b123", descricao.Text);
+            Assert.Equal("Token: tok%2B123", descricao.Text);
             Assert.StartsWith("OAuth oauth_callback=", autorizacao);
             Assert.Contains("oauth_signature_method=\"HMAC-SHA1\"", autorizacao);
             Assert.Matches("oauth_signature=\"[A-Za-z0-9%]{20,}\"", autorizacao);
