@@ -93,6 +93,7 @@ namespace BELLERIA.Desktop
                 this.grid_veiculos.Name = "grid_veiculos";
                 this.grid_veiculos.Location = new Point(8, 27);
                 this.grid_veiculos.Size = new Size(599, 466);
+                this.grid_veiculos.KeyDown += new KeyEventHandler(this.grid_veiculos_KeyDown);
                 this.grp_veiculo.Controls.Add(this.grid_veiculos);
             }
             return this.grid_veiculos;
