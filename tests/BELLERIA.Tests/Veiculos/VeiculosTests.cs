@@ -25,19 +25,10 @@ namespace BELLERIA.Tests.Veiculos
 
         private static int proximoVeiculo = 1000;
 
-        /// <summary>Logs a new user in, in company 1 (a row of AGENCIA), as the main window's tests do.</summary>
+        /// <summary>Enters as Main does (company 1, a new user); gives the login.</summary>
         private static string Entrar()
         {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN) VALUES (1, 'Loja Exemplo Ltda', 'Loja Exemplo')");
-                banco.ExecuteNonQuery("UPDATE Usuario SET INT_AGE_COD = 1 WHERE UsuLog = @log", banco.CreateParameter("log", login));
-            }
-            return login;
+            return Apoio.Entrar();
         }
 
         /// <summary>A vehicle of company 1 (with its model and make); gives its code.</summary>
@@ -124,8 +115,8 @@ namespace BELLERIA.Tests.Veiculos
                 Form banco = Abrir("Banco de veículos");
                 var empresa = Campo<ComboBox>(banco, "cb_empresa");
                 var clientes = Campo<ListBox>(banco, "lst_clientes");
-                Assert.Equal("Loja Exemplo Ltda", empresa.Text);
-                Assert.Equal("Loja Exemplo", clientes.GetItemText(clientes.Items[0]));
+                Assert.Equal("Bélleria Veículos Ltda", empresa.Text);
+                Assert.Equal("Bélleria Veículos", clientes.GetItemText(clientes.Items[0]));
 
                 Campo<TextBox>(banco, "txt_modelo").Text = "GOL";
                 Campo<Button>(banco, "btn_consulta").PerformClick();
@@ -135,6 +126,7 @@ namespace BELLERIA.Tests.Veiculos
 
                 Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.F6));
                 string ficha = Assert.Single(previas.Textos);
+                Assert.StartsWith("Bélleria Veículos", ficha);
                 Assert.Contains("ABC1D23", ficha);
                 Assert.Contains("GOL 1.0 TREND", ficha);
                 Assert.Contains(45990.5m.ToString("N2"), ficha);
