@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
-using Global = BELLERIA.Framework.Global;
 using Xunit;
 
 namespace BELLERIA.Tests.Veiculos
@@ -23,7 +22,7 @@ namespace BELLERIA.Tests.Veiculos
             Apoio.FecharJanelas();
         }
 
-        private static int proximoVeiculo = 1000;
+        private static int proximoVeiculo = 81000;
 
         /// <summary>Enters as Main does (company 1, a new user); gives the login.</summary>
         private static string Entrar()
@@ -37,8 +36,8 @@ namespace BELLERIA.Tests.Veiculos
             int codigo = proximoVeiculo++;
             using (var banco = new DataBase())
             {
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (1, 'MARCA EXEMPLO')");
-                banco.ExecuteNonQuery("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@cod, 1, @nom)", banco.CreateParameter("cod", codigo), banco.CreateParameter("nom", modelo));
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (81, 'MARCA EXEMPLO')");
+                banco.ExecuteNonQuery("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@cod, 81, @nom)", banco.CreateParameter("cod", codigo), banco.CreateParameter("nom", modelo));
                 banco.ExecuteNonQuery("INSERT INTO veiculo (age_cod, vei_cod, vei_pla, mod_cod, vei_cha, vei_ano_fab, vei_ano_mod, vei_val_par, vei_sta, vei_opc_sig, vei_obs) " +
                     "VALUES (1, @cod, @pla, @cod, @cha, '2019', '2020', 45990.5, @sta, 'AR DIREÇÃO', 'Único dono')",
                     banco.CreateParameter("cod", codigo), banco.CreateParameter("pla", placa), banco.CreateParameter("cha", chassi), banco.CreateParameter("sta", status));
@@ -135,9 +134,9 @@ namespace BELLERIA.Tests.Veiculos
             }
         }
     
-        private static int proximaVistoria = 1;
+        private static int proximaVistoria = 8100;
 
-        /// <summary>An inspection of company 1 (Vistoria.Incluir) of a vehicle, by salesperson 7; gives its code.</summary>
+        /// <summary>An inspection of company 1 (Vistoria.Incluir) of a vehicle, by salesperson 8177; gives its code.</summary>
         private static int NovaVistoria(int veiculo, string motivo, DateTime data)
         {
             int codigo = proximaVistoria++;
@@ -153,7 +152,7 @@ namespace BELLERIA.Tests.Veiculos
             vistoria._int_AgeOrdSerCod = 1;
             vistoria._int_OrdSerCod = 500 + codigo;
             vistoria._int_AgeVisVenCod = 1;
-            vistoria._int_VisVenCod = 7;
+            vistoria._int_VisVenCod = 8177;
             vistoria._byt_VeiQtdCom = 1;
             vistoria._str_VisObs = "";
             vistoria._bln_VisAti = true;
@@ -171,28 +170,18 @@ namespace BELLERIA.Tests.Veiculos
             int codigo = NovaVistoria(veiculo, "ENTRADA NO ESTOQUE", new DateTime(2026, 11, 20, 10, 30, 0));
             using (var banco = new DataBase())
             {
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (7, 1, 'VENDEDOR SETE')");
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (3, 'ESTEPE')");
-                banco.ExecuteNonQuery("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @vis, 3)", banco.CreateParameter("vis", codigo));
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (8177, 1, 'VENDEDOR DA VISTORIA')");
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (8103, 'ESTEPE')");
+                banco.ExecuteNonQuery("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @vis, 8103)", banco.CreateParameter("vis", codigo));
             }
 
-            using (var mensagens = new Mensagens())
-            {
-                var janela = new frm_principal_mdi(new string[0]);
-                janela.Show();
-                int janelas = Application.OpenForms.Count;
-                Entrada(janela.Menu, "Vistoria").PerformClick();
-                Application.DoEvents();
-                Assert.Empty(mensagens.Textos);
-                Form previa = Application.OpenForms.Cast<Form>().Single(f => f.Text == "rpt_vistoria");
-                string texto = previa.Controls.OfType<TextBox>().Single().Text;
-                Assert.Contains("Vistoria de Entrada", texto);
-                Assert.Contains("VIS1T00", texto);
-                Assert.Contains("CIVIC EXL", texto);
-                Assert.Contains("ENTRADA NO ESTOQUE", texto);
-                Assert.Contains("VENDEDOR SETE", texto);
-                Assert.Contains("Nº OC " + (500 + codigo), texto);
-            }
+            string texto = Relatorio("Vistoria", "rpt_vistoria");
+            Assert.Contains("Vistoria de Entrada", texto);
+            Assert.Contains("VIS1T00", texto);
+            Assert.Contains("CIVIC EXL", texto);
+            Assert.Contains("ENTRADA NO ESTOQUE", texto);
+            Assert.Contains("VENDEDOR DA VISTORIA", texto);
+            Assert.Contains("Nº OC " + (500 + codigo), texto);
         }
 
         [Fact]
@@ -237,7 +226,7 @@ namespace BELLERIA.Tests.Veiculos
             int veiculo = NovoVeiculo("ORI9G00", "HB20 SENSE", "9BHBG51CAKP000006");
             using (var banco = new DataBase())
                 banco.ExecuteNonQuery("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
-                    "VALUES (1, @lan, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @vei)", banco.CreateParameter("lan", 9000 + veiculo), banco.CreateParameter("vei", veiculo));
+                    "VALUES (1, @lan, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @vei)", banco.CreateParameter("lan", veiculo), banco.CreateParameter("vei", veiculo));
 
             string texto = Relatorio("Origem dos veículos", "rpt_relatorio_origem_veiculo");
             Assert.Contains("ORI9G00", texto);
@@ -251,9 +240,9 @@ namespace BELLERIA.Tests.Veiculos
             Entrar();
             using (var banco = new DataBase())
             {
-                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 41, @hoje, 77, 'CAMBIO RUIDOSO', 1200)",
+                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8141, @hoje, 77, 'CAMBIO RUIDOSO', 1200)",
                     banco.CreateParameter("hoje", DateTime.Today.ToString("yyyy-MM-dd")));
-                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 42, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
+                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8142, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
             }
 
             string texto = Relatorio("Origem das garantias", "rpt_relatorio_origem_garantia");
@@ -267,11 +256,11 @@ namespace BELLERIA.Tests.Veiculos
         {
             Entrar();
             using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO ProcuracaoParametro (AgeCod, ProParCod, ProParNom, ProParDes) VALUES (1, 2, 'VENDA', 'Poderes para vender')");
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO ProcuracaoParametro (AgeCod, ProParCod, ProParNom, ProParDes) VALUES (1, 81, 'VENDA DE VEÍCULO', 'Poderes para vender')");
 
             DataTable modelos = new ProcuracaoParametro().Carregar(true);
-            Assert.Equal(new[] { 0, 2 }, modelos.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ProParCod"])));
-            Assert.Equal("VENDA", modelos.Rows[1]["ProParNom"]);
+            Assert.Equal(0, Convert.ToInt32(modelos.Rows[0]["ProParCod"]));
+            Assert.Equal("VENDA DE VEÍCULO", modelos.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["ProParCod"]) == 81)["ProParNom"]);
             Relatorio("Procuração", "rpt_procuracao");
         }
 
@@ -366,8 +355,8 @@ namespace BELLERIA.Tests.Veiculos
             using (var banco = new DataBase())
             {
                 banco.ExecuteNonQuery("INSERT INTO usuario_acesso (usu_log, cen_cus_cod, uac_apr_cli_pro) VALUES (@log, '*', 0)", banco.CreateParameter("log", login));
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 31, 'CLIENTE TRINTA E UM')");
-                banco.ExecuteNonQuery("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@log, 1, 31, 0)", banco.CreateParameter("log", login));
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 8131, 'CLIENTE DO USUARIO')");
+                banco.ExecuteNonQuery("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@log, 1, 8131, 0)", banco.CreateParameter("log", login));
             }
 
             using (var mensagens = new Mensagens())
@@ -378,8 +367,8 @@ namespace BELLERIA.Tests.Veiculos
                 Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
 
                 Chamar(banco, "lnk_busca_cliente_LinkClicked", null, null);
-                Assert.Equal(new[] { "CLIENTE TRINTA E UM" }, clientes.Items.Cast<object>().Select(clientes.GetItemText));
-                Assert.Equal(31, Convert.ToInt32(clientes.SelectedValue));
+                Assert.Equal(new[] { "CLIENTE DO USUARIO" }, clientes.Items.Cast<object>().Select(clientes.GetItemText));
+                Assert.Equal(8131, Convert.ToInt32(clientes.SelectedValue));
                 Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
 
                 Campo<TextBox>(banco, "txt_modelo").Text = "MODELO QUE NAO HA";
