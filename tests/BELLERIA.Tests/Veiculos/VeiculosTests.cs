@@ -1,0 +1,381 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using Xunit;
+
+namespace BELLERIA.Tests.Veiculos
+{
+    /// <summary>
+    /// Behind the licence checks: the vehicle bank, the vehicle picker with its filter window, the
+    /// sharing window, the registry lookup and the vehicle reports.
+    /// </summary>
+    public class VeiculosTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Apoio.FecharJanelas();
+        }
+
+        private static int proximoVeiculo = 81000;
+
+        /// <summary>Enters as Main does (company 1, a new user); gives the login.</summary>
+        private static string Entrar()
+        {
+            return Apoio.Entrar();
+        }
+
+        /// <summary>A vehicle of company 1 (with its model and make); gives its code.</summary>
+        private static int NovoVeiculo(string placa, string modelo, string chassi, string status = "D")
+        {
+            int codigo = proximoVeiculo++;
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (81, 'MARCA EXEMPLO')");
+                banco.ExecuteNonQuery("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@cod, 81, @nom)", banco.CreateParameter("cod", codigo), banco.CreateParameter("nom", modelo));
+                banco.ExecuteNonQuery("INSERT INTO veiculo (age_cod, vei_cod, vei_pla, mod_cod, vei_cha, vei_ano_fab, vei_ano_mod, vei_val_par, vei_sta, vei_opc_sig, vei_obs) " +
+                    "VALUES (1, @cod, @pla, @cod, @cha, '2019', '2020', 45990.5, @sta, 'AR DIREÇÃO', 'Único dono')",
+                    banco.CreateParameter("cod", codigo), banco.CreateParameter("pla", placa), banco.CreateParameter("cha", chassi), banco.CreateParameter("sta", status));
+            }
+            return codigo;
+        }
+
+        private static Form Abrir(string texto)
+        {
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            Form[] filhos = janela.MdiChildren;
+            Entrada(janela.Menu, texto).PerformClick();
+            Application.DoEvents();
+            return Assert.Single(janela.MdiChildren.Except(filhos));
+        }
+
+        private static MenuItem Entrada(Menu menu, string texto)
+        {
+            return Folhas(menu).Single(item => item.Text.Replace("&", "") == texto);
+        }
+
+        private static IEnumerable<MenuItem> Folhas(Menu menu)
+        {
+            return menu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Count == 0 ? new[] { m } : Folhas(m));
+        }
+
+        private static T Campo<T>(object objeto, string nome)
+        {
+            return (T)objeto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
+        }
+
+        private static void Chamar(object objeto, string metodo, params object[] argumentos)
+        {
+            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
+        }
+
+        /// <summary>While it lives, closes each report preview shown as a dialog and keeps its text.</summary>
+        private sealed class Previas : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 100 };
+
+            public List<string> Textos { get; } = new List<string>();
+
+            public Previas(string relatorio)
+            {
+                this.timer.Tick += (sender, e) =>
+                {
+                    foreach (Form previa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == relatorio).ToList())
+                    {
+                        this.Textos.Add(previa.Controls.OfType<TextBox>().Single().Text);
+                        previa.Close();
+                    }
+                };
+                this.timer.Start();
+            }
+
+            public void Dispose()
+            {
+                this.timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Banco_de_veiculos_lista_os_veiculos_do_modelo_e_imprime_a_ficha()
+        {
+            Entrar();
+            NovoVeiculo("ABC1D23", "GOL 1.0 TREND", "9BWAA05U0EP000001");
+            NovoVeiculo("XYZ9K87", "ONIX LT", "9BGKS48U0FG000002");
+
+            using (var mensagens = new Mensagens())
+            using (var previas = new Previas("rpt_veiculo"))
+            {
+                Form banco = Abrir("Banco de veículos");
+                var empresa = Campo<ComboBox>(banco, "cb_empresa");
+                var clientes = Campo<ListBox>(banco, "lst_clientes");
+                Assert.Equal("Bélleria Veículos Ltda", empresa.Text);
+                Assert.Equal("Bélleria Veículos", clientes.GetItemText(clientes.Items[0]));
+
+                Campo<TextBox>(banco, "txt_modelo").Text = "GOL";
+                Campo<Button>(banco, "btn_consulta").PerformClick();
+                var grade = Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos");
+                Assert.Equal(1, grade.RowCount);
+                Assert.Equal("ABC1D23", grade.GetValue("vei_pla"));
+
+                Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.F6));
+                string ficha = Assert.Single(previas.Textos);
+                Assert.StartsWith("Bélleria Veículos", ficha);
+                Assert.Contains("ABC1D23", ficha);
+                Assert.Contains("GOL 1.0 TREND", ficha);
+                Assert.Contains(45990.5m.ToString("N2"), ficha);
+                Assert.Contains("Único dono", ficha);
+                Assert.Empty(mensagens.Textos);
+            }
+        }
+    
+        private static int proximaVistoria = 8100;
+
+        /// <summary>An inspection of company 1 (Vistoria.Incluir) of a vehicle, by salesperson 8177; gives its code.</summary>
+        private static int NovaVistoria(int veiculo, string motivo, DateTime data)
+        {
+            int codigo = proximaVistoria++;
+            var vistoria = new Vistoria();
+            vistoria._int_AgeCod = 1;
+            vistoria._int_VisCod = codigo;
+            vistoria._str_VisTip = "E";
+            vistoria._str_VisMot = motivo;
+            vistoria._dat_VisDat = data;
+            vistoria._int_AgeVeiCod = 1;
+            vistoria._int_VeiCod = veiculo;
+            vistoria._int_VisVeiQui = 32100;
+            vistoria._int_AgeOrdSerCod = 1;
+            vistoria._int_OrdSerCod = 500 + codigo;
+            vistoria._int_AgeVisVenCod = 1;
+            vistoria._int_VisVenCod = 8177;
+            vistoria._byt_VeiQtdCom = 1;
+            vistoria._str_VisObs = "";
+            vistoria._bln_VisAti = true;
+            vistoria._str_VisUsuAtu = "teste";
+            vistoria._dat_VisDatAtu = data;
+            vistoria.Incluir();
+            return codigo;
+        }
+
+        [Fact]
+        public void Vistoria_imprime_o_veiculo_e_os_equipamentos_da_ultima_vistoria()
+        {
+            Entrar();
+            int veiculo = NovoVeiculo("VIS1T00", "CIVIC EXL", "93HFC1650GZ000003");
+            int codigo = NovaVistoria(veiculo, "ENTRADA NO ESTOQUE", new DateTime(2026, 11, 20, 10, 30, 0));
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (8177, 1, 'VENDEDOR DA VISTORIA')");
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (8103, 'ESTEPE')");
+                banco.ExecuteNonQuery("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @vis, 8103)", banco.CreateParameter("vis", codigo));
+            }
+
+            string texto = Relatorio("Vistoria", "rpt_vistoria");
+            Assert.Contains("Vistoria de Entrada", texto);
+            Assert.Contains("VIS1T00", texto);
+            Assert.Contains("CIVIC EXL", texto);
+            Assert.Contains("ENTRADA NO ESTOQUE", texto);
+            Assert.Contains("VENDEDOR DA VISTORIA", texto);
+            Assert.Contains("Nº OC " + (500 + codigo), texto);
+        }
+
+        [Fact]
+        public void Pesquisa_de_vistorias_filtra_pelos_parametros_dados()
+        {
+            Entrar();
+            int gol = NovoVeiculo("PES1Q11", "FOX CONNECT", "9BWAB45Z0J0000004");
+            int onix = NovoVeiculo("PES2Q22", "ONIX PLUS", "9BGEB69H0LG000005");
+            int v1 = NovaVistoria(gol, "TROCA", new DateTime(2026, 10, 5));
+            int v2 = NovaVistoria(onix, "COMPRA", new DateTime(2026, 10, 25));
+            var vistoria = new Vistoria();
+            Func<DataTable, int[]> codigos = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["vis_cod"])).Where(c => c == v1 || c == v2).OrderBy(c => c).ToArray();
+
+            Assert.Equal(new[] { v1, v2 }, codigos(vistoria.Pesquisar("", "", "", "", "", "", "PES")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("COMPRA", "", "", "", "", "", "")));
+            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", "", "FOX", "", "", "")));
+            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", v1.ToString(), "", "", "", "")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("", "", "", "", "20/10/2026", "31/10/2026", "PES")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar((int?)onix)));
+            Assert.Empty(codigos(vistoria.Pesquisar("", "", "", "", "", "", "NAOEXISTE")));
+        }
+
+        /// <summary>Clicks a report entry of the main window and gives the text of the preview it opens.</summary>
+        private static string Relatorio(string entrada, string relatorio)
+        {
+            using (var mensagens = new Mensagens())
+            {
+                var janela = new frm_principal_mdi(new string[0]);
+                janela.Show();
+                Entrada(janela.Menu, entrada).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(mensagens.Textos);
+                Form previa = Application.OpenForms.Cast<Form>().Single(f => f.Text == relatorio);
+                return previa.Controls.OfType<TextBox>().Single().Text;
+            }
+        }
+
+        [Fact]
+        public void Origem_dos_veiculos_mostra_os_lancamentos_de_cada_veiculo()
+        {
+            Entrar();
+            int veiculo = NovoVeiculo("ORI9G00", "HB20 SENSE", "9BHBG51CAKP000006");
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
+                    "VALUES (1, @lan, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @vei)", banco.CreateParameter("lan", veiculo), banco.CreateParameter("vei", veiculo));
+
+            string texto = Relatorio("Origem dos veículos", "rpt_relatorio_origem_veiculo");
+            Assert.Contains("ORI9G00", texto);
+            Assert.Contains(350.75m.ToString("N2"), texto);
+            Assert.Contains(100m.ToString("N2"), texto);
+        }
+
+        [Fact]
+        public void Origem_das_garantias_mostra_as_garantias_do_periodo()
+        {
+            Entrar();
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8141, @hoje, 77, 'CAMBIO RUIDOSO', 1200)",
+                    banco.CreateParameter("hoje", DateTime.Today.ToString("yyyy-MM-dd")));
+                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8142, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
+            }
+
+            string texto = Relatorio("Origem das garantias", "rpt_relatorio_origem_garantia");
+            Assert.Contains("CAMBIO RUIDOSO", texto);
+            Assert.Contains(1200m.ToString("N2"), texto);
+            Assert.DoesNotContain("FORA DO PERIODO", texto);
+        }
+
+        [Fact]
+        public void Procuracao_carrega_os_modelos_da_empresa()
+        {
+            Entrar();
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO ProcuracaoParametro (AgeCod, ProParCod, ProParNom, ProParDes) VALUES (1, 81, 'VENDA DE VEÍCULO', 'Poderes para vender')");
+
+            DataTable modelos = new ProcuracaoParametro().Carregar(true);
+            Assert.Equal(0, Convert.ToInt32(modelos.Rows[0]["ProParCod"]));
+            Assert.Equal("VENDA DE VEÍCULO", modelos.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["ProParCod"]) == 81)["ProParNom"]);
+            Relatorio("Procuração", "rpt_procuracao");
+        }
+
+        [Fact]
+        public void Compartilhar_pede_o_token_ao_servico_de_entrada_e_mostra_a_resposta_ou_a_falha()
+        {
+            Entrar();
+            string autorizacao = null;
+            var servico = new System.Net.HttpListener();
+            servico.Prefixes.Add("http://127.0.0.1:8094/compartilhar/");
+            servico.Start();
+            var atendimento = System.Threading.Tasks.Task.Run(() =>
+            {
+                var contexto = servico.GetContext();
+                autorizacao = contexto.Request.Headers["Authorization"] + " " + contexto.Request.HttpMethod + " " + contexto.Request.Url.AbsolutePath;
+                byte[] resposta = System.Text.Encoding.ASCII.GetBytes("oauth_token=tok%2B123&oauth_token_secret=segredo");
+                contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
+                contexto.Response.Close();
+            });
+
+            Form compartilhar = Abrir("Compartilhar veículo");
+            Assert.True(atendimento.Wait(10000));
+            servico.Close();
+            var descricao = Campo<Control>(compartilhar, "lbl_descricao");
+            Assert.Equal("Token: tok%2B123", descricao.Text);
+            Assert.StartsWith("OAuth oauth_callback=", autorizacao);
+            Assert.Contains("oauth_signature_method=\"HMAC-SHA1\"", autorizacao);
+            Assert.Matches("oauth_signature=\"[A-Za-z0-9%]{20,}\"", autorizacao);
+            Assert.EndsWith(" POST /compartilhar/request_token", autorizacao);
+            // The signature is HMAC-SHA1 (key "&": no secrets yet) of the RFC 5849 signature base.
+            var valores = System.Text.RegularExpressions.Regex.Matches(autorizacao, "(oauth_\\w+)=\"([^\"]*)\"").Cast<System.Text.RegularExpressions.Match>()
+                .ToDictionary(m => m.Groups[1].Value, m => Uri.UnescapeDataString(m.Groups[2].Value));
+            string parametros = string.Join("&", valores.Where(v => v.Key != "oauth_signature").OrderBy(v => v.Key, StringComparer.Ordinal)
+                .Select(v => v.Key + "=" + Uri.EscapeDataString(v.Value)));
+            string base_assinatura = "POST&" + Uri.EscapeDataString("http://127.0.0.1:8094/compartilhar/request_token") + "&" + Uri.EscapeDataString(parametros);
+            using (var hmac = new System.Security.Cryptography.HMACSHA1(System.Text.Encoding.ASCII.GetBytes("&")))
+                Assert.Equal(Convert.ToBase64String(hmac.ComputeHash(System.Text.Encoding.UTF8.GetBytes(base_assinatura))), valores["oauth_signature"]);
+
+            Campo<Button>(compartilhar, "btn_atualizar").PerformClick();
+            Assert.StartsWith("Falha ao acessar http://127.0.0.1:8094/compartilhar/request_token", descricao.Text);
+        }
+
+        [Fact]
+        public void Consulta_detran_abre_a_pagina_do_estado_e_preenche_placa_e_chassi()
+        {
+            Entrar();
+            Form consulta = Abrir("Consulta DETRAN");
+            Application.DoEvents();
+            var navegador = Campo<Gecko.GeckoWebBrowser>(consulta, "gec_navegador");
+            Assert.Equal("https://www.detran.pr.gov.br/modules/roubotfurto/analise.php", navegador.Document.Url.ToString());
+
+            var pr = new frm_webbrowser("PR", "ABC1D23", "", "9BWAA05U0EP000001", enmRenavam.PR);
+            pr.Show();
+            Application.DoEvents();
+            navegador = Campo<Gecko.GeckoWebBrowser>(pr, "gec_navegador");
+            Assert.Equal("ABC1D23", navegador.Document.GetHtmlElementById("placa").GetAttribute("value"));
+            Assert.Equal("9BWAA05U0EP000001", navegador.Document.GetHtmlElementById("chassi").GetAttribute("value"));
+            pr.Dispose();
+        }
+
+        [Fact]
+        public void Selecao_de_veiculos_estreita_a_lista_pelo_filtro_e_devolve_os_veiculos()
+        {
+            Entrar();
+            NovoVeiculo("SEL1A11", "KWID ZEN", "93YRBB000KJ000007");
+            NovoVeiculo("SEL2B22", "KA SE", "9BFZH55L0J8000008");
+            NovoVeiculo("SEL3C33", "KWID INTENSE", "93YRBB000KJ000009", "V");
+
+            Form selecao = Abrir("Seleção de veículos");
+            Application.DoEvents();
+            Func<string[]> placas = () => ((DataTable)Campo<Janus.Windows.GridEX.GridEX>(selecao, "grd_veiculo").DataSource).Rows.Cast<DataRow>()
+                .Select(r => (string)r["vei_pla"]).Where(p => p.StartsWith("SEL")).OrderBy(p => p).ToArray();
+            Assert.Equal(new[] { "SEL1A11", "SEL2B22" }, placas());
+
+            Chamar(selecao, "lnk_filtro_LinkClicked", Campo<LinkLabel>(selecao, "lnk_filtro"), null);
+            var filtro = Campo<frm_consulta_veiculo_filtro>(selecao, "frm_consulta_veiculo_filtro");
+            Assert.True(filtro.Visible);
+            filtro.Modelo = "KWID";
+            filtro.AcceptButton.PerformClick();
+            Assert.Equal(new[] { "SEL1A11" }, placas());
+
+            Campo<Button>(selecao, "btn_confirmar").PerformClick();
+            Assert.Equal(DialogResult.OK, selecao.DialogResult);
+            Assert.Equal(new[] { "SEL1A11" }, ((frm_veiculo_selecao)selecao)._dtb_veiculo.Rows.Cast<DataRow>().Select(r => (string)r["vei_pla"]));
+        }
+
+        [Fact]
+        public void Banco_de_veiculos_lista_os_clientes_do_usuario_e_respeita_o_centro_de_custo()
+        {
+            string login = Entrar();
+            NovoVeiculo("CCU1X00", "UP TAKE", "9BWAG4120GT000010");
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO usuario_acesso (usu_log, cen_cus_cod, uac_apr_cli_pro) VALUES (@log, '*', 0)", banco.CreateParameter("log", login));
+                banco.ExecuteNonQuery("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 8131, 'CLIENTE DO USUARIO')");
+                banco.ExecuteNonQuery("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@log, 1, 8131, 0)", banco.CreateParameter("log", login));
+            }
+
+            using (var mensagens = new Mensagens())
+            {
+                Form banco = Abrir("Banco de veículos");
+                var clientes = Campo<ListBox>(banco, "lst_clientes");
+                // A cost centre of "*": choosing a client does not search by itself.
+                Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
+
+                Chamar(banco, "lnk_busca_cliente_LinkClicked", null, null);
+                Assert.Equal(new[] { "CLIENTE DO USUARIO" }, clientes.Items.Cast<object>().Select(clientes.GetItemText));
+                Assert.Equal(8131, Convert.ToInt32(clientes.SelectedValue));
+                Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
+
+                Campo<TextBox>(banco, "txt_modelo").Text = "MODELO QUE NAO HA";
+                Campo<Button>(banco, "btn_consulta").PerformClick();
+                Assert.Equal(0, Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos").RowCount);
+                Assert.Empty(mensagens.Textos);
+            }
+        }
+}
+}
