@@ -96,8 +96,15 @@ namespace Database
         /// <summary>Puts a copy of the database (made by BACKUP DATABASE) in place of the file.</summary>
         internal void Restaurar(string copia)
         {
+            // Written over the same file, so the other connections open on it (which a server
+            // keeps) read the restored database instead of losing their file.
             this.Interna.Close();
-            File.Copy(copia, this.Arquivo, true);
+            byte[] conteudo = File.ReadAllBytes(copia);
+            using (FileStream arquivo = new FileStream(this.Arquivo, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
+            {
+                arquivo.SetLength(0);
+                arquivo.Write(conteudo, 0, conteudo.Length);
+            }
             this.Interna.Open();
         }
 

@@ -15,8 +15,17 @@ namespace BELLERIA.Tests.Janela
     /// <summary>What the window tests share: the database made anew once a run, the users they log in as.</summary>
     internal static class Apoio
     {
-        static Apoio()
+        /// <summary>
+        /// Runs when the test assembly is loaded, before any test opens the database: a file deleted
+        /// under an open connection would leave that connection read-only. A second domain of the
+        /// run (the SOAP tests') finds the mark and keeps the file.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void NovoBanco()
         {
+            if (Environment.GetEnvironmentVariable("BELLERIA_TESTES_BANCO_NOVO") != null)
+                return;
+            Environment.SetEnvironmentVariable("BELLERIA_TESTES_BANCO_NOVO", "1");
             var builder = new DbConnectionStringBuilder { ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["BELLERIA"].ConnectionString };
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)builder["Data Source"]));
         }
@@ -121,5 +130,14 @@ namespace BELLERIA.Tests.Janela
         {
             this.timer.Dispose();
         }
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>The compiler's mark of a module initializer, which net48 lacks.</summary>
+    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
     }
 }
