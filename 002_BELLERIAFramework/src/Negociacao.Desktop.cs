@@ -102,7 +102,10 @@ namespace BELLERIA.Framework
 
             this._int_NegCod = (obj_maior_cod == null || obj_maior_cod == DBNull.Value ? 0 : Convert.ToInt32(obj_maior_cod)) + 1;
 
+            // Whole seconds: the stamps are written to the second, and Alterar compares NegDatAtu
+            // with the stored one.
             DateTime dat_agora = DateTime.Now;
+            dat_agora = dat_agora.AddTicks(-(dat_agora.Ticks % TimeSpan.TicksPerSecond));
             this._dat_NegDatAbe = dat_agora;
             this._dat_NegDatAtu = dat_agora;
             this._str_NegUsuAtu = Global.str_usu_log;

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using BELLERIA.Framework;
 
 namespace BELLERIA.Desktop
@@ -74,6 +77,118 @@ namespace BELLERIA.Desktop
             {
                 this.cmb_ven.Enabled = false;
                 this.cmb_ven_ger.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// Mostra nos campos a negociação que o construtor carregou e, numa negociação gravada, o
+        /// vendedor e o gerente dela.
+        /// </summary>
+        private void frm_negociacao_Load(object sender, EventArgs e)
+        {
+            foreach (Binding binding in Vinculos(this))
+                LerCampo(binding, this.negociacao);
+
+            if (this.negociacao._int_VenCod > 0)
+                this.cmb_ven.SelectedValue = this.negociacao._int_VenCod;
+            if (this.negociacao._int_VenGerCod > 0)
+                this.cmb_ven_ger.SelectedValue = this.negociacao._int_VenGerCod;
+        }
+
+        /// <summary>
+        /// Gravar: passa os campos e os vendedores escolhidos para a negociação e a grava sobre a
+        /// registrada (Session.GravarNegociacao).
+        /// </summary>
+        private void sbt_1_Click(object sender, EventArgs e)
+        {
+            foreach (Binding binding in Vinculos(this))
+                GravarCampo(binding, this.negociacao);
+
+            if (this.cmb_ven.SelectedValue != null && this.cmb_ven.SelectedValue != DBNull.Value)
+                this.negociacao._int_VenCod = Convert.ToInt32(this.cmb_ven.SelectedValue);
+
+            if (this.cmb_ven_ger.SelectedValue != null && this.cmb_ven_ger.SelectedValue != DBNull.Value)
+                this.negociacao._int_VenGerCod = Convert.ToInt32(this.cmb_ven_ger.SelectedValue);
+
+            Session.bAtualizarNegociacao = true;
+            Session.GravarNegociacao(this.negociacao);
+        }
+
+        /// <summary>Imprime o veículo de entrada da negociação (rpt_negociacao_veiculo_entrada).</summary>
+        private void sbt_2_Click(object sender, EventArgs e)
+        {
+            DataTable dtb_veiculo_entrada = this.negociacao.RptNegociacaoVeiculoEntrada();
+
+            if (SemLinhas(dtb_veiculo_entrada))
+                return;
+
+            rpt_negociacao_veiculo_entrada rpt_relatorio = new rpt_negociacao_veiculo_entrada(dtb_veiculo_entrada);
+            rpt_relatorio.ShowPreview();
+        }
+
+        /// <summary>Imprime o contrato dos cheques e TEDs da negociação (rpt_negociacao_contrato_cheque_ted).</summary>
+        private void sbt_3_Click(object sender, EventArgs e)
+        {
+            DataTable dtb_cheque_ted = this.negociacao.RptNegociacaoChequeTed();
+
+            if (SemLinhas(dtb_cheque_ted))
+                return;
+
+            rpt_negociacao_contrato_cheque_ted rpt_relatorio = new rpt_negociacao_contrato_cheque_ted(new DataView(dtb_cheque_ted));
+            rpt_relatorio.DataSource = dtb_cheque_ted;
+            rpt_relatorio.ShowPreview();
+        }
+
+        /// <summary>Avisa, quando a tabela do relatório não tem linhas, que não há o que imprimir.</summary>
+        private static bool SemLinhas(DataTable dtb_linhas)
+        {
+            if (dtb_linhas != null && dtb_linhas.Rows.Count > 0)
+                return false;
+
+            DevExpress.XtraEditors.XtraMessageBox.Show("Nenhum registro encontrado para o relatório.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
+        }
+
+        /// <summary>
+        /// Põe no controle do vínculo o valor do campo da negociação a que ele está ligado (também
+        /// nos controles das abas que ainda não foram mostradas, cujos vínculos ainda não leram).
+        /// </summary>
+        private static void LerCampo(Binding binding, Negociacao negociacao)
+        {
+            object obj_valor = negociacao.GetType().GetProperty(binding.BindingMemberInfo.BindingField).GetValue(negociacao, null);
+            PropertyInfo prp_controle = binding.Control.GetType().GetProperty(binding.PropertyName);
+
+            if (prp_controle.PropertyType == typeof(bool))
+                prp_controle.SetValue(binding.Control, Convert.ToBoolean(obj_valor), null);
+            else
+                prp_controle.SetValue(binding.Control, Convert.ToString(obj_valor), null);
+        }
+
+        /// <summary>
+        /// Passa o valor do controle do vínculo para o campo da negociação a que ele está ligado,
+        /// no tipo do campo; um texto vazio num campo numérico vale zero.
+        /// </summary>
+        private static void GravarCampo(Binding binding, Negociacao negociacao)
+        {
+            PropertyInfo prp_campo = negociacao.GetType().GetProperty(binding.BindingMemberInfo.BindingField);
+            object obj_valor = binding.Control.GetType().GetProperty(binding.PropertyName).GetValue(binding.Control, null);
+            Type typ_campo = Nullable.GetUnderlyingType(prp_campo.PropertyType) ?? prp_campo.PropertyType;
+
+            if (typ_campo != typeof(string) && obj_valor is string && ((string)obj_valor).Trim() == "")
+                obj_valor = 0;
+
+            prp_campo.SetValue(negociacao, Convert.ChangeType(obj_valor, typ_campo), null);
+        }
+
+        /// <summary>Os vínculos de dados do controle e dos controles dentro dele.</summary>
+        private static IEnumerable<Binding> Vinculos(Control ctl_controle)
+        {
+            foreach (Control ctl_filho in ctl_controle.Controls)
+            {
+                foreach (Binding binding in ctl_filho.DataBindings)
+                    yield return binding;
+                foreach (Binding binding in Vinculos(ctl_filho))
+                    yield return binding;
             }
         }
     }

@@ -98,10 +98,13 @@ namespace BELLERIA.Desktop
             XtraMessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        /// <summary>A new negotiation of a type, with the logged-in user as its salesperson.</summary>
-        private static frm_negociacao NovaNegociacao(byte byt_neg_tip_cod, string str_neg_tip_nom)
+        /// <summary>
+        /// Opens, inside this window, the stored negotiation of that code (frm_negociacao loads it
+        /// by its code; the type is the one it was saved with).
+        /// </summary>
+        public void AbrirNegociacao(int int_neg_cod, byte byt_neg_tip_cod)
         {
-            return new frm_negociacao(byt_neg_tip_cod, str_neg_tip_nom, Vendedor.Codigo, Global.str_usu_nom);
+            this.AbrirFormulario(() => new frm_negociacao(int_neg_cod, byt_neg_tip_cod));
         }
 
         /// <summary>The transfer documents of the user's last cash opening (code 0 when there is none).</summary>
@@ -132,9 +135,9 @@ namespace BELLERIA.Desktop
                 this.Formulario("Seleção de veículos", () => new frm_veiculo_selecao(enmTipoSelecaoVeiculo.SelecionarVeiculo)),
                 this.Formulario("Compartilhar veículo", () => new frm_veiculo_consulta_financeiro_compartilhar()) });
             this.mnu_negociacoes = new RichMenuItem("&Negociações", new RichMenuItem[] {
-                this.Formulario("Venda", () => NovaNegociacao(1, "Venda")),
-                this.Formulario("Compra", () => NovaNegociacao(2, "Compra")),
-                this.Formulario("Proposta de compra", () => NovaNegociacao(3, "Proposta de compra")),
+                this.Formulario("Venda", () => new frm_negociacao(0, 1)),
+                this.Formulario("Compra", () => new frm_negociacao(0, 2)),
+                this.Formulario("Proposta de compra", () => new frm_negociacao(0, 3)),
                 this.Formulario("Pedido", () => new frm_pedido()) });
             this.mnu_financeiro = new RichMenuItem("&Financeiro", new RichMenuItem[] {
                 this.Formulario("Receitas diversas", () => new frm_receita_diversa_consulta()),

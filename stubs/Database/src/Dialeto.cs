@@ -22,7 +22,7 @@ namespace Database
         private static readonly Regex Exec = new Regex(@"^\s*EXEC(?:UTE)?\s+(?:dbo\.)?(?<nome>\w+)\s*(?<argumentos>.*?)[\s;]*$", Opcoes);
         private static readonly Regex Argumento = new Regex("(?:\u0001\\d+\u0001|[^,])+");
         private static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(\s*(?<tipo>\w+)(?:\s*\(\s*\d+\s*\))?\s*,\s*(?<valor>(?:[^,()]|\(\s*\))+?)\s*(?:,\s*(?<estilo>\d+)\s*)?\)", Opcoes);
-        private static readonly string[] FormatosData = { "yyyyMMdd HH:mm:ss", "d/MM/yyyy HH:mm:ss", "d/M/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss" };
+        private static readonly string[] FormatosData = { "yyyyMMdd HH:mm:ss", "d/MM/yyyy HH:mm:ss", "d/M/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "d/MM/yyy HH:mm:ss" };
 
         private static readonly Tuple<Regex, string>[] Trocas =
         {

@@ -1,0 +1,120 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using DevExpress.XtraEditors;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Negociacoes
+{
+    /// <summary>
+    /// Behind the licence checks: the negotiation screen (menu Negociações) opened by type, filled
+    /// in and saved, then opened again by its code.
+    /// </summary>
+    public class NegociacaoTests : IDisposable
+    {
+        private static int proximoCliente = 5000;
+
+        public void Dispose()
+        {
+            Apoio.FecharJanelas();
+        }
+
+        [Fact]
+        public void Venda_e_compra_gravadas_reabrem_pelo_codigo_com_os_mesmos_valores()
+        {
+            frm_principal_mdi janela = Entrar();
+            int cliente_venda = proximoCliente++, cliente_compra = proximoCliente++;
+
+            frm_negociacao venda = Abrir(janela, "Venda");
+            Preencher(venda, cliente_venda, "25000", "0");
+            Controle<ComboBox>(venda, "cmb_ven_ger").SelectedValue = 8;
+            Controle<SimpleButton>(venda, "sbt_1").PerformClick();
+
+            frm_negociacao compra = Abrir(janela, "Compra");
+            Preencher(compra, cliente_compra, "0", "18000");
+            Controle<SimpleButton>(compra, "sbt_1").PerformClick();
+
+            DataRow linha_venda = Linha(cliente_venda), linha_compra = Linha(cliente_compra);
+            Assert.Equal(1, Convert.ToInt32(linha_venda["NegTipCod"]));
+            Assert.Equal(2, Convert.ToInt32(linha_compra["NegTipCod"]));
+            Assert.Equal(7, Convert.ToInt32(linha_venda["VenCod"]));
+            Assert.Equal(8, Convert.ToInt32(linha_venda["VenGerCod"]));
+            Assert.Equal(25000m, Convert.ToDecimal(linha_venda["VeiSaiValVen"]));
+            Assert.Equal(18000m, Convert.ToDecimal(linha_compra["VeiEntVal"]));
+
+            foreach (var (linha, tipo, venda_val, entrada_val) in new[] { (linha_venda, (byte)1, 25000m, 0m), (linha_compra, (byte)2, 0m, 18000m) })
+            {
+                Form[] filhos = janela.MdiChildren;
+                janela.AbrirNegociacao(Convert.ToInt32(linha["NegCod"]), tipo);
+                Application.DoEvents();
+                frm_negociacao reaberta = (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
+
+                Assert.Equal(Convert.ToString(linha["CliCod"]), Controle<TextBox>(reaberta, "txt_1").Text);
+                Assert.Equal(venda_val, decimal.Parse(Controle<TextBox>(reaberta, "txt_5").Text));
+                Assert.Equal(entrada_val, decimal.Parse(Controle<TextBox>(reaberta, "txt_9").Text));
+                Assert.Equal(1500m, decimal.Parse(Controle<TextBox>(reaberta, "txt_15").Text));
+                Assert.True(Controle<CheckBox>(reaberta, "chk_1").Checked);
+                Assert.Equal(7, Controle<ComboBox>(reaberta, "cmb_ven").SelectedValue);
+                if (tipo == 1)
+                    Assert.Equal(8, Controle<ComboBox>(reaberta, "cmb_ven_ger").SelectedValue);
+            }
+        }
+
+        /// <summary>
+        /// Logs in as a new user (salesperson 7) at company 1, with salesperson 7 and manager 8 on
+        /// the register, and opens the main window. A negotiation window ends its program when it
+        /// closes, so each begins in a program with no negotiation loaded yet.
+        /// </summary>
+        private static frm_principal_mdi Entrar()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+            Negociacao.CarregaNegociacao = 0;
+            using (var banco = new DataBase())
+            {
+                foreach (var (codigo, gerente) in new[] { (7, "N"), (8, "S") })
+                    banco.ExecuteNonQuery("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @cod, 1, @nome, 'N', @ger WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @cod)",
+                        banco.CreateParameter("cod", codigo), banco.CreateParameter("nome", "Vendedor " + codigo), banco.CreateParameter("ger", gerente));
+            }
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            return janela;
+        }
+
+        private static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
+        {
+            Form[] filhos = janela.MdiChildren;
+            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Negociações")
+                .MenuItems.Cast<MenuItem>().Single(m => m.Text == entrada).PerformClick();
+            Application.DoEvents();
+            return (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
+        }
+
+        private static void Preencher(frm_negociacao negociacao, int cliente, string valor_venda, string valor_entrada)
+        {
+            Controle<TextBox>(negociacao, "txt_1").Text = cliente.ToString();
+            Controle<TextBox>(negociacao, "txt_5").Text = valor_venda;
+            Controle<TextBox>(negociacao, "txt_9").Text = valor_entrada;
+            Controle<CheckBox>(negociacao, "chk_1").Checked = true;
+            Controle<TextBox>(negociacao, "txt_15").Text = "1500";
+        }
+
+        private static T Controle<T>(Form formulario, string nome) where T : Control
+        {
+            return (T)Assert.Single(formulario.Controls.Find(nome, true));
+        }
+
+        private static DataRow Linha(int cliente)
+        {
+            using (var banco = new DataBase())
+                return Assert.Single(banco.ExecuteDataTable("SELECT * FROM fdiNegociacao WHERE AgeCod = 1 AND CliCod = " + cliente).Rows.Cast<DataRow>());
+        }
+    }
+}
