@@ -123,6 +123,7 @@ namespace BELLERIA.Desktop
                 return;
 
             rpt_negociacao_veiculo_entrada rpt_relatorio = new rpt_negociacao_veiculo_entrada(dtb_veiculo_entrada);
+            rpt_relatorio.DataSource = dtb_veiculo_entrada;
             rpt_relatorio.ShowPreview();
         }
 

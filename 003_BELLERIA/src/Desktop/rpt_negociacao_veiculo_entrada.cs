@@ -218,6 +218,7 @@ namespace BELLERIA.Desktop
             this.lbl_placa_modelo.StylePriority.UseFont = false;
             this.lbl_placa_modelo.StylePriority.UseTextAlignment = false;
             this.lbl_placa_modelo.Text = "[PlacaModelo]";
+            this.lbl_placa_modelo.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "VeiPlaCod"));
             this.lbl_placa_modelo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lbl_mapa
@@ -357,6 +358,7 @@ namespace BELLERIA.Desktop
             this.lbl_auxiliar1.StylePriority.UseFont = false;
             this.lbl_auxiliar1.StylePriority.UseTextAlignment = false;
             this.lbl_auxiliar1.Text = "lbl_auxiliar1";
+            this.lbl_auxiliar1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "ModNom"));
             this.lbl_auxiliar1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lbl_auxiliar2
@@ -370,6 +372,7 @@ namespace BELLERIA.Desktop
             this.lbl_auxiliar2.StylePriority.UseFont = false;
             this.lbl_auxiliar2.StylePriority.UseTextAlignment = false;
             this.lbl_auxiliar2.Text = "lbl_auxiliar2";
+            this.lbl_auxiliar2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "VeiChaCod"));
             this.lbl_auxiliar2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lbl_quantidade_meses
@@ -492,6 +495,7 @@ namespace BELLERIA.Desktop
             this.lbl_valor_total_avaliacao.StylePriority.UseFont = false;
             this.lbl_valor_total_avaliacao.StylePriority.UseTextAlignment = false;
             this.lbl_valor_total_avaliacao.Text = "[ValorTotalAvaliacao]";
+            this.lbl_valor_total_avaliacao.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "VeiEntVal"));
             this.lbl_valor_total_avaliacao.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lbl_valor_total
@@ -551,6 +555,7 @@ namespace BELLERIA.Desktop
             this.lbl_valor_sugestao_cor.StylePriority.UseFont = false;
             this.lbl_valor_sugestao_cor.StylePriority.UseTextAlignment = false;
             this.lbl_valor_sugestao_cor.Text = "[SugestaoCorRevenda]";
+            this.lbl_valor_sugestao_cor.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "CorNom"));
             this.lbl_valor_sugestao_cor.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // PageHeader

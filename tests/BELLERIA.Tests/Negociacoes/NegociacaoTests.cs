@@ -65,6 +65,46 @@ namespace BELLERIA.Tests.Negociacoes
             }
         }
 
+        [Fact]
+        public void Compra_imprime_o_veiculo_de_entrada_so_depois_de_recebido()
+        {
+            frm_principal_mdi janela = Entrar();
+            int cliente = proximoCliente++;
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (900, 'Gol 1.0', 'ABC1D23', '9BWZZZ377VT004251')");
+                banco.ExecuteNonQuery("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (900, 'Gol City', 900, 900)");
+                banco.ExecuteNonQuery("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (900, 'Automóvel')");
+                banco.ExecuteNonQuery("INSERT INTO fdiCor (CorCod, CorNom) VALUES (900, 'Prata')");
+                banco.ExecuteNonQuery("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, CorCod) VALUES (1, 900, 900, 900)");
+            }
+
+            frm_negociacao compra = Abrir(janela, "Compra");
+            Preencher(compra, cliente, "0", "18000");
+            Controle<TextBox>(compra, "txt_8").Text = "900";
+            Controle<SimpleButton>(compra, "sbt_1").PerformClick();
+
+            using (var mensagens = new Mensagens())
+            {
+                Controle<SimpleButton>(compra, "sbt_2").PerformClick();
+                Assert.Equal(new[] { "Nenhum registro encontrado para o relatório." }, mensagens.Textos);
+            }
+
+            // No screen records the vehicle's reception: the deal's status is set in the database.
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery("UPDATE fdiNegociacao SET NegStaCod = 7 WHERE AgeCod = 1 AND CliCod = " + cliente);
+            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
+            Controle<SimpleButton>(compra, "sbt_2").PerformClick();
+            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Dispose();
+
+            Assert.Contains("Gol City", texto);
+            Assert.Contains("ABC1D23", texto);
+            Assert.Contains("Prata", texto);
+            Assert.Contains("18000", texto);
+        }
+
         /// <summary>
         /// Logs in as a new user (salesperson 7) at company 1, with salesperson 7 and manager 8 on
         /// the register, and opens the main window. A negotiation window ends its program when it

@@ -1,0 +1,4 @@
+CREATE TABLE fdiLoja (
+    lus_age_cod INT NOT NULL,
+    lus_for_cod INT
+);
