@@ -66,7 +66,7 @@ namespace BELLERIA.Tests.Negociacoes
         }
 
         [Fact]
-        public void Compra_imprime_o_veiculo_de_entrada_so_depois_de_recebido()
+        public void Compra_imprime_o_veiculo_de_entrada_so_depois_de_recebido_e_sem_cheques_nao_imprime_o_contrato()
         {
             frm_principal_mdi janela = Entrar();
             int cliente = proximoCliente++;
@@ -87,7 +87,8 @@ namespace BELLERIA.Tests.Negociacoes
             using (var mensagens = new Mensagens())
             {
                 Controle<SimpleButton>(compra, "sbt_2").PerformClick();
-                Assert.Equal(new[] { "Nenhum registro encontrado para o relatório." }, mensagens.Textos);
+                Controle<SimpleButton>(compra, "sbt_3").PerformClick();
+                Assert.Equal(new[] { "Nenhum registro encontrado para o relatório.", "Nenhum registro encontrado para o relatório." }, mensagens.Textos);
             }
 
             // No screen records the vehicle's reception: the deal's status is set in the database.
