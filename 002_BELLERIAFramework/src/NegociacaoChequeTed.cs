@@ -85,9 +85,25 @@ namespace BELLERIA.Framework
         {
             return null;
         } 
+        /// <summary>
+        /// The promissory notes to print: the cheque and transfer entries not yet cleared of the
+        /// logged-in agency's deals, with the deal's client, by date. Each column feeds the
+        /// report's labels in this order.
+        /// </summary>
         public DataTable RptNotaPromissoria()
         {
-            return null;
+            this.STR_Var_SCrip_SQL = " SELECT C.NegCheTedNum, C.NegCheTedDat, C.NegCheTedVal, N.CliCod, L.CliNomPri, L.CliNomUlt, " +
+                                     " C.NegCod, C.NegTipCod, C.NegCheTedCod, C.NegCheTedTip, C.NegCheTedBan " +
+                                     " FROM fdiNegociacaoChequeTed C " +
+                                     " INNER JOIN fdiNegociacao N ON N.AgeCod = C.AgeCod AND N.NegCod = C.NegCod AND N.NegTipCod = C.NegTipCod " +
+                                     " LEFT JOIN fdiCliente L ON L.AgeCod = N.AgeCliCod AND L.CliCod = N.CliCod " +
+                                     " WHERE C.AgeCod = ? AND (C.NegCheTedBai IS NULL OR C.NegCheTedBai = 0) " +
+                                     " ORDER BY C.NegCheTedDat, C.NegCod, C.NegCheTedCod ";
+
+            this.DTB_Var_Classe = null;
+            this.ITF_DB_DataBase.SelectByCommand(this.STR_Var_SCrip_SQL, ref this.DTB_Var_Classe, Global.int_age_cod);
+
+            return this.DTB_Var_Classe;
         }
 
         public int _int_AgeCod{ get; set; }

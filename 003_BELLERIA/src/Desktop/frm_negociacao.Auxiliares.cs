@@ -110,6 +110,14 @@ namespace BELLERIA.Desktop
             if (this.cmb_ven_ger.SelectedValue != null && this.cmb_ven_ger.SelectedValue != DBNull.Value)
                 this.negociacao._int_VenGerCod = Convert.ToInt32(this.cmb_ven_ger.SelectedValue);
 
+            // The client and the salespeople picked here are those of the deal's agency.
+            if (this.negociacao._int_AgeCliCod <= 0)
+                this.negociacao._int_AgeCliCod = this.negociacao._int_AgeCod;
+            if (this.negociacao._int_AgeVenCod <= 0)
+                this.negociacao._int_AgeVenCod = this.negociacao._int_AgeCod;
+            if (this.negociacao._int_AgeVenGerCod <= 0)
+                this.negociacao._int_AgeVenGerCod = this.negociacao._int_AgeCod;
+
             Session.bAtualizarNegociacao = true;
             Session.GravarNegociacao(this.negociacao);
         }

@@ -91,6 +91,11 @@ namespace BELLERIA.Desktop {
                     else
                         this.DataBindingControl(dtb_binding, c.Controls, 0);
                 }
+                // Each label takes the next column, as in the other reports' DataBindingControl.
+                else if(c is DevExpress.XtraReports.UI.XRLabel && dtb_binding != null && int_coluna < dtb_binding.Columns.Count) {
+                    c.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
+                    int_coluna++;
+                }
             }
         }
 

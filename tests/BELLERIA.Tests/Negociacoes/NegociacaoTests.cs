@@ -106,6 +106,39 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Contains("18000", texto);
         }
 
+        [Fact]
+        public void Notas_promissorias_imprimem_os_cheques_em_aberto_das_negociacoes()
+        {
+            frm_principal_mdi janela = Entrar();
+            int cliente = proximoCliente++;
+            frm_negociacao venda = Abrir(janela, "Venda");
+            Preencher(venda, cliente, "30000", "0");
+            Controle<SimpleButton>(venda, "sbt_1").PerformClick();
+            int codigo = Convert.ToInt32(Linha(cliente)["NegCod"]);
+
+            // No screen enters the client register or the cheque entries: they are put in the database.
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @cli, 'Maria', 'Prado')", banco.CreateParameter("cli", cliente));
+                foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1) })
+                    banco.ExecuteNonQuery("INSERT INTO fdiNegociacaoChequeTed (AgeCod, NegCod, NegTipCod, NegCheTedCod, NegCheTedTip, NegCheTedDat, NegCheTedNum, NegCheTedVal, NegCheTedBai) " +
+                        "VALUES (1, @neg, 1, @item, 'C', '2026-12-20', @num, " + valor + ", @bai)",
+                        banco.CreateParameter("neg", codigo), banco.CreateParameter("item", item), banco.CreateParameter("num", numero), banco.CreateParameter("bai", baixado));
+            }
+
+            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
+            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Relatórios").MenuItems.Cast<MenuItem>().Single(m => m.Text == "Financeiro")
+                .MenuItems.Cast<MenuItem>().Single(m => m.Text == "Notas promissórias").PerformClick();
+            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Dispose();
+
+            Assert.Contains("771", texto);
+            Assert.Contains("4321.5", texto);
+            Assert.Contains("Maria", texto);
+            Assert.DoesNotContain("772", texto);
+        }
+
         /// <summary>
         /// Logs in as a new user (salesperson 7) at company 1, with salesperson 7 and manager 8 on
         /// the register, and opens the main window. A negotiation window ends its program when it
