@@ -134,7 +134,7 @@ namespace BELLERIA.Tests.Negociacoes
             previa.Dispose();
 
             Assert.Contains("771", texto);
-            Assert.Contains("4321.5", texto);
+            Assert.Contains(4321.5m.ToString(), texto);
             Assert.Contains("Maria", texto);
             Assert.DoesNotContain("772", texto);
         }
