@@ -139,6 +139,25 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.DoesNotContain("772", texto);
         }
 
+        [Fact]
+        public void Codigo_sem_negociacao_abre_uma_nova_e_grava_nela()
+        {
+            frm_principal_mdi janela = Entrar();
+            int cliente = proximoCliente++;
+            Form[] filhos = janela.MdiChildren;
+
+            janela.AbrirNegociacao(99999, 1);
+            Application.DoEvents();
+            frm_negociacao venda = (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
+            Assert.Equal("0", Controle<TextBox>(venda, "txt_1").Text);
+            Preencher(venda, cliente, "12000", "0");
+            Controle<SimpleButton>(venda, "sbt_1").PerformClick();
+
+            DataRow linha = Linha(cliente);
+            Assert.NotEqual(99999, Convert.ToInt32(linha["NegCod"]));
+            Assert.Equal(12000m, Convert.ToDecimal(linha["VeiSaiValVen"]));
+        }
+
         /// <summary>
         /// Logs in as a new user (salesperson 7) at company 1, with salesperson 7 and manager 8 on
         /// the register, and opens the main window. A negotiation window ends its program when it
