@@ -137,6 +137,11 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Contains(4321.5m.ToString(), texto);
             Assert.Contains("Maria", texto);
             Assert.DoesNotContain("772", texto);
+
+            // With its entries, the deal's cheque and transfer contract prints from its screen.
+            janelas = Application.OpenForms.Cast<Form>().ToArray();
+            Controle<SimpleButton>(venda, "sbt_3").PerformClick();
+            Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas)).Dispose();
         }
 
         [Fact]
