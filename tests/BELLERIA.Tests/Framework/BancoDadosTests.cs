@@ -11,13 +11,6 @@ namespace BELLERIA.Tests.Framework
     /// <summary>The Framework's classes run their own SQL on the database that the tests' config names.</summary>
     public class BancoDadosTests
     {
-        static BancoDadosTests()
-        {
-            // A new database each run: the first connection makes it again from the schema.
-            var builder = new DbConnectionStringBuilder { ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["BELLERIA"].ConnectionString };
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)builder["Data Source"]));
-        }
-
         private static int IncluirVendedor(IDataBase banco, string nome)
         {
             var vendedor = new Vendedor(banco) { _str_VenNom = nome, _bln_VenGer = true, _dec_VenComPer = 2.5m, _dat_VenDatNas = new DateTime(1980, 5, 17) };
@@ -47,6 +40,7 @@ namespace BELLERIA.Tests.Framework
         {
             using (var banco = new DataBase())
             {
+                banco.ExecuteNonQuery("DELETE FROM AGENCIA");
                 banco.ExecuteNonQuery("INSERT INTO AGENCIA (AGE_COD, AGE_NOM_FAN) VALUES (@cod, @nome)", banco.CreateParameter("cod", 1), banco.CreateParameter("nome", "Matriz"));
                 var agencia = new Agencia(banco) { _str_age_nom_fan = "Filial Centro", _sht_age_ddd = 11 };
                 agencia.Incluir();

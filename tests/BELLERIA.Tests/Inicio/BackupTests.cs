@@ -14,13 +14,6 @@ namespace BELLERIA.Tests.Inicio
     /// <summary>The start-up's backups: the log that says when one is due, and the database packed for support.</summary>
     public class BackupTests
     {
-        static BackupTests()
-        {
-            // A new database each run: the first connection makes it again from the schema.
-            var builder = new DbConnectionStringBuilder { ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["BELLERIA"].ConnectionString };
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)builder["Data Source"]));
-        }
-
         [Fact]
         public void Station_copy_that_fails_is_logged_and_no_new_backup_is_tried_today()
         {

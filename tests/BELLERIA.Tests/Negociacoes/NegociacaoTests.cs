@@ -170,10 +170,7 @@ namespace BELLERIA.Tests.Negociacoes
         /// </summary>
         private static frm_principal_mdi Entrar()
         {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
+            Apoio.Entrar();
             Negociacao.CarregaNegociacao = 0;
             using (var banco = new DataBase())
             {
