@@ -65,6 +65,7 @@ namespace BELLERIA.Desktop
             this.btn_pesquisar.Name = "btn_pesquisar";
             this.btn_pesquisar.Size = new System.Drawing.Size(90, 24);
             this.btn_pesquisar.Text = "Pesquisar";
+            this.btn_pesquisar.Click += new System.EventHandler(this.btn_pesquisar_Click);
             // 
             // grp_02
             // 
@@ -130,6 +131,7 @@ namespace BELLERIA.Desktop
             this.btn_ok.Name = "btn_ok";
             this.btn_ok.Size = new System.Drawing.Size(100, 24);
             this.btn_ok.Text = "OK";
+            this.btn_ok.Click += new System.EventHandler(this.btn_ok_Click);
             // 
             // frm_caixa_transferencia_doc
             // 

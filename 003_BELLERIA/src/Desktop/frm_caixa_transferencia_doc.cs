@@ -147,6 +147,7 @@ namespace BELLERIA.Desktop
 		//Evento do botao ok
 		private void p_Confirmar()
 		{
+			this.p_Selecionar_Documentos();
 			this.DialogResult = DialogResult.OK;
 		}
 

@@ -92,6 +92,9 @@ namespace BELLERIA.Desktop {
 
          this.lkpNivelAnterior.Properties.DataSource = BELLERIA.Framework.Rotinas.Listar("FPLACON-2");
 
+         // the controls show the account's fields
+         AtualizarTela();
+
       }
 
       // Inicializa formulario
@@ -106,6 +109,8 @@ namespace BELLERIA.Desktop {
          // Only the key is set here; the other fields of cls_conta stay at their defaults until
          // something loads them.
          this.cls_conta.sht_pla_con_cod = sht_pla_con_cod;
+
+         AtualizarTela();
 
       }
 
@@ -144,11 +149,11 @@ namespace BELLERIA.Desktop {
       private void AtualizarTela() {
 
          // atualar entidades da tela
-         if(this.txtDescricao.Focused == false) {
+         if(this.txtDescricaoCompleta.Focused == false) {
 
             // A focused control is skipped so a refresh never overwrites what the user is typing.
             // Each block below follows the same rule.
-            this.txtDescricao.Text = this.cls_conta.str_pla_con_dsc;
+            this.txtDescricaoCompleta.Text = this.cls_conta.str_pla_con_dsc;
 
          }
 
@@ -215,22 +220,21 @@ namespace BELLERIA.Desktop {
       private void AtualizarObjeto() {
 
          // copiar os dados da interface para o objeto
-         if(this.txtDescricao.Focused == true) {
+         {
 
-            // Only the control that currently holds focus is copied into cls_conta. Values in the
-            // other controls are not read here.
-            this.cls_conta.str_pla_con_dsc = this.txtDescricao.Text;
+            // Every control is copied into cls_conta; the description is the box under its label.
+            this.cls_conta.str_pla_con_dsc = this.txtDescricaoCompleta.Text;
 
          }
 
-         if(this.calcIndiceRedutor.Focused == true) {
+         {
 
             // A direct cast, so it throws if EditValue is null or is not a Decimal.
             this.cls_conta.val_ind_red = (Decimal) this.calcIndiceRedutor.EditValue;
 
          }
 
-         if(this.txtAplicacaoCusto.Focused == true) {
+         {
 
             // Throws FormatException on empty text and OverflowException above 32767, which the
             // ten-digit mask allows.
@@ -238,45 +242,45 @@ namespace BELLERIA.Desktop {
 
          }
 
-         if(this.txtContaReduzida.Focused == true) {
+         {
 
             this.cls_conta.str_cta_red = this.txtContaReduzida.Text;
 
          }
 
-         if(this.chkContaAtiva.Focused == true) {
+         {
 
             // Stored as "S" or "N", the same codes AtualizarTela reads back.
             this.cls_conta.cod_sin_ati = (this.chkContaAtiva.Checked == true) ? "S" : "N";
 
          }
 
-         if(this.lkpNivelAnterior.Focused == true) {
+         {
 
             // Convert.ToInt16 turns a null EditValue, meaning nothing chosen, into 0.
             this.cls_conta.sht_pla_con_nvl_ant = Convert.ToInt16(this.lkpNivelAnterior.EditValue);
 
          }
 
-         if(this.txtCentroCusto.Focused == true) {
+         {
 
             this.cls_conta.str_cen_cus = this.txtCentroCusto.Text;
 
          }
 
-         if(this.txtDescCentro.Focused == true) {
+         {
 
             this.cls_conta.str_cen_cus_des = this.txtDescCentro.Text;
 
          }
 
-         if(this.lkpTipoConta.Focused == true) {
+         {
 
             this.cls_conta.sht_pla_con_tip = Convert.ToInt16(this.lkpTipoConta.EditValue);
 
          }
 
-         if(this.txtAprCec.Focused == true) {
+         {
 
             this.cls_conta.cod_apr_cec = this.txtAprCec.Text;
 
@@ -298,7 +302,7 @@ namespace BELLERIA.Desktop {
       private Boolean ValidarFormulario() {
 
          // validar o formulário
-         this.txtDescricao.Focus();
+         this.txtDescricaoCompleta.Focus();
 
          // Each editor gets focus before its provider validates, so the error icon appears on the
          // field the user must fix. After this method, focus ends on calcIndiceRedutor.
@@ -340,6 +344,9 @@ namespace BELLERIA.Desktop {
             return;
 
          }
+
+         // a new account (no code yet) is inserted
+         if(cls_conta.sht_pla_con_cod == 0) cls_conta.Incluir();
 
          // salva o registro
          cls_conta.CopiarSalvar();
@@ -769,7 +776,7 @@ namespace BELLERIA.Desktop {
          regraDescricao.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
          regraDescricao.ErrorText = "Informe a descrição da conta";
          regraDescricao.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-         this.vldDescricao.SetValidationRule(this.txtDescricao, regraDescricao);
+         this.vldDescricao.SetValidationRule(this.txtDescricaoCompleta, regraDescricao);
          regraCampos.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
          regraCampos.ErrorText = "Campo inválido";
          this.vldCampos.ValidationMode = DevExpress.XtraEditors.DXErrorProvider.ValidationMode.Manual;

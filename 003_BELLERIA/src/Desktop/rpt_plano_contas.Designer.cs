@@ -50,9 +50,17 @@ namespace BELLERIA.Desktop {
         }
 
         public void DataBinding(System.Data.DataTable dtb_binding) {
+            // Each account prints on a detail line: its code and its description.
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblColuna20, this.lblColuna7 });
+            DataBindingControl(this.Detail.Controls, dtb_binding, 0);
         }
 
         public void DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, System.Data.DataTable dtb_binding, int int_coluna) {
+            // Binds the labels, in order, to the columns from int_coluna on.
+            foreach (DevExpress.XtraReports.UI.XRControl xr_controle in xr_control) {
+                if (!(xr_controle is DevExpress.XtraReports.UI.XRLabel) || int_coluna >= dtb_binding.Columns.Count) continue;
+                xr_controle.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna++].ColumnName);
+            }
         }
 
         #region
