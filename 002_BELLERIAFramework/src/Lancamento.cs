@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -161,8 +162,39 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable Pesquisar(int? int_lan_bai_cod, Byte? byt_lan_bai_sta_cod, Boolean bln_auto_increment, Boolean bln_pedido_lancamento_baixa)
         {
-
-            return null;
+            // The company's entries (of one settlement and status when given): account, history
+            // and value first, as the receipt prints them.
+            using (DataBase dataBase = new DataBase(Global._str_database))
+            {
+                string str_sql = "SELECT p.pla_con_dsc AS conta, l.lan_des AS historico, l.lan_val AS valor, l.lan_cod, l.lan_tip, l.lan_emi_dat, l.lan_ven_dat,"
+                    + " l.lan_bai_cod, l.lan_bai_dat, l.lan_bai_val, l.lan_sta_cod, l.pla_con_cod, l.pes_tip_cod, l.pes_cod, l.lan_fis, l.lan_mes_ano_ref"
+                    + " FROM lancamento l LEFT JOIN plano_conta p ON p.age_cod = l.age_cod AND p.pla_con_cod = l.pla_con_cod"
+                    + " WHERE l.age_cod = @age_cod";
+                System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+                if (int_lan_bai_cod != null)
+                {
+                    str_sql += " AND l.lan_bai_cod = @lan_bai_cod";
+                    lst_parametros.Add(Tuple.Create("@lan_bai_cod", DbType.Int32, (object)(int_lan_bai_cod.Value)));
+                }
+                if (byt_lan_bai_sta_cod != null)
+                {
+                    str_sql += " AND l.lan_sta_cod = @lan_sta_cod";
+                    lst_parametros.Add(Tuple.Create("@lan_sta_cod", DbType.Byte, (object)(byt_lan_bai_sta_cod.Value)));
+                }
+                dataBase.CommandText(str_sql + " ORDER BY l.lan_cod");
+                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
+                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
+                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                DataTable dtb_resultado = dataBase.SelectCommand();
+                if (bln_auto_increment)
+                {
+                    // A running number of the rows, from 1.
+                    DataColumn dcl_sequencia = dtb_resultado.Columns.Add("int_seq", typeof(int));
+                    for (int int_i = 0; int_i < dtb_resultado.Rows.Count; int_i++)
+                        dtb_resultado.Rows[int_i][dcl_sequencia] = int_i + 1;
+                }
+                return dtb_resultado;
+            }
         }
         #endregion
 
@@ -283,15 +315,118 @@ namespace BELLERIA.Framework
         #region RptLancamentoGrupoPlanoConta
         public DataTable RptLancamentoPlanoConta(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, string str_pla_con_cod, bool bln_somente_baixado)
         {
-
-            return null;
+            // The entries of the period by account: account, date, history, value, type.
+            return RptLancamento("p.pla_con_cod, p.pla_con_dsc, l.lan_emi_dat, l.lan_des, l.lan_val, l.lan_tip, l.lan_cod, l.lan_bai_dat",
+                byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, null, null, str_pla_con_cod, bln_somente_baixado,
+                "p.pla_con_cod, l.lan_emi_dat, l.lan_cod");
         }
         #endregion
 
         public DataTable RptLancamentoPessoa(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado)
         {
+            // The entries of the period by person: person, date, document, history, account, debit, credit.
+            return RptLancamento("l.pes_tip_cod, l.pes_cod, l.lan_emi_dat, l.lan_fis, l.lan_des, p.pla_con_dsc,"
+                + " CASE WHEN l.lan_tip = 'P' THEN l.lan_val ELSE 0 END AS deb, CASE WHEN l.lan_tip = 'R' THEN l.lan_val ELSE 0 END AS cre, l.lan_cod",
+                byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, byt_pes_tip_cod, int_pes_cod, str_pla_con_cod, bln_somente_baixado,
+                "l.pes_tip_cod, l.pes_cod, l.lan_emi_dat, l.lan_cod");
+        }
 
-            return null;
+        /// <summary>
+        /// The company's entries with the filters the entry reports share (see FiltroLancamento),
+        /// as the columns given, in the order given.
+        /// </summary>
+        private static DataTable RptLancamento(string str_colunas, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado, string str_ordem)
+        {
+            using (DataBase dataBase = new DataBase(Global._str_database))
+            {
+                System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+                string str_sql = "SELECT " + str_colunas
+                    + " FROM lancamento l LEFT JOIN plano_conta p ON p.age_cod = l.age_cod AND p.pla_con_cod = l.pla_con_cod"
+                    + " WHERE l.age_cod = @age_cod"
+                    + FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, byt_pes_tip_cod, int_pes_cod, str_pla_con_cod);
+                if (bln_somente_baixado)
+                    str_sql += " AND l.lan_bai_dat IS NOT NULL";
+                dataBase.CommandText(str_sql + " ORDER BY " + str_ordem);
+                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
+                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
+                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                return dataBase.SelectCommand();
+            }
+        }
+
+        /// <summary>
+        /// The filters of the entry reports, as SQL over lancamento l with their parameters added:
+        /// str_filtro_por names the date (Vencimento, Emissão, Baixa) that must fall between the
+        /// two dates (dd/MM/yyyy, either may be empty); with any other filter the reference month
+        /// (MM/yyyy) when given, else the emission date. Then the store, the person and the
+        /// accounts (codes separated by commas), each when given.
+        /// </summary>
+        private static string FiltroLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod)
+        {
+            string str_sql = "";
+            string str_coluna = ColunaData(str_filtro_por);
+            if (str_coluna == null && !string.IsNullOrWhiteSpace(str_mes_ano_ref))
+            {
+                str_sql += " AND l.lan_mes_ano_ref = @lan_mes_ano_ref";
+                lst_parametros.Add(Tuple.Create("@lan_mes_ano_ref", DbType.String, (object)(str_mes_ano_ref.Trim())));
+            }
+            else
+            {
+                str_coluna = str_coluna ?? "l.lan_emi_dat";
+                DateTime dat_data;
+                if (DateTime.TryParseExact(str_data_inicial, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_data))
+                {
+                    str_sql += " AND " + str_coluna + " >= @dat_inicial";
+                    lst_parametros.Add(Tuple.Create("@dat_inicial", DbType.DateTime, (object)(dat_data)));
+                }
+                if (DateTime.TryParseExact(str_data_final, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_data))
+                {
+                    str_sql += " AND " + str_coluna + " < @dat_final";
+                    lst_parametros.Add(Tuple.Create("@dat_final", DbType.DateTime, (object)(dat_data.AddDays(1))));
+                }
+            }
+            if (byt_est_cod != null)
+            {
+                str_sql += " AND l.est_cod = @est_cod";
+                lst_parametros.Add(Tuple.Create("@est_cod", DbType.Byte, (object)(byt_est_cod.Value)));
+            }
+            if (byt_pes_tip_cod != null)
+            {
+                str_sql += " AND l.pes_tip_cod = @pes_tip_cod";
+                lst_parametros.Add(Tuple.Create("@pes_tip_cod", DbType.Byte, (object)(byt_pes_tip_cod.Value)));
+            }
+            if (int_pes_cod != null)
+            {
+                str_sql += " AND l.pes_cod = @pes_cod";
+                lst_parametros.Add(Tuple.Create("@pes_cod", DbType.Int32, (object)(int_pes_cod.Value)));
+            }
+            if (!string.IsNullOrWhiteSpace(str_pla_con_cod))
+            {
+                string[] astr_contas = str_pla_con_cod.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int int_i = 0; int_i < astr_contas.Length; int_i++)
+                    lst_parametros.Add(Tuple.Create("@pla_con_cod" + int_i, DbType.Int16, (object)(Convert.ToInt16(astr_contas[int_i].Trim()))));
+                str_sql += " AND l.pla_con_cod IN (" + string.Join(", ", System.Linq.Enumerable.Range(0, astr_contas.Length).Select(int_i => "@pla_con_cod" + int_i)) + ")";
+            }
+            return str_sql;
+        }
+
+        /// <summary>The date column a period filter names (Vencimento, Emissão, Baixa); null for any other.</summary>
+        private static string ColunaData(string str_filtro_por)
+        {
+            switch ((str_filtro_por ?? "").Trim().ToUpperInvariant())
+            {
+                case "VENCIMENTO":
+                    return "l.lan_ven_dat";
+                case "EMISSÃO":
+                case "EMISSAO":
+                    return "l.lan_emi_dat";
+                case "BAIXA":
+                case "PAGAMENTO":
+                case "RECEBIMENTO":
+                    return "l.lan_bai_dat";
+                default:
+                    return null;
+            }
         }
 
         public DataTable PesquisarLancamentoComPessoaOriginal(int int_lan_bai_cod, int int_lan_doc_cod)
@@ -390,7 +525,19 @@ namespace BELLERIA.Framework
 
         public DataTable RptFluxoDeCaixaDocumentos(DateTime dat_inicial_filtro, DateTime dat_final_filtro)
         {
-            return null;
+            // The settled entries of the period, day by day: date, history, credit, debit.
+            using (DataBase dataBase = new DataBase(Global._str_database))
+            {
+                dataBase.CommandText("SELECT l.lan_bai_dat AS dat_ext, l.lan_des AS des_ext,"
+                    + " CASE WHEN l.lan_tip = 'R' THEN COALESCE(l.lan_bai_val, l.lan_val) ELSE 0 END AS cre_ext_val_cre_ext,"
+                    + " CASE WHEN l.lan_tip = 'P' THEN COALESCE(l.lan_bai_val, l.lan_val) ELSE 0 END AS deb_ext_val_deb_ext, l.lan_cod"
+                    + " FROM lancamento l WHERE l.age_cod = @age_cod AND l.lan_bai_dat >= @dat_inicial AND l.lan_bai_dat < @dat_final"
+                    + " ORDER BY l.lan_bai_dat, l.lan_cod");
+                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                dataBase.AddInParameter("@dat_inicial", DbType.DateTime, dat_inicial_filtro.Date);
+                dataBase.AddInParameter("@dat_final", DbType.DateTime, dat_final_filtro.Date.AddDays(1));
+                return dataBase.SelectCommand();
+            }
         }
 
         #region RptContasPagarReceberPagaRecebida
@@ -399,8 +546,28 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable RptContasPagarReceberPagaRecebida(string str_periodo_por, string str_data_inicial, string str_data_final, char chr_lan_tip, string str_lan_mes_ano_ref, byte? byt_est_cod, byte? byt_for_pes_tip_cod, int? int_for_pes_cod, bool bln_receber_pagar)
         {
-
-            return null;
+            // The entries of the type (R to receive, P to pay) of the period: the settled ones, or
+            // with bln_receber_pagar those still open. The report binds the columns by position.
+            using (DataBase dataBase = new DataBase(Global._str_database))
+            {
+                System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
+                string str_sql = "SELECT COALESCE(l.lan_bai_dat, l.lan_ven_dat, l.lan_emi_dat, l.lan_dat_atu, CURRENT_TIMESTAMP) AS dat_refer,"
+                    + " COALESCE(p.pla_con_dsc, '') AS pla_cont, COALESCE(l.lan_bai_val, l.lan_val) AS vlr_valor_final, l.lan_des AS descricao,"
+                    + " l.lan_fis AS documento, COALESCE(l.lan_bai_val_des, 0) AS vlr_taxa,"
+                    + " CASE WHEN l.lan_tip = 'P' THEN COALESCE(l.lan_bai_val, l.lan_val) ELSE 0 END AS deb,"
+                    + " CASE WHEN l.lan_tip = 'R' THEN COALESCE(l.lan_bai_val, l.lan_val) ELSE 0 END AS cre,"
+                    + " COALESCE(l.lan_emi_dat, l.lan_dat_atu, CURRENT_TIMESTAMP) AS pes_data, l.lan_cod"
+                    + " FROM lancamento l LEFT JOIN plano_conta p ON p.age_cod = l.age_cod AND p.pla_con_cod = l.pla_con_cod"
+                    + " WHERE l.age_cod = @age_cod AND l.lan_tip = @lan_tip"
+                    + (bln_receber_pagar ? " AND l.lan_bai_dat IS NULL" : " AND l.lan_bai_dat IS NOT NULL")
+                    + FiltroLancamento(lst_parametros, byt_est_cod, str_periodo_por, str_lan_mes_ano_ref, str_data_inicial, str_data_final, byt_for_pes_tip_cod, int_for_pes_cod, null);
+                dataBase.CommandText(str_sql + " ORDER BY dat_refer, l.lan_cod");
+                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
+                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
+                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                dataBase.AddInParameter("@lan_tip", DbType.String, chr_lan_tip.ToString());
+                return dataBase.SelectCommand();
+            }
         }
 
 
