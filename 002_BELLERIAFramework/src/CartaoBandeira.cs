@@ -22,6 +22,8 @@ namespace BELLERIA.Framework
 
         public CartaoBandeira()
         {
+            // Works on a connection of its own.
+            _conn = new DataBase();
         }
 
         /// <summary>
@@ -53,7 +55,20 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable Pesquisar(Boolean bln_exibir_item_todos)
         {
-            return null;
+            // The active card brands in their order (code, name, order); with the flag, a first
+            // row of code 0 stands for all of them.
+            DataBase dataBase = new DataBase(_conn);
+            dataBase.CommandText("SELECT car_ban_cod, car_ban_nom, car_ban_ord FROM cartao_bandeira"
+                + " WHERE car_ban_ati IS NULL OR car_ban_ati <> 0 ORDER BY car_ban_ord, car_ban_nom");
+            _dtb_retorno = dataBase.SelectCommand();
+            if (bln_exibir_item_todos)
+            {
+                DataRow dtr_todos = _dtb_retorno.NewRow();
+                dtr_todos["car_ban_cod"] = 0;
+                dtr_todos["car_ban_nom"] = "Todos";
+                _dtb_retorno.Rows.InsertAt(dtr_todos, 0);
+            }
+            return _dtb_retorno;
         }
 
         #endregion

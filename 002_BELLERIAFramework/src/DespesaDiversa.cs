@@ -64,7 +64,30 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable RptPendenciaFinanceira(ref DataTable dtb_painel_controle, string str_dt_ini, string str_dt_fim, byte? byt_situacao)
         {
-            return null;
+            // The company's active expenses of the period (dd/MM/yyyy, either date may be empty),
+            // of the situation when given, under the report's column names: item (code), dat_emi,
+            // descricao, vlr_pre (value) and caixa (situation).
+            using (DataBase dataBase = new DataBase(Global._str_database))
+            {
+                System.DateTime dat_inicial, dat_final;
+                bool bln_inicial = System.DateTime.TryParseExact(str_dt_ini, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_inicial);
+                bool bln_final = System.DateTime.TryParseExact(str_dt_fim, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_final);
+                dataBase.CommandText("SELECT des_div_sit AS caixa, des_div_des AS descricao, des_div_cod AS item, des_div_dat AS dat_emi, des_div_val AS vlr_pre"
+                    + " FROM despesa_diversa WHERE age_cod = @age_cod AND (des_div_ati IS NULL OR des_div_ati <> 0)"
+                    + (bln_inicial ? " AND des_div_dat >= @dat_inicial" : "")
+                    + (bln_final ? " AND des_div_dat < @dat_final" : "")
+                    + (byt_situacao != null ? " AND des_div_sit = @des_div_sit" : "")
+                    + " ORDER BY des_div_dat, des_div_cod");
+                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                if (bln_inicial)
+                    dataBase.AddInParameter("@dat_inicial", DbType.DateTime, dat_inicial);
+                if (bln_final)
+                    dataBase.AddInParameter("@dat_final", DbType.DateTime, dat_final.AddDays(1));
+                if (byt_situacao != null)
+                    dataBase.AddInParameter("@des_div_sit", DbType.String, byt_situacao.Value.ToString());
+                dtb_painel_controle = dataBase.SelectCommand();
+                return dtb_painel_controle;
+            }
         }
 
         public DataTable RptVisaoGrafico(string str_ref)

@@ -113,7 +113,7 @@ namespace BELLERIA.Desktop
                     this.Relatorio("Notas promissórias", () => {
                         DataTable dtb = Linhas(new NegociacaoChequeTed().RptNotaPromissoria());
                         return ComDados(new rpt_nota_promissoria_financeiro(0, 0, dtb, 'R', null, null), dtb); }),
-                    this.Relatorio("Recibos", () => ComDados(new rpt_recibo(), Linhas(new Lancamento().Pesquisar(null, null, false, false)))),
+                    this.Relatorio("Recibos", RelatorioRecibo),
                     this.Relatorio("Lançamentos baixados", () => {
                         DataTable dtb = Linhas(new Lancamento().Pesquisar(null, null, false, false));
                         rpt_recibo_lancamento rpt = new rpt_recibo_lancamento(dtb, true);
@@ -271,6 +271,22 @@ namespace BELLERIA.Desktop
             return ComDados(new rpt_conta_recebida_paga(dtb, "Vencimento", Data(DataInicial), Data(DateTime.Today), "", str_titulo, MesAno, false, ""), dtb);
         }
 
+        /// <summary>The receipt of the company's last settlement, with its entries.</summary>
+        private static XtraReport RelatorioRecibo()
+        {
+            DataTable dtb = Linhas(new Lancamento().Pesquisar(null, null, false, false));
+            object obj_lan_bai_cod = dtb.Rows.Count == 0 ? DBNull.Value : dtb.Compute("max(lan_bai_cod)", null);
+            if (obj_lan_bai_cod == DBNull.Value)
+                throw new SemRegistros();
+            int int_lan_bai_cod = Convert.ToInt32(obj_lan_bai_cod);
+            DataTable dtb_baixa = Linhas(new Lancamento().Pesquisar(int_lan_bai_cod, null, false, false));
+            decimal dec_total = dtb_baixa.Rows.Cast<DataRow>().Sum(dtr => dtr["valor"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["valor"]));
+            DataRow dtr_baixa = dtb_baixa.Rows[0];
+            rpt_recibo rpt = new rpt_recibo(int_lan_bai_cod, dtb_baixa, new DataTable(), dec_total, Convert.ToChar(dtr_baixa["lan_tip"]),
+                dtr_baixa["lan_bai_dat"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(dtr_baixa["lan_bai_dat"]), true);
+            return ComDados(rpt, dtb_baixa);
+        }
+
         private static XtraReport RelatorioPendencia()
         {
             DataTable dtb = null;
@@ -284,7 +300,8 @@ namespace BELLERIA.Desktop
         {
             DataTable dtb = null;
             dtb = Linhas(new DespesaDiversa().RptPendenciaFinanceira(ref dtb, Data(DataInicial), Data(DateTime.Today), null));
-            return ComDados(new rpt_pendencias_financeiras(dtb.DefaultView), dtb);
+            // The report binds to its own copy of the rows, which is its data source.
+            return new rpt_pendencias_financeiras(dtb.DefaultView);
         }
 
         private static DataTable DespesasFornecedor()

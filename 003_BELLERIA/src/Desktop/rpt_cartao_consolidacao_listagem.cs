@@ -755,6 +755,7 @@ namespace BELLERIA.Desktop
             this.lbl_detalhe_1.ForeColor = System.Drawing.Color.Black;
             this.lbl_detalhe_1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.lbl_detalhe_1.Name = "lbl_detalhe_1";
+            this.lbl_detalhe_1.Tag = "0";
             this.lbl_detalhe_1.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
             this.lbl_detalhe_1.SizeF = new System.Drawing.SizeF(25F, 20F);
             this.lbl_detalhe_1.StylePriority.UseBorders = false;
@@ -771,6 +772,7 @@ namespace BELLERIA.Desktop
             this.lbl_detalhe_2.ForeColor = System.Drawing.Color.Black;
             this.lbl_detalhe_2.LocationFloat = new DevExpress.Utils.PointFloat(25F, 0F);
             this.lbl_detalhe_2.Name = "lbl_detalhe_2";
+            this.lbl_detalhe_2.Tag = "1";
             this.lbl_detalhe_2.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
             this.lbl_detalhe_2.SizeF = new System.Drawing.SizeF(80F, 20F);
             this.lbl_detalhe_2.StylePriority.UseBorderColor = false;
@@ -833,6 +835,7 @@ namespace BELLERIA.Desktop
             this.lbl_detalhe_4.ForeColor = System.Drawing.Color.Black;
             this.lbl_detalhe_4.LocationFloat = new DevExpress.Utils.PointFloat(105F, 0F);
             this.lbl_detalhe_4.Name = "lbl_detalhe_4";
+            this.lbl_detalhe_4.Tag = "2";
             this.lbl_detalhe_4.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
             this.lbl_detalhe_4.SizeF = new System.Drawing.SizeF(120F, 20F);
             this.lbl_detalhe_4.StylePriority.UseBorders = false;

@@ -454,6 +454,8 @@ namespace BELLERIA.Desktop {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void DataBinding(DataTable dtb_binding) {
             this.DataSource = dtb_binding;
+            // The statement rows: a cell a column (date, history, credit, debit).
+            DataBindingControl(dtb_binding, this.xrTableRow1.Cells, 0);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -470,6 +472,13 @@ namespace BELLERIA.Desktop {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InicializarRelatorio() {
 			InitializeComponent();
+			// The bands' controls: title and period above, the statement rows, the totals below.
+			this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabelTitulo, this.xrLabelEmpresa, this.xrLabelData });
+			this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrTableCell1, this.xrTableCell2, this.xrTableCell3, this.xrTableCell4 });
+			this.xrTable1.Rows.Add(this.xrTableRow1);
+			this.Detail.Controls.Add(this.xrTable1);
+			this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabelInicial, this.xrLabelSaldoInicial, this.xrLabelEntradaTitulo, this.xrLabelEntrada,
+				this.xrLabelSaidaTitulo, this.xrLabelSaida, this.xrLabelFinal, this.xrLabelSaldoFinal });
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -140,6 +140,7 @@ namespace BELLERIA.Desktop
             this.lbl_servico.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 100F);
             this.lbl_servico.SizeF = new System.Drawing.SizeF(184.5F, 22F);
             this.lbl_servico.StyleName = "style_tabela";
+            this.lbl_servico.DataBindings.Add("Text", null, "servico");
             // 
             // lbl_descricao
             // 
@@ -149,6 +150,7 @@ namespace BELLERIA.Desktop
             this.lbl_descricao.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 100F);
             this.lbl_descricao.SizeF = new System.Drawing.SizeF(355.0835F, 22F);
             this.lbl_descricao.StyleName = "style_tabela";
+            this.lbl_descricao.DataBindings.Add("Text", null, "descricao");
             // 
             // PageHeader
             // 

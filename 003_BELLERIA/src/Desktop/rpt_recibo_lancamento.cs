@@ -28,6 +28,8 @@ namespace BELLERIA.Desktop
 		private DevExpress.XtraReports.UI.XRLabel xrLabel_nom_cidade;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel_inscricao;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel_endereco;
+		private DevExpress.XtraReports.UI.XRTable xrTable_lancamento;
+		private DevExpress.XtraReports.UI.XRTableRow xrTableRow_lancamento;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel_titulo;
 
 		/// <summary>
@@ -96,12 +98,31 @@ namespace BELLERIA.Desktop
             xrLabel_nom_cidade = new DevExpress.XtraReports.UI.XRLabel();
             xrLabel_inscricao = new DevExpress.XtraReports.UI.XRLabel();
             xrLabel_endereco = new DevExpress.XtraReports.UI.XRLabel();
+            xrTable_lancamento = new DevExpress.XtraReports.UI.XRTable();
+            xrTableRow_lancamento = new DevExpress.XtraReports.UI.XRTableRow();
             ((System.ComponentModel.ISupportInitialize)this).BeginInit();
             // 
             // Detail
             // 
             Detail.HeightF = 0F;
             Detail.Name = "Detail";
+            // 
+            // xrTable_lancamento: a line an entry; each cell's Tag is the index of its column
+            // (entry, emission, account, history, value).
+            // 
+            foreach (int int_coluna in new[] { 3, 5, 0, 1, 2 })
+            {
+                DevExpress.XtraReports.UI.XRTableCell xrTableCell_coluna = new DevExpress.XtraReports.UI.XRTableCell();
+                xrTableCell_coluna.Name = "xrTableCell_coluna" + int_coluna;
+                xrTableCell_coluna.Tag = int_coluna.ToString();
+                xrTableCell_coluna.WidthF = int_coluna == 1 ? 400F : 120F;
+                xrTableRow_lancamento.Cells.Add(xrTableCell_coluna);
+            }
+            xrTableRow_lancamento.Name = "xrTableRow_lancamento";
+            xrTable_lancamento.Name = "xrTable_lancamento";
+            xrTable_lancamento.SizeF = new System.Drawing.SizeF(880F, 20F);
+            xrTable_lancamento.Rows.Add(xrTableRow_lancamento);
+            Detail.Controls.Add(xrTable_lancamento);
             // 
             // PageHeader
             // 
@@ -225,6 +246,7 @@ namespace BELLERIA.Desktop
 		{
             // Replaces the data source; cells still need DataBindingControl to show its columns.
             base.DataSource = dtb_binding;
+            DataBindingControl(this.Detail.Controls, dtb_binding, -1);
 		}
 		
 		public void DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, DataTable dtb_binding, int int_coluna)

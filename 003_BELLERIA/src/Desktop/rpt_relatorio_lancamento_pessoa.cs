@@ -127,14 +127,69 @@ namespace BELLERIA.Desktop
     /// </summary>
     private void InitializeComponent()
     {
+      this.detailBand = new DevExpress.XtraReports.UI.DetailBand();
+      this.pageHeaderBand = new DevExpress.XtraReports.UI.PageHeaderBand();
+      this.pageFooterBand = new DevExpress.XtraReports.UI.PageFooterBand();
+      this.lblTitulo = new DevExpress.XtraReports.UI.XRLabel();
+      this.pageInfoNumero = new DevExpress.XtraReports.UI.XRPageInfo();
+      this.lblProjeto = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblCodigoProjetoDetalhe = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblDataCompetencia = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblDocumento = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblHistorico = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblCentroResultado = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblDebito = new DevExpress.XtraReports.UI.XRLabel();
+      this.lblCredito = new DevExpress.XtraReports.UI.XRLabel();
+      ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+      this.lblTitulo.Name = "lblTitulo";
+      this.lblTitulo.SizeF = new System.Drawing.SizeF(750F, 20F);
+      this.lblTitulo.Text = "Lançamentos por pessoa";
+      this.pageHeaderBand.Name = "pageHeaderBand";
+      this.pageHeaderBand.HeightF = 20F;
+      this.pageHeaderBand.Controls.Add(this.lblTitulo);
+      // One line a row: person type and code, date, document, history, account, debit, credit.
+      DevExpress.XtraReports.UI.XRLabel[] albl_detalhe = { this.lblProjeto, this.lblCodigoProjetoDetalhe, this.lblDataCompetencia, this.lblDocumento, this.lblHistorico, this.lblCentroResultado, this.lblDebito, this.lblCredito };
+      string[] astr_nomes = { "lblProjeto", "lblCodigoProjetoDetalhe", "lblDataCompetencia", "lblDocumento", "lblHistorico", "lblCentroResultado", "lblDebito", "lblCredito" };
+      float[] aflt_larguras = { 30F, 60F, 110F, 80F, 200F, 130F, 70F, 70F };
+      float flt_esquerda = 0F;
+      for (int int_i = 0; int_i < albl_detalhe.Length; int_i++)
+      {
+        albl_detalhe[int_i].Name = astr_nomes[int_i];
+        albl_detalhe[int_i].LeftF = flt_esquerda;
+        albl_detalhe[int_i].SizeF = new System.Drawing.SizeF(aflt_larguras[int_i], 18F);
+        flt_esquerda += aflt_larguras[int_i];
+      }
+      this.lblDebito.TextFormatString = "{0:n2}";
+      this.lblCredito.TextFormatString = "{0:n2}";
+      this.detailBand.Name = "detailBand";
+      this.detailBand.HeightF = 18F;
+      this.detailBand.Controls.AddRange(albl_detalhe);
+      this.pageInfoNumero.Name = "pageInfoNumero";
+      this.pageInfoNumero.SizeF = new System.Drawing.SizeF(100F, 18F);
+      this.pageFooterBand.Name = "pageFooterBand";
+      this.pageFooterBand.HeightF = 18F;
+      this.pageFooterBand.Controls.Add(this.pageInfoNumero);
+      this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.pageHeaderBand, this.detailBand, this.pageFooterBand });
+      ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
     }
 
     public void DataBinding(System.Data.DataTable dtb_binding)
     {
+      DataBindingControl(this.detailBand.Controls, dtb_binding, 0);
     }
 
     public void DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, System.Data.DataTable dtb_binding, int int_coluna)
     {
+      // With no table (the constructor's filter pass) nothing is bound.
+      if (dtb_binding == null)
+        return;
+      foreach (DevExpress.XtraReports.UI.XRControl xr_controle in xr_control)
+      {
+        if (!(xr_controle is DevExpress.XtraReports.UI.XRLabel) || int_coluna >= dtb_binding.Columns.Count)
+          continue;
+        // Bound to the report's own rows (no data source of its own): the columns in order.
+        xr_controle.DataBindings.Add("Text", null, dtb_binding.Columns[int_coluna++].ColumnName);
+      }
     }
   }
 }

@@ -92,10 +92,14 @@ namespace BELLERIA.Desktop
 
 		private void AjustarColunaValor()
 		{
+			// The value (fifth column of the rows) prints with two decimals.
+			this.xrLabel6.TextFormatString = "{0:n2}";
 		}
 
 		public void DataBinding(DataTable dtb_binding)
 		{
+			// The detail labels show the row's columns, in order.
+			DataBindingControl(this.Detail.Controls, dtb_binding, 0);
 		}
 
 		/// <summary>
@@ -104,10 +108,18 @@ namespace BELLERIA.Desktop
 		/// </summary>
 		public void DataBindingControl(XRControlCollection xr_control, DataTable dtb_binding, int int_coluna)
 		{
+			foreach (XRControl xr_controle in xr_control)
+			{
+				if (!(xr_controle is XRLabel) || int_coluna >= dtb_binding.Columns.Count)
+					continue;
+				// Bound to the report's own rows (no data source of its own).
+				xr_controle.DataBindings.Add("Text", null, dtb_binding.Columns[int_coluna++].ColumnName);
+			}
 		}
 
 		private void AjustarCabecalho()
 		{
+			this.xrLabel1.Text = "Lançamentos por plano de contas";
 		}
 	}
 }
