@@ -1,0 +1,241 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Contas
+{
+    /// <summary>
+    /// Behind the licence checks: the chart of accounts, the cash transfer documents and the
+    /// reports of entries, receipts, statements, pending items, card brands and cash registers.
+    /// </summary>
+    public class ContasTests : IDisposable
+    {
+        private static int proximoLancamento = 1000;
+
+        // Closes any message box the code shows, keeping its text.
+        private readonly Mensagens mensagens = new Mensagens();
+
+        public void Dispose()
+        {
+            this.mensagens.Dispose();
+            Apoio.FecharJanelas();
+        }
+
+        [Fact]
+        public void Plano_de_contas_inclui_lista_altera_e_exclui_uma_conta()
+        {
+            Entrar();
+            frm_principal_mdi janela = Janela();
+            var conta = (frm_conta)Abrir(janela, "Cadastros", "Plano de contas");
+            Controle<TextBox>(conta, "txtDescricaoCompleta").Text = "Conta de teste " + Global.sht_usu_cod;
+            Controle<TextBox>(conta, "txtContaReduzida").Text = "1.1";
+            Controle<Button>(conta, "btnSalvar").PerformClick();
+
+            short codigo = conta.cls_conta.sht_pla_con_cod;
+            Assert.NotEqual(0, codigo);
+            Assert.Equal("Conta de teste " + Global.sht_usu_cod, Valor("SELECT pla_con_dsc FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
+            Assert.Equal("1.1", Valor("SELECT cta_red FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
+            Assert.Contains(Relatorio(janela, "Financeiro", "Plano de contas"), l => l.Contains(codigo.ToString()) && l.Contains("Conta de teste " + Global.sht_usu_cod));
+
+            Controle<TextBox>(conta, "txtDescricaoCompleta").Text = "Conta alterada " + Global.sht_usu_cod;
+            Controle<Button>(conta, "btnSalvar").PerformClick();
+            Assert.Equal(codigo, conta.cls_conta.sht_pla_con_cod);
+            Assert.Equal("Conta alterada " + Global.sht_usu_cod, Valor("SELECT pla_con_dsc FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
+
+            Controle<Button>(conta, "btnExcluir").PerformClick();
+            Assert.Null(Valor("SELECT pla_con_dsc FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
+        }
+
+        [Fact]
+        public void Plano_de_contas_recusa_a_descricao_vazia_com_a_mensagem_do_codigo()
+        {
+            Entrar();
+            int contas = Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta"));
+            var conta = (frm_conta)Abrir(Janela(), "Cadastros", "Plano de contas");
+            TextBox descricao = Controle<TextBox>(conta, "txtDescricaoCompleta");
+            descricao.Text = "  ";
+            Controle<Button>(conta, "btnSalvar").PerformClick();
+
+            Assert.Equal(0, conta.cls_conta.sht_pla_con_cod);
+            Assert.Equal(contas, Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta")));
+            object validacao = typeof(frm_conta).GetField("vldDescricao", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(conta);
+            var erros = (ErrorProvider)validacao.GetType().GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(validacao);
+            Assert.Equal("Informe a descrição da conta", erros.GetError(descricao));
+        }
+
+        [Fact]
+        public void Documentos_do_caixa_pesquisam_o_periodo_devolvem_os_escolhidos_e_abrem_o_documento()
+        {
+            Entrar();
+            short caixa = NovoCaixa();
+            Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val, cai_doc_nom, cai_doc)"
+                + " VALUES (1, @cod, @caixa, @dat, 1, @des, 10.5, 'doc.txt', @doc)",
+                ("cod", caixa * 10 + 1), ("caixa", caixa), ("dat", new DateTime(2026, 3, 10)), ("des", "Sangria de março"), ("doc", Encoding.UTF8.GetBytes("Comprovante da sangria")));
+            Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val)"
+                + " VALUES (1, @cod, @caixa, @dat, 2, @des, 20)",
+                ("cod", caixa * 10 + 2), ("caixa", caixa), ("dat", new DateTime(2026, 4, 2)), ("des", "Cheque de abril"));
+
+            var documentos = (frm_caixa_transferencia_doc)Abrir(Janela(), "Financeiro", "Documentos do caixa");
+            DataGridView grade = Controle<DataGridView>(documentos, "grd_documentos");
+            Assert.Equal(2, grade.Rows.Count);
+            ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_inicial")).EditValue = new DateTime(2026, 3, 1);
+            ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_final")).EditValue = new DateTime(2026, 3, 31);
+            Controle<Button>(documentos, "btn_pesquisar").PerformClick();
+            Assert.Equal(new[] { "Sangria de março" }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["str_cai_trf_doc_des"].Value));
+
+            // The stored document opens in its viewer.
+            string texto = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form visor = Application.OpenForms.OfType<frm_cai_docOpenFileDialog>().FirstOrDefault();
+                if (visor == null)
+                    return;
+                texto = Controle<TextBox>(visor, "txt_documento").Text;
+                visor.Close();
+            };
+            timer.Start();
+            Controle<Button>(documentos, "btn_visualizar").PerformClick();
+            timer.Dispose();
+            Assert.Equal("Comprovante da sangria", texto);
+
+            // Both listed again, one ticked under multiple selection: it comes back.
+            ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_inicial")).EditValue = null;
+            ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_final")).EditValue = null;
+            Controle<Button>(documentos, "btn_pesquisar").PerformClick();
+            Assert.Equal(2, grade.Rows.Count);
+            Controle<CheckBox>(documentos, "chk_selecao_multipla").Checked = true;
+            grade.Rows[1].Cells["chMarcado"].Value = true;
+            Controle<Button>(documentos, "btn_ok").PerformClick();
+            Assert.Equal(new object[] { "Cheque de abril" }, documentos._dtb_caixa_transferencia_doc.Rows.Cast<DataRow>().Select(r => r["str_cai_trf_doc_des"]));
+        }
+
+        [Fact]
+        public void Relatorios_de_contas_mostram_os_lancamentos_recebidos_pagos_por_pessoa_e_por_plano()
+        {
+            Entrar();
+            string marca = "L" + Global.sht_usu_cod;
+            short plano = NovaConta("Vendas " + marca);
+            DateTime hoje = DateTime.Today;
+            int baixa = NovoLancamento('R', plano, "Recebido " + marca, 150m, hoje, hoje, 7);
+            NovoLancamento('P', plano, "Pago " + marca, 40m, hoje, hoje, 8);
+            NovoLancamento('R', plano, "Aberto " + marca, 60m, hoje, null, 9);
+            frm_principal_mdi janela = Janela();
+
+            List<string> recebidas = Relatorio(janela, "Financeiro", "Contas recebidas");
+            Assert.Contains(recebidas, l => l.Contains("Recebido " + marca) && l.Contains("150"));
+            Assert.DoesNotContain(recebidas, l => l.Contains("Pago " + marca) || l.Contains("Aberto " + marca));
+            Assert.Contains(Relatorio(janela, "Financeiro", "Contas pagas"), l => l.Contains("Pago " + marca) && l.Contains("40"));
+            Assert.Contains(Relatorio(janela, "Financeiro", "Lançamentos por pessoa"), l => l.Contains("Aberto " + marca) && l.Contains("Vendas " + marca) && l.Contains("60"));
+            List<string> porPlano = Relatorio(janela, "Financeiro", "Lançamentos por plano de contas");
+            Assert.Contains(porPlano, l => l.Contains("Vendas " + marca));
+            Assert.Contains(porPlano, l => l.Contains("Pago " + marca));
+            Assert.Contains(Relatorio(janela, "Financeiro", "Pendências a receber"), l => l.Contains("Vendas " + marca) && l.Contains("Aberto " + marca));
+            Assert.Contains(Relatorio(janela, "Caixa", "Extrato bancário"), l => l.Contains("Recebido " + marca) && l.Contains("150"));
+            Assert.Contains(Relatorio(janela, "Financeiro", "Lançamentos baixados"), l => l.Contains("Recebido " + marca) && l.Contains("Vendas " + marca));
+            Assert.NotEqual(0, baixa);
+        }
+
+        private static void Entrar()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+        }
+
+        private static frm_principal_mdi Janela()
+        {
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            return janela;
+        }
+
+        private static MenuItem Entrada(Menu menu, params string[] caminho)
+        {
+            foreach (string texto in caminho)
+                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
+            return (MenuItem)menu;
+        }
+
+        /// <summary>Clicks a menu entry of the main window and gives back the window it opened inside it.</summary>
+        private Form Abrir(frm_principal_mdi janela, params string[] caminho)
+        {
+            Form[] filhos = janela.MdiChildren;
+            Entrada(janela.Menu, caminho).PerformClick();
+            Application.DoEvents();
+            Assert.Empty(this.mensagens.Textos);
+            return Assert.Single(janela.MdiChildren.Except(filhos));
+        }
+
+        /// <summary>Clicks an entry of the Relatórios menu and gives back the lines of the preview it opened.</summary>
+        private List<string> Relatorio(frm_principal_mdi janela, params string[] caminho)
+        {
+            Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
+            int textos = this.mensagens.Textos.Count;
+            Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(textos, this.mensagens.Textos.Count);
+            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(abertas));
+            List<string> linhas = previa.Controls.OfType<TextBox>().Single().Lines.ToList();
+            previa.Close();
+            return linhas;
+        }
+
+        private static T Controle<T>(Control pai, string nome) where T : Control
+        {
+            return (T)pai.Controls.Find(nome, true).Single();
+        }
+
+        private static short NovoCaixa()
+        {
+            short caixa = (short)(Global.sht_usu_cod + 200);
+            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @caixa, @usu, @dat, @usu_cod, @dat)",
+                ("caixa", caixa), ("usu", Global.str_usu_log), ("dat", DateTime.Now), ("usu_cod", Global.sht_usu_cod.ToString()));
+            return caixa;
+        }
+
+        private static short NovaConta(string descricao)
+        {
+            short codigo = (short)(Global.sht_usu_cod + 500);
+            Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc, sin_ati) VALUES (1, @cod, @dsc, 'S')", ("cod", codigo), ("dsc", descricao));
+            return codigo;
+        }
+
+        /// <summary>A new entry of the company; settled (with its settlement code, given back) when a settlement date is given.</summary>
+        private static int NovoLancamento(char tipo, short plano, string descricao, decimal valor, DateTime vencimento, DateTime? baixa, int pessoa)
+        {
+            int codigo = proximoLancamento++;
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_mes_ano_ref, lan_emi_dat, lan_ven_dat, lan_sta_cod, lan_des, lan_fis, pes_tip_cod, pes_cod, pla_con_cod, lan_tip, lan_val, lan_bai_cod, lan_bai_dat, lan_bai_val)"
+                + " VALUES (1, @cod, @ref, @ven, @ven, 1, @des, @fis, 1, @pes, @pla, @tip, @val, @bai_cod, @bai, @bai_val)",
+                ("cod", codigo), ("ref", vencimento.ToString("MM/yyyy")), ("ven", vencimento), ("des", descricao), ("fis", "NF" + codigo), ("pes", pessoa), ("pla", plano),
+                ("tip", tipo.ToString()), ("val", valor), ("bai_cod", baixa == null ? (object)DBNull.Value : codigo), ("bai", baixa == null ? (object)DBNull.Value : baixa.Value),
+                ("bai_val", baixa == null ? (object)DBNull.Value : valor));
+            return baixa == null ? 0 : codigo;
+        }
+
+        private static void Executar(string sql, params (string nome, object valor)[] parametros)
+        {
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery(sql, parametros.Select(p => banco.CreateParameter(p.nome, p.valor)).ToArray());
+        }
+
+        private static object Valor(string sql)
+        {
+            using (var banco = new DataBase())
+            {
+                DataTable tabela = banco.ExecuteDataTable(sql);
+                return tabela.Rows.Count == 0 || tabela.Rows[0][0] == DBNull.Value ? null : tabela.Rows[0][0];
+            }
+        }
+    }
+}
