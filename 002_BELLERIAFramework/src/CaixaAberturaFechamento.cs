@@ -591,7 +591,7 @@ namespace BELLERIA.Framework {
                     scmdSqlIn = scmdSqlIn + Conversor.ctConstComma;
                 }
 
-                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString());
+                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString("D"));
             }
 
             scmdSql = TCaixaAberturaFechamento.Select_CTFDT + this._int_AgeCod + Conversor.ctConstEqual + this._sht_CaiAbeFecCod + " and FloLanOri in (" + scmdSqlIn + ")";
@@ -616,7 +616,7 @@ namespace BELLERIA.Framework {
                     scmdSqlIn = scmdSqlIn + Conversor.ctConstComma;
                 }
 
-                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString());
+                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString("D"));
             }
 
             scmdSql = TCaixaAberturaFechamento.Select_CTFDT_Total + this._int_AgeCod + Conversor.ctConstEqual + this._sht_CaiAbeFecCod + " and FloLanOri in (" + scmdSqlIn + ")";
@@ -645,7 +645,7 @@ namespace BELLERIA.Framework {
                     scmdSqlIn = scmdSqlIn + Conversor.ctConstComma;
                 }
 
-                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString());
+                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString("D"));
             }
 
             scmdSql = TCaixaAberturaFechamento.Select_CTFDT + this._int_AgeCod + Conversor.ctConstEqual + this._sht_CaiAbeFecCod + " and FloLanOri in (" + scmdSqlIn + ")";
@@ -674,7 +674,7 @@ namespace BELLERIA.Framework {
                     scmdSqlIn = scmdSqlIn + Conversor.ctConstComma;
                 }
 
-                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString());
+                scmdSqlIn = scmdSqlIn + Conversor.IntegerPorString(aenm_forma_pagamento[i].ToString("D"));
             }
             scmdSql = TCaixaAberturaFechamento.Select_CTFDT_Total +
                 this._int_AgeCod + Conversor.ctConstEqual +

@@ -244,6 +244,9 @@ namespace BELLERIA.Desktop
                 dec_entrada.ToString("n2"), dec_saida.ToString("n2"), 0m,
                 caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento).ToString("n2"), "Fluxo do caixa " + caixa._sht_CaiAbeFecCod);
             rpt._str_age_nom_fan = Global.str_age_nom_fan;
+            // The report's cells take the columns in order: the description and the value first.
+            if (dtb.Columns.Contains("FloLanDes") && dtb.Columns.Contains("FloLanVal"))
+                dtb = dtb.DefaultView.ToTable(false, new[] { "FloLanDes", "FloLanVal" }.Concat(dtb.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(new[] { "FloLanDes", "FloLanVal" })).ToArray());
             rpt.DataBinding(dtb);
             return ComDados(rpt, dtb);
         }
@@ -252,6 +255,10 @@ namespace BELLERIA.Desktop
         {
             CaixaAberturaFechamento caixa = UltimoCaixa();
             DataTable dtb = Linhas(caixa.CaixaFechamentoFormaPagamento(FormasPagamento, null, null));
+            // The report's labels take the columns in order: code, date, description, value, way of payment.
+            string[] astr_colunas = { "FloLanCod", "FloLanDat", "FloLanDes", "FloLanVal", "FloLanOri" };
+            if (astr_colunas.All(dtb.Columns.Contains))
+                dtb = dtb.DefaultView.ToTable(false, astr_colunas);
             rpt_caixa_liquidacao rpt = new rpt_caixa_liquidacao();
             rpt.SetarRelatorio(dtb, "Caixa " + caixa._sht_CaiAbeFecCod, Data(DateTime.Today));
             return ComDados(rpt, dtb);

@@ -714,6 +714,7 @@ namespace BELLERIA.Desktop
             this.xtb_taxas_codigo.Size = new System.Drawing.Size(731, 500);
             this.xtb_taxas_codigo.StylePriority.UseBackColor = false;
             this.xtb_taxas_codigo.StylePriority.UseFont = false;
+            this.Detail.Controls.Add(this.xtb_taxas_codigo);
             // 
             // xtr_cabecalho
             // 

@@ -262,18 +262,38 @@ namespace BELLERIA.Desktop
 
         public void DataBinding(DataTable dtb_binding)
         {
+            // The movements print on the detail band, a label a column.
+            this.Detail.Visible = true;
+            this.Detail.Controls.AddRange(new XRControl[] { this.xrLabel14, this.xrLabel8, this.xrLabel16, this.xrLabel18, this.xrLabel28, this.xrLabel30 });
+            DataBindingControl(dtb_binding, this.Detail.Controls, 0);
         }
 
         public void DataBindingControl(DataTable dtb_binding, XRControlCollection xr_control, int int_coluna)
         {
+            foreach (XRControl xr_controle in xr_control)
+            {
+                if (!(xr_controle is XRLabel) || int_coluna >= dtb_binding.Columns.Count)
+                    continue;
+                // Bound to the report's own rows (no data source of its own): the columns in order.
+                xr_controle.DataBindings.Add("Text", null, dtb_binding.Columns[int_coluna++].ColumnName);
+            }
         }
 
         private void FormatarCampos()
         {
+            // The value (fourth column) with two decimals.
+            this.xrLabel18.TextFormatString = "{0:n2}";
         }
 
         public void SetarRelatorio(DataTable dtb_lancamento, string str_conta, string str_periodo)
         {
+            // The account and the period head the page.
+            this.xrLabel10.Text = str_conta;
+            this.xrLabel24.Text = str_periodo;
+            this.PageHeader.Visible = true;
+            this.PageHeader.Controls.AddRange(new XRControl[] { this.xrLabel10, this.xrLabel24 });
+            FormatarCampos();
+            DataBinding(dtb_lancamento);
         }
 
         public string _str_age_nom_fan

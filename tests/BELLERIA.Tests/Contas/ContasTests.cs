@@ -145,6 +145,25 @@ namespace BELLERIA.Tests.Contas
             Assert.NotEqual(0, baixa);
         }
 
+        [Fact]
+        public void Relatorios_do_caixa_mostram_os_movimentos_do_ultimo_caixa_do_usuario()
+        {
+            Entrar();
+            short caixa = NovoCaixa();
+            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 1, @dat, 1, @des, 120)",
+                ("caixa", caixa), ("dat", DateTime.Now), ("des", "Venda à vista " + caixa));
+            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 2, @dat, 2, @des, -30)",
+                ("caixa", caixa), ("dat", DateTime.Now), ("des", "Cheque devolvido " + caixa));
+            frm_principal_mdi janela = Janela();
+
+            List<string> abertura = Relatorio(janela, "Caixa", "Abertura e fechamento");
+            Assert.True(abertura.Any(l => l.Contains("120")) && abertura.Any(l => l.Contains("-30")), string.Join("\n", abertura));
+            List<string> fluxo = Relatorio(janela, "Caixa", "Fluxo do caixa");
+            Assert.True(fluxo.Any(l => l.Contains("Venda à vista " + caixa)) && fluxo.Any(l => l.Contains("Cheque devolvido " + caixa)), string.Join("\n", fluxo));
+            List<string> liquidacao = Relatorio(janela, "Caixa", "Liquidação do caixa");
+            Assert.True(liquidacao.Any(l => l.Contains("Venda à vista " + caixa)), string.Join("\n", liquidacao));
+        }
+
         private static void Entrar()
         {
             string login = Apoio.NovoLogin();
