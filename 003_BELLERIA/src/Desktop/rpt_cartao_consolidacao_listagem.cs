@@ -883,6 +883,12 @@ namespace BELLERIA.Desktop
             this.style_dados.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(105)))), ((int)(((byte)(155)))));
             this.style_dados.Name = "style_dados";
             this.style_dados.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            // 
+            // rpt_cartao_consolidacao_listagem: the bands and what they hold
+            // 
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_titulo, this.lbl_filtro, this.pnl_cabecalho });
+            this.Detail.Controls.Add(this.pnl_detalhe);
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.TopMargin, this.PageHeader, this.GroupHeader1, this.Detail, this.GroupFooter1, this.GroupFooter2, this.ReportFooter, this.PageFooter, this.BottomMargin });
         }
         #endregion
 

@@ -146,6 +146,47 @@ namespace BELLERIA.Tests.Contas
         }
 
         [Fact]
+        public void Recibo_pendencias_financeiras_e_cartoes_mostram_as_suas_linhas()
+        {
+            Entrar();
+            string marca = "R" + Global.sht_usu_cod;
+            short plano = NovaConta("Serviços " + marca);
+            int baixa = NovoLancamento('R', plano, "Revisão " + marca, 85m, DateTime.Today, DateTime.Today, 7);
+            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @cod, @dat, @des, 33, 'P', 1)",
+                ("cod", Global.sht_usu_cod + 700), ("dat", DateTime.Today), ("des", "Conta de luz " + marca));
+            Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@cod, @nom, 1, 1)",
+                ("cod", Global.sht_usu_cod % 200 + 50), ("nom", "Bandeira " + marca));
+            frm_principal_mdi janela = Janela();
+
+            List<string> recibo = Relatorio(janela, "Financeiro", "Recibos");
+            Assert.True(recibo.Any(l => l.Contains(baixa.ToString())) && recibo.Any(l => l.Contains("Serviços " + marca) && l.Contains("Revisão " + marca) && l.Contains("85")), string.Join("\n", recibo));
+            List<string> pendencias = Relatorio(janela, "Financeiro", "Pendências financeiras");
+            Assert.Contains("Conta de luz " + marca, pendencias);
+            Assert.Contains(pendencias, l => l.Contains("33.00") || l.Contains("33,00"));
+            Assert.Contains(Relatorio(janela, "Vendedores", "Cartões"), l => l.Contains("Bandeira " + marca));
+        }
+
+        [Fact]
+        public void Contas_recebidas_e_a_receber_seguem_a_baixa_o_tipo_e_o_periodo()
+        {
+            Entrar();
+            string marca = "P" + Global.sht_usu_cod;
+            short plano = NovaConta("Aluguel " + marca);
+            DateTime dia = new DateTime(2025, 5, 10);
+            NovoLancamento('R', plano, "Pago em maio " + marca, 10m, dia, dia, 7);
+            NovoLancamento('R', plano, "Aberto em maio " + marca, 20m, dia, null, 7);
+            NovoLancamento('P', plano, "Saída em maio " + marca, 30m, dia, dia, 7);
+            NovoLancamento('R', plano, "Pago em junho " + marca, 40m, dia.AddMonths(1), dia.AddMonths(1), 7);
+            var lancamento = new Lancamento();
+
+            Func<DataTable, string[]> descricoes = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["descricao"])).Where(d => d.EndsWith(marca)).ToArray();
+            Assert.Equal(new[] { "Pago em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, false)));
+            Assert.Equal(new[] { "Aberto em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, true)));
+            Assert.Equal(new[] { "Pago em junho " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("", "", "", 'R', "06/2025", null, null, null, false)));
+            Assert.Empty(descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, 1, 8, false)));
+        }
+
+        [Fact]
         public void Relatorios_do_caixa_mostram_os_movimentos_do_ultimo_caixa_do_usuario()
         {
             Entrar();
