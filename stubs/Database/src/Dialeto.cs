@@ -32,10 +32,10 @@ namespace Database
             Tuple.Create(new Regex(@"@@IDENTITY\b|\bSCOPE_IDENTITY\s*\(\s*\)", Opcoes), "last_insert_rowid()"),
             Tuple.Create(new Regex(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)(?:TOP|FIRST)\s*\(?\s*(\d+)\s*\)?\s+(.*?)[\s;]*$", Opcoes), "$1$3 LIMIT $2"),
             Tuple.Create(new Regex(@"^\s*BACKUP\s+DATABASE\s+\S+\s+TO\s+DISK\s*=\s*(\S+).*$", Opcoes), "VACUUM INTO $1"),
-            // T-SQL's column alias "alias = 'text'" in a SELECT list: "'text' AS alias".
-            Tuple.Create(new Regex(@"(?<=(?:\bSELECT\b(?:(?!\bFROM\b).)*,|\bSELECT)\s*)(\w+)\s*=\s*(\u0001\d+\u0001)(?=\s*(?:,|\bFROM\b))", Opcoes), "$2 AS $1"),
             // T-SQL's DATEDIFF(part, start, end): the part as text for the DATEDIFF function (Funcoes).
             Tuple.Create(new Regex(@"\bDATEDIFF\s*\(\s*(\w+)\s*,", Opcoes), "DATEDIFF('$1',"),
+            // T-SQL's column alias "alias = 'text'" in a SELECT list: "'text' AS alias".
+            Tuple.Create(new Regex(@"(?<=(?:\bSELECT\b(?:(?!\bFROM\b).)*,|\bSELECT)\s*)(\w+)\s*=\s*(\u0001\d+\u0001)(?=\s*(?:,|\bFROM\b))", Opcoes), "$2 AS $1"),
         };
 
         /// <summary>The folder of the schema that ships beside the program's assemblies.</summary>
