@@ -113,7 +113,7 @@ namespace BELLERIA.Desktop
                     this.Relatorio("Notas promissórias", () => {
                         DataTable dtb = Linhas(new NegociacaoChequeTed().RptNotaPromissoria());
                         return ComDados(new rpt_nota_promissoria_financeiro(0, 0, dtb, 'R', null, null), dtb); }),
-                    this.Relatorio("Recibos", () => ComDados(new rpt_recibo(), Linhas(new Lancamento().Pesquisar(null, null, false, false)))),
+                    this.Relatorio("Recibos", RelatorioRecibo),
                     this.Relatorio("Lançamentos baixados", () => {
                         DataTable dtb = Linhas(new Lancamento().Pesquisar(null, null, false, false));
                         rpt_recibo_lancamento rpt = new rpt_recibo_lancamento(dtb, true);
@@ -250,6 +250,9 @@ namespace BELLERIA.Desktop
                 dec_entrada.ToString("n2"), dec_saida.ToString("n2"), 0m,
                 caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento).ToString("n2"), "Fluxo do caixa " + caixa._sht_CaiAbeFecCod);
             rpt._str_age_nom_fan = Global.str_age_nom_fan;
+            // The report's cells take the columns in order: the description and the value first.
+            if (dtb.Columns.Contains("FloLanDes") && dtb.Columns.Contains("FloLanVal"))
+                dtb = dtb.DefaultView.ToTable(false, new[] { "FloLanDes", "FloLanVal" }.Concat(dtb.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(new[] { "FloLanDes", "FloLanVal" })).ToArray());
             rpt.DataBinding(dtb);
             return ComDados(rpt, dtb);
         }
@@ -258,6 +261,10 @@ namespace BELLERIA.Desktop
         {
             CaixaAberturaFechamento caixa = UltimoCaixa();
             DataTable dtb = Linhas(caixa.CaixaFechamentoFormaPagamento(FormasPagamento, null, null));
+            // The report's labels take the columns in order: code, date, description, value, way of payment.
+            string[] astr_colunas = { "FloLanCod", "FloLanDat", "FloLanDes", "FloLanVal", "FloLanOri" };
+            if (astr_colunas.All(dtb.Columns.Contains))
+                dtb = dtb.DefaultView.ToTable(false, astr_colunas);
             rpt_caixa_liquidacao rpt = new rpt_caixa_liquidacao();
             rpt.SetarRelatorio(dtb, "Caixa " + caixa._sht_CaiAbeFecCod, Data(DateTime.Today));
             return ComDados(rpt, dtb);
@@ -277,6 +284,22 @@ namespace BELLERIA.Desktop
             return ComDados(new rpt_conta_recebida_paga(dtb, "Vencimento", Data(DataInicial), Data(DateTime.Today), "", str_titulo, MesAno, false, ""), dtb);
         }
 
+        /// <summary>The receipt of the company's last settlement, with its entries.</summary>
+        private static XtraReport RelatorioRecibo()
+        {
+            DataTable dtb = Linhas(new Lancamento().Pesquisar(null, null, false, false));
+            object obj_lan_bai_cod = dtb.Rows.Count == 0 ? DBNull.Value : dtb.Compute("max(lan_bai_cod)", null);
+            if (obj_lan_bai_cod == DBNull.Value)
+                throw new SemRegistros();
+            int int_lan_bai_cod = Convert.ToInt32(obj_lan_bai_cod);
+            DataTable dtb_baixa = Linhas(new Lancamento().Pesquisar(int_lan_bai_cod, null, false, false));
+            decimal dec_total = dtb_baixa.Rows.Cast<DataRow>().Sum(dtr => dtr["valor"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["valor"]));
+            DataRow dtr_baixa = dtb_baixa.Rows[0];
+            rpt_recibo rpt = new rpt_recibo(int_lan_bai_cod, dtb_baixa, new DataTable(), dec_total, Convert.ToChar(dtr_baixa["lan_tip"]),
+                dtr_baixa["lan_bai_dat"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(dtr_baixa["lan_bai_dat"]), true);
+            return ComDados(rpt, dtb_baixa);
+        }
+
         private static XtraReport RelatorioPendencia()
         {
             DataTable dtb = null;
@@ -290,7 +313,8 @@ namespace BELLERIA.Desktop
         {
             DataTable dtb = null;
             dtb = Linhas(new DespesaDiversa().RptPendenciaFinanceira(ref dtb, Data(DataInicial), Data(DateTime.Today), null));
-            return ComDados(new rpt_pendencias_financeiras(dtb.DefaultView), dtb);
+            // The report binds to its own copy of the rows, which is its data source.
+            return new rpt_pendencias_financeiras(dtb.DefaultView);
         }
 
         private static DataTable DespesasFornecedor()

@@ -755,6 +755,7 @@ namespace BELLERIA.Desktop
             this.lbl_detalhe_1.ForeColor = System.Drawing.Color.Black;
             this.lbl_detalhe_1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.lbl_detalhe_1.Name = "lbl_detalhe_1";
+            this.lbl_detalhe_1.Tag = "0";
             this.lbl_detalhe_1.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
             this.lbl_detalhe_1.SizeF = new System.Drawing.SizeF(25F, 20F);
             this.lbl_detalhe_1.StylePriority.UseBorders = false;
@@ -771,6 +772,7 @@ namespace BELLERIA.Desktop
             this.lbl_detalhe_2.ForeColor = System.Drawing.Color.Black;
             this.lbl_detalhe_2.LocationFloat = new DevExpress.Utils.PointFloat(25F, 0F);
             this.lbl_detalhe_2.Name = "lbl_detalhe_2";
+            this.lbl_detalhe_2.Tag = "1";
             this.lbl_detalhe_2.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
             this.lbl_detalhe_2.SizeF = new System.Drawing.SizeF(80F, 20F);
             this.lbl_detalhe_2.StylePriority.UseBorderColor = false;
@@ -833,6 +835,7 @@ namespace BELLERIA.Desktop
             this.lbl_detalhe_4.ForeColor = System.Drawing.Color.Black;
             this.lbl_detalhe_4.LocationFloat = new DevExpress.Utils.PointFloat(105F, 0F);
             this.lbl_detalhe_4.Name = "lbl_detalhe_4";
+            this.lbl_detalhe_4.Tag = "2";
             this.lbl_detalhe_4.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
             this.lbl_detalhe_4.SizeF = new System.Drawing.SizeF(120F, 20F);
             this.lbl_detalhe_4.StylePriority.UseBorders = false;
@@ -880,6 +883,12 @@ namespace BELLERIA.Desktop
             this.style_dados.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(105)))), ((int)(((byte)(155)))));
             this.style_dados.Name = "style_dados";
             this.style_dados.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            // 
+            // rpt_cartao_consolidacao_listagem: the bands and what they hold
+            // 
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_titulo, this.lbl_filtro, this.pnl_cabecalho });
+            this.Detail.Controls.Add(this.pnl_detalhe);
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.TopMargin, this.PageHeader, this.GroupHeader1, this.Detail, this.GroupFooter1, this.GroupFooter2, this.ReportFooter, this.PageFooter, this.BottomMargin });
         }
         #endregion
 
