@@ -156,6 +156,33 @@ namespace BELLERIA.Framework
 
         #endregion
 
+        #region Veículo
+
+        /// <summary>
+        /// Makes int_vei_cod the vehicle of the order _int_AgeCod/_int_PedCod (SPT_250_I02); zero
+        /// leaves the order without a vehicle.
+        /// </summary>
+        public void GravarVeiculo(int int_vei_cod)
+        {
+            _itf_banco.ExecuteInstruction("SPT_250_I02");
+            _itf_banco.AddInstructionParameter("p_age_cod", _int_AgeCod);
+            _itf_banco.AddInstructionParameter("p_ped_cod", _int_PedCod);
+            _itf_banco.AddInstructionParameter("p_vei_cod", int_vei_cod);
+            _itf_banco.Execute();
+        }
+
+        /// <summary>The vehicle of the order _int_AgeCod/_int_PedCod (SPT_250_P09), zero when it has none.</summary>
+        public int DetalheVeiculo()
+        {
+            _itf_banco.ExecuteInstruction("SPT_250_P09");
+            _itf_banco.AddInstructionParameter("p_age_cod", _int_AgeCod);
+            _itf_banco.AddInstructionParameter("p_ped_cod", _int_PedCod);
+            DataTable dtb_veiculo = _itf_banco.Execute();
+            return dtb_veiculo.Rows.Count == 0 ? 0 : Convert.ToInt32(dtb_veiculo.Rows[0]["vei_cod"]);
+        }
+
+        #endregion
+
         #region Pesquisas
 
         /// <summary>The orders of the agency _int_AgeCod (SPT_250_P07).</summary>

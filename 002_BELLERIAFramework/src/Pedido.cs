@@ -105,7 +105,7 @@ namespace BELLERIA.Framework
             // The row is built in a clone of the schema and then imported into a fresh table named
             // like _dtb, because Update selects its target by TableName.
             dtb_temp = ClonarTabela();
-            DataTable dtb_pedidos = _itf_banco.NewTable();
+            DataTable dtb_pedidos = ClonarTabela();
             dtb_pedidos.TableName = _dtb.TableName;
             DataRow dtr_temp = dtb_temp.NewRow();
 
@@ -219,7 +219,7 @@ namespace BELLERIA.Framework
             _dtb.Rows[0].Delete();
 
             dtb_temp = ClonarTabela();
-            DataTable dtb_pedidos = _itf_banco.NewTable();
+            DataTable dtb_pedidos = ClonarTabela();
             dtb_pedidos.TableName = _dtb.TableName;
             DataRow dtr_temp = dtb_temp.NewRow();
 
@@ -493,7 +493,7 @@ namespace BELLERIA.Framework
             _dtb.Rows[0].Delete();
 
             dtb_temp = ClonarTabela();
-            DataTable dtb_pedidos = _itf_banco.NewTable();
+            DataTable dtb_pedidos = ClonarTabela();
             dtb_pedidos.TableName = _dtb.TableName;
             DataRow dtr_temp = dtb_temp.NewRow();
 

@@ -74,6 +74,9 @@ namespace BELLERIA.Desktop
         public rpt_pedido_contrato_acerto_financeiro(System.Data.DataTable dtb_pedido_financeiro, BELLERIA.Framework.enmPedidoTipo enm_pedido_tipo, String str_age_nom_fan, Decimal dec_valor_total_venda, Decimal dec_valor_liquido_total_compra, Decimal dec_valor_total_item, Boolean bln_pre_contrato, Boolean bln_veiculo_entrada)
         {
             InitializeComponent();
+            this.enm_item_tipo = enm_pedido_tipo;
+            this.lblVeiculoEntrada.Text = bln_veiculo_entrada ? "Sim" : "Não";
+            this.DataBinding(dtb_pedido_financeiro);
         }
         #endregion
 
@@ -667,8 +670,20 @@ namespace BELLERIA.Desktop
 
         #endregion
 
+        /// <summary>
+        /// The report prints the order's row: the buyer, the order's total and number of vehicles,
+        /// its notes, and in the three columns the order, its vehicle and its salesperson.
+        /// </summary>
         public void DataBinding(System.Data.DataTable dtb_binding)
         {
+            this.DataSource = dtb_binding;
+            this.lblDadosCliente.DataBindings.Add("Text", dtb_binding, "cli_nom");
+            this.lblTotalValor.DataBindings.Add("Text", dtb_binding, "ped_val", "{0:n2}");
+            this.lblTotalQuantidade.DataBindings.Add("Text", dtb_binding, "qtd_veiculo");
+            this.lblObservacao.DataBindings.Add("Text", dtb_binding, "ped_obs_ext");
+            this.lblColuna1.DataBindings.Add("Text", dtb_binding, "ped_cod");
+            this.lblColuna2.DataBindings.Add("Text", dtb_binding, "vei_chs_num");
+            this.lblColuna3.DataBindings.Add("Text", dtb_binding, "ven_nom");
         }
 
         public void DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, System.Data.DataTable dtb_binding, Int32 int_coluna)

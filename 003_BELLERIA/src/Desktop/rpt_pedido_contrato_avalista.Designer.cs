@@ -69,6 +69,40 @@ namespace BELLERIA.Desktop
             this.xrLabel20 = new XRLabel();
             this.xrLabel21 = new XRLabel();
 
+            // The contract's text: each label holds its markers (#!tag!column#!#), which DataBinding
+            // fills from the order's row; the signature sits in its own panel.
+            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrLabel1.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel1.Text = "CONTRATO DE AVAL";
+            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 24F);
+            this.xrLabel2.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel2.Text = "Pedido: #!P@ped!ped_cod#!#";
+            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 48F);
+            this.xrLabel3.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel3.Text = "Emissão: #!P@emissao!ped_dat_abe#!#";
+            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 72F);
+            this.xrLabel4.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel4.Text = "Cliente (devedor): #!C@nome!cli_nom#!#";
+            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 96F);
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel5.Text = "Avalista: #!A@nome!ava_nom#!#";
+            this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 120F);
+            this.xrLabel6.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel6.Text = "Valor garantido: #!P@valor!ped_val#!#";
+            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 144F);
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel7.Text = "Veículo: #!V@chassi!vei_chs_num#!# placa #!V@placa!vei_pla#!#";
+            this.xrLabel8.LocationFloat = new DevExpress.Utils.PointFloat(0F, 30F);
+            this.xrLabel8.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrLabel8.Text = "Assinatura do avalista";
+            this.xrPanel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 168F);
+            this.xrPanel2.SizeF = new System.Drawing.SizeF(700F, 60F);
+            this.xrPanel2.Controls.Add(this.xrLabel8);
+            this.xrPanel_Contrato.Controls.AddRange(new XRControl[] { this.xrLabel1, this.xrLabel2, this.xrLabel3, this.xrLabel4, this.xrLabel5, this.xrLabel6, this.xrLabel7, this.xrPanel2 });
+            this.xrPanel_Contrato.SizeF = new System.Drawing.SizeF(700F, 238F);
+            this.Detail.Controls.Add(this.xrPanel_Contrato);
+            this.Detail.HeightF = 248F;
+
             this.Bands.AddRange(new Band[] {
                 this.TopMargin,
                 this.PageHeader,

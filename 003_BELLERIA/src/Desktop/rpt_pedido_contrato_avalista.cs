@@ -90,7 +90,7 @@ namespace BELLERIA.Desktop {
                                 int_index_caracter_filtro_ini = int_index_caracter_lido;
                                 // The tag ends at the first "!" after the opening "#!", and
                                 // includes that "!".
-                                int_index_caracter_filtro_fim = str_string.IndexOf("!", int_index_caracter_lido + 1) + 1;
+                                int_index_caracter_filtro_fim = str_string.IndexOf("!", int_index_caracter_lido + 2) + 1;
                                 str_caracter_filtro = str_string.Substring(int_index_caracter_filtro_ini, int_index_caracter_filtro_fim - int_index_caracter_filtro_ini);
 
                                 lstint_index_caracter_filtro.Add(int_index_caracter_filtro_ini);

@@ -540,6 +540,21 @@ namespace BELLERIA.Desktop
             this.XrLabel2.SizeF = new System.Drawing.SizeF(179F, 17F);
             this.XrLabel2.StylePriority.UseFont = false;
             this.XrLabel2.Text = "Tabela/Tipo de Crédito:";
+            // Where each control prints: the order's head (store, salesperson, table) at the top of the
+            // report, the contact and attorney over the rows, the contract's values and the signatures
+            // at the end.
+            this.panel3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblLinha1, this.LLoja, this.lblLoja, this.xrLabel4 });
+            this.panel8.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel44 });
+            this.panel4.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrLabel2, this.lblTabela, this.LblTelefone, this.lblVendedor, this.lblLinha2 });
+            this.TopoReport.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.panel3, this.panel8, this.panel4, this.xrLabel1 });
+            this.TopoReport.HeightF = 110F;
+            this.panel1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel42, this.xrLabel37, this.xrLabel36, this.xrLabel108 });
+            this.HeaderGroup1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.panel1 });
+            this.pnlResumo.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrLabel45, this.XrLabel32, this.XrLabel40, this.XrLabel27, this.XrLabel17, this.XrLabel33, this.XrLabel28, this.XrLabel29, this.XrLabel26, this.xrLabel39, this.XrLabel37, this.XrLabel38 });
+            this.pnlAssinatura.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblAssinaturaAgencia, this.panel7, this.XrLabel25, this.lblNomeEmpresaPrincipal });
+            this.reportFooterBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.pnlResumo, this.pnlAssinatura });
+            this.reportFooterBand1.HeightF = 290F;
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.TopoReport, this.HeaderGroup1, this.detailBand1, this.reportFooterBand1, this.pageFooterBand1, this.bottomMarginBand1 });
         }
         #endregion
     }

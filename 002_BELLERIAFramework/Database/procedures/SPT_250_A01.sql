@@ -1,0 +1,28 @@
+-- @p_age_cod, @p_ped_cod, @p_ped_dat_abe, @p_ped_dat_con, @p_ped_dat_can, @p_ped_tip_cod, @p_ped_sta_cod, @p_cli_pes_tip_cod, @p_cli_pes_cod, @p_ven_pes_tip_cod, @p_ven_pes_cod, @p_ped_val, @p_ped_obs_int, @p_ped_obs_ext, @p_ped_usu_inc, @p_ped_dat_inc, @p_ped_usu_atu, @p_ped_dat_atu, @p_age_vei_pes_tip_cod, @p_age_vei_pes_cod, @p_age_vei_des_pag, @p_ped_usu_con, @p_ped_usu_can, @p_est_cod, @p_ava_pes_tip_cod, @p_ava_pes_cod, @p_lan_bai_cod
+UPDATE pedido SET
+    ped_dat_abe = @p_ped_dat_abe,
+    ped_dat_con = @p_ped_dat_con,
+    ped_dat_can = @p_ped_dat_can,
+    ped_tip_cod = @p_ped_tip_cod,
+    ped_sta_cod = @p_ped_sta_cod,
+    cli_pes_tip_cod = @p_cli_pes_tip_cod,
+    cli_pes_cod = @p_cli_pes_cod,
+    ven_pes_tip_cod = @p_ven_pes_tip_cod,
+    ven_pes_cod = @p_ven_pes_cod,
+    ped_val = @p_ped_val,
+    ped_obs_int = @p_ped_obs_int,
+    ped_obs_ext = @p_ped_obs_ext,
+    ped_usu_inc = @p_ped_usu_inc,
+    ped_dat_inc = @p_ped_dat_inc,
+    ped_usu_atu = @p_ped_usu_atu,
+    ped_dat_atu = @p_ped_dat_atu,
+    age_vei_pes_tip_cod = @p_age_vei_pes_tip_cod,
+    age_vei_pes_cod = @p_age_vei_pes_cod,
+    age_vei_des_pag = @p_age_vei_des_pag,
+    ped_usu_con = @p_ped_usu_con,
+    ped_usu_can = @p_ped_usu_can,
+    est_cod = @p_est_cod,
+    ava_pes_tip_cod = @p_ava_pes_tip_cod,
+    ava_pes_cod = @p_ava_pes_cod,
+    lan_bai_cod = @p_lan_bai_cod
+WHERE age_cod = @p_age_cod AND ped_cod = @p_ped_cod;

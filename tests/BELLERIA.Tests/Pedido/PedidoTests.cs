@@ -1,0 +1,129 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using Global = BELLERIA.Framework.Global;
+using Xunit;
+
+namespace BELLERIA.Tests.Pedido
+{
+    /// <summary>
+    /// Behind the licence checks: the order window (menu Negociações, Pedido) filled from a
+    /// negotiation, saved, opened again by its code, and its contracts printed.
+    /// </summary>
+    public class PedidoTests : IDisposable
+    {
+        private static readonly Random sorteio = new Random();
+
+        public void Dispose()
+        {
+            Apoio.FecharJanelas();
+        }
+
+        private static void Entrar()
+        {
+            string login = Apoio.NovoLogin();
+            Apoio.NovoUsuario(login, "x");
+            Assert.True(new Global().EfetuarLogin(login, "x"));
+            Global.int_age_cod = 1;
+        }
+
+        private static void Executar(string sql, params object[] valores)
+        {
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery(sql, valores.Select((v, i) => banco.CreateParameter("p" + i, v)).ToArray());
+        }
+
+        private static T Controle<T>(Form janela, string nome) where T : Control
+        {
+            return (T)janela.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>The text of the preview that pressing the button opens.</summary>
+        private static string Visualizar(Form janela, string botao)
+        {
+            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
+            Controle<Button>(janela, botao).PerformClick();
+            Application.DoEvents();
+            Form visualizacao = Application.OpenForms.Cast<Form>().Except(antes).Single();
+            return visualizacao.Controls.OfType<TextBox>().Single().Text;
+        }
+
+        private static frm_pedido AbrirPeloMenu(frm_principal_mdi principal)
+        {
+            MenuItem negociacoes = principal.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text.Replace("&", "") == "Negociações");
+            negociacoes.MenuItems.Cast<MenuItem>().Single(m => m.Text == "Pedido").PerformClick();
+            Application.DoEvents();
+            return principal.MdiChildren.OfType<frm_pedido>().Last();
+        }
+
+        [Fact]
+        public void The_order_of_a_negotiation_opens_with_its_values_is_saved_and_its_contracts_print()
+        {
+            Entrar();
+            int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Souza')", cliente);
+            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiChaCod, VeiPlaCod, VeiKmt) VALUES (1, @p0, '9BWZZZ377VT004251', 'ABC1D23', 15000)", veiculo);
+            Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, CliCod, AgeCliCod, VenCod, AgeVenCod, NegVal, VeiCodSai, AgeVeiCodSai, NegObs) " +
+                     "VALUES (1, @p0, 1, 1, @p1, 1, 7, 1, 45000.5, @p2, 1, 'Entrega em 10 dias')", negociacao, cliente, veiculo);
+
+            var principal = new frm_principal_mdi(new string[0]);
+            principal.Show();
+            frm_pedido pedido = AbrirPeloMenu(principal);
+            Controle<TextBox>(pedido, "txt_neg_tip_cod").Text = "1";
+            Controle<TextBox>(pedido, "txt_neg_cod").Text = negociacao.ToString();
+            Controle<Button>(pedido, "btn_negociacao").PerformClick();
+            Controle<Button>(pedido, "btn_gravar").PerformClick();
+
+            int codigo = int.Parse(Controle<TextBox>(pedido, "txt_ped_cod").Text);
+            DataTable gravado;
+            using (var banco = new DataBase())
+                gravado = banco.ExecutaDataTable("SELECT P.*, V.vei_cod FROM pedido P JOIN pedido_veiculo V ON V.age_cod = P.age_cod AND V.ped_cod = P.ped_cod WHERE P.age_cod = 1 AND P.ped_cod = " + codigo);
+            DataRow linha = Assert.Single(gravado.Rows.Cast<DataRow>());
+            Assert.Equal(cliente, Convert.ToInt32(linha["cli_pes_cod"]));
+            Assert.Equal(7, Convert.ToInt32(linha["ven_pes_cod"]));
+            Assert.Equal(45000.5m, Convert.ToDecimal(linha["ped_val"]));
+            Assert.Equal(veiculo, Convert.ToInt32(linha["vei_cod"]));
+            Assert.Equal((byte)enmPedidoTipo.Venda, Convert.ToByte(linha["ped_tip_cod"]));
+
+            var aberto = new frm_pedido(codigo) { MdiParent = principal };
+            aberto.Show();
+            Assert.Equal(cliente.ToString(), Controle<TextBox>(aberto, "txt_cli_pes_cod").Text);
+            Assert.Equal(veiculo.ToString(), Controle<TextBox>(aberto, "txt_vei_cod").Text);
+            Assert.Equal("Entrega em 10 dias", Controle<TextBox>(aberto, "txt_ped_obs_ext").Text);
+            Assert.Equal(45000.5m, decimal.Parse(Controle<TextBox>(aberto, "txt_ped_val").Text));
+
+            Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_veiculo_saida"));
+            Assert.Contains("9BWZZZ377VT004251", Visualizar(aberto, "btn_contrato_veiculo_saida"));
+            Assert.Contains(codigo.ToString(), Visualizar(aberto, "btn_contrato_cliente"));
+            Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_acerto_financeiro"));
+            Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_avalista"));
+            Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_veiculo_refinanciamento"));
+        }
+        [Fact]
+        public void An_order_without_client_an_unknown_order_or_negotiation_and_an_unsaved_contract_say_so()
+        {
+            Entrar();
+            var principal = new frm_principal_mdi(new string[0]);
+            principal.Show();
+            using (var mensagens = new Mensagens())
+            {
+                frm_pedido pedido = AbrirPeloMenu(principal);
+                Controle<TextBox>(pedido, "txt_neg_tip_cod").Text = "1";
+                Controle<TextBox>(pedido, "txt_neg_cod").Text = "987654";
+                Controle<Button>(pedido, "btn_negociacao").PerformClick();
+                Controle<Button>(pedido, "btn_gravar").PerformClick();
+                Controle<Button>(pedido, "btn_contrato_cliente").PerformClick();
+                new frm_pedido(987654) { MdiParent = principal }.Show();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { "Negociação não encontrada!", "Informe o cliente do pedido!",
+                    "Nenhum registro encontrado para o relatório.", "Pedido não encontrado!" }, mensagens.Textos);
+                Assert.Equal(string.Empty, Controle<TextBox>(pedido, "txt_ped_cod").Text);
+            }
+        }
+    }
+}
