@@ -21,10 +21,13 @@ namespace BELLERIA.Framework
 		// Construtor da classe
 		public PedidoFinanciamento()
 		{
+			itf_data_base = new DataBase();
+			_int_AgeCod = Global.int_age_cod;
 		}
 
-		public PedidoFinanciamento( IDataBase itf_data_base_transacao )
+		public PedidoFinanciamento( IDataBase itf_data_base_transacao ) : this()
 		{
+			itf_data_base = itf_data_base_transacao;
 		}
 
 		#endregion
@@ -59,9 +62,30 @@ namespace BELLERIA.Framework
 			return null;
 		}
 
+		// Financiamentos dos pedidos concretizados no período (datas dd/MM/yyyy), de uma financeira ou de todas
 		public DataTable RptFinanciamento( string str_data_inicial, string str_data_final, int? int_fin_cod )
 		{
-			return null;
+			DateTime dat_inicial = DateTime.ParseExact( str_data_inicial, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture );
+			DateTime dat_final = DateTime.ParseExact( str_data_final, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture ).AddDays( 1 );
+
+			_str_Sql = " SELECT P.age_cod AS COD_EMP, P.est_cod AS COD_FIL, P.ped_cod, P.ped_dat_con, C.CliNomPri, C.CliNomUlt, ";
+			_str_Sql += " F.fin_cod, F.fin_val, F.fin_pre_num, F.fin_pre_val ";
+			_str_Sql += " FROM pedido_financiamento F ";
+			_str_Sql += " INNER JOIN pedido P ON P.age_cod = F.age_cod AND P.ped_cod = F.ped_cod ";
+			_str_Sql += " LEFT JOIN fdiCliente C ON C.AgeCod = P.age_cod AND C.CliCod = P.cli_pes_cod ";
+			_str_Sql += " WHERE F.age_cod = @age_cod AND P.ped_dat_con >= @dat_inicial AND P.ped_dat_con < @dat_final ";
+			if ( int_fin_cod.HasValue )
+				_str_Sql += " AND F.fin_cod = @fin_cod ";
+			_str_Sql += " ORDER BY P.ped_dat_con, P.ped_cod ";
+
+			itf_data_base.CommandText( _str_Sql );
+			itf_data_base.AddInParameter( "age_cod", DbType.Int32, _int_AgeCod );
+			itf_data_base.AddInParameter( "dat_inicial", DbType.DateTime, dat_inicial );
+			itf_data_base.AddInParameter( "dat_final", DbType.DateTime, dat_final );
+			if ( int_fin_cod.HasValue )
+				itf_data_base.AddInParameter( "fin_cod", DbType.Int32, int_fin_cod.Value );
+
+			return itf_data_base.SelectCommand();
 		}
 
 		#endregion

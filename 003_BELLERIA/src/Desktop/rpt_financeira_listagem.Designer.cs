@@ -73,7 +73,91 @@ namespace BELLERIA.Desktop {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            
+            this.components = new System.ComponentModel.Container();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.xrPageInfo1 = new XRPageInfo();
+            this.lblTitulo = new XRLabel();
+            this.xrPictureBox1 = new XRPictureBox();
+            this.xrPanel1 = new XRPanel();
+            this.xrLabel1 = new XRLabel();
+            this.xrLabel2 = new XRLabel();
+            this.xrLabel3 = new XRLabel();
+            this.xrLabel4 = new XRLabel();
+            this.xrLabel5 = new XRLabel();
+            this.xrLabel6 = new XRLabel();
+            this.xrLabel7 = new XRLabel();
+            this.xrTable1 = new XRTable();
+            this.xrTableRow1 = new XRTableRow();
+            this.xrTableCell1 = new XRTableCell();
+            this.xrTableCell2 = new XRTableCell();
+            this.xrTableCell3 = new XRTableCell();
+            this.xrTableCell4 = new XRTableCell();
+            this.xrTableCell5 = new XRTableCell();
+            this.xrTableCell6 = new XRTableCell();
+            this.xrControlStyle1 = new XRControlStyle();
+            // The title and the columns' titles head each page; each row of the financings prints
+            // as a line of the table: the order, its date, the client, the financed value and the
+            // instalment.
+            this.lblTitulo.LocationFloat = new PointFloat(0F, 0F);
+            this.lblTitulo.SizeF = new System.Drawing.SizeF(700F, 25F);
+            this.lblTitulo.Text = "RELAÇÃO DE FINANCIAMENTOS";
+            this.xrLabel1.LocationFloat = new PointFloat(0F, 0F);
+            this.xrLabel1.SizeF = new System.Drawing.SizeF(60F, 20F);
+            this.xrLabel1.Text = "Pedido";
+            this.xrLabel2.LocationFloat = new PointFloat(60F, 0F);
+            this.xrLabel2.SizeF = new System.Drawing.SizeF(90F, 20F);
+            this.xrLabel2.Text = "Data";
+            this.xrLabel3.LocationFloat = new PointFloat(150F, 0F);
+            this.xrLabel3.SizeF = new System.Drawing.SizeF(200F, 20F);
+            this.xrLabel3.Text = "Cliente";
+            this.xrLabel4.LocationFloat = new PointFloat(350F, 0F);
+            this.xrLabel4.SizeF = new System.Drawing.SizeF(80F, 20F);
+            this.xrLabel4.Text = "Financeira";
+            this.xrLabel5.LocationFloat = new PointFloat(430F, 0F);
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(100F, 20F);
+            this.xrLabel5.Text = "Valor";
+            this.xrLabel6.LocationFloat = new PointFloat(530F, 0F);
+            this.xrLabel6.SizeF = new System.Drawing.SizeF(70F, 20F);
+            this.xrLabel6.Text = "Parcelas";
+            this.xrLabel7.LocationFloat = new PointFloat(600F, 0F);
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(100F, 20F);
+            this.xrLabel7.Text = "Valor parcela";
+            this.xrPanel1.LocationFloat = new PointFloat(0F, 30F);
+            this.xrPanel1.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.xrPanel1.Controls.AddRange(new XRControl[] { this.xrLabel1, this.xrLabel2, this.xrLabel3, this.xrLabel4, this.xrLabel5, this.xrLabel6, this.xrLabel7 });
+            this.PageHeader.Controls.AddRange(new XRControl[] { this.lblTitulo, this.xrPanel1 });
+            this.PageHeader.HeightF = 55F;
+            this.xrTableCell1.ExpressionBindings.Add(new ExpressionBinding("Text", "[ped_cod]"));
+            this.xrTableCell1.Weight = 60;
+            this.xrTableCell2.ExpressionBindings.Add(new ExpressionBinding("Text", "[ped_dat_con]"));
+            this.xrTableCell2.Weight = 90;
+            this.xrTableCell3.ExpressionBindings.Add(new ExpressionBinding("Text", "[CliNomPri]"));
+            this.xrTableCell3.Weight = 100;
+            this.xrTableCell4.ExpressionBindings.Add(new ExpressionBinding("Text", "[CliNomUlt]"));
+            this.xrTableCell4.Weight = 100;
+            this.xrTableCell5.ExpressionBindings.Add(new ExpressionBinding("Text", "[fin_val]"));
+            this.xrTableCell5.Weight = 100;
+            this.xrTableCell6.ExpressionBindings.Add(new ExpressionBinding("Text", "[fin_pre_val]"));
+            this.xrTableCell6.Weight = 100;
+            this.xrTableCell2.TextFormatString = "{0:dd/MM/yyyy}";
+            this.xrTableCell5.TextFormatString = "{0:n2}";
+            this.xrTableCell6.TextFormatString = "{0:n2}";
+            this.xrTableRow1.Cells.AddRange(new XRControl[] { this.xrTableCell1, this.xrTableCell2, this.xrTableCell3, this.xrTableCell4, this.xrTableCell5, this.xrTableCell6 });
+            this.xrTableRow1.HeightF = 20F;
+            this.xrTable1.Rows.Add(this.xrTableRow1);
+            this.xrTable1.SizeF = new System.Drawing.SizeF(700F, 20F);
+            this.Detail.Controls.Add(this.xrTable1);
+            this.Detail.HeightF = 20F;
+            this.PageFooter.Controls.Add(this.xrPageInfo1);
+            this.PageFooter.HeightF = 20F;
+            this.xrControlStyle1.Name = "xrControlStyle1";
+            this.StyleSheet.AddRange(new XRControlStyle[] { this.xrControlStyle1 });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.PageHeader, this.Detail, this.ReportFooter, this.PageFooter, this.bottomMarginBand1 });
         }
         #endregion
 

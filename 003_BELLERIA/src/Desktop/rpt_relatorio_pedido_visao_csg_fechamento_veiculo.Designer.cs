@@ -311,6 +311,10 @@ namespace BELLERIA.Desktop {
             // 
             // Detail
             // 
+            // Each row prints its line (the label the data's column 37 names) in the detail.
+            this.xrPanel1.Controls.Add(this.WdifnQBkqm9);
+            this.xrPanel1.SizeF = new System.Drawing.SizeF(650F, 30F);
+            this.Detail.Controls.Add(this.xrPanel1);
             this.Detail.HeightF = 0F;
             this.Detail.Name = "Detail";
             this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0,0,0,0,100F);
@@ -360,6 +364,7 @@ namespace BELLERIA.Desktop {
                         | DevExpress.XtraPrinting.BorderSide.Top) 
                         | DevExpress.XtraPrinting.BorderSide.Bottom))));
             this.xrControlStyle2.Name = "xrControlStyle2";
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1, this.PageHeader, this.Detail, this.ReportFooter, this.PageFooter, this.bottomMarginBand1 });
             this.xrControlStyle2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }

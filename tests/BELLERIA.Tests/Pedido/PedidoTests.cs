@@ -125,5 +125,42 @@ namespace BELLERIA.Tests.Pedido
                 Assert.Equal(string.Empty, Controle<TextBox>(pedido, "txt_ped_cod").Text);
             }
         }
+        /// <summary>The text of the preview that a Relatórios entry opens.</summary>
+        private static string Relatorio(frm_principal_mdi principal, params string[] caminho)
+        {
+            Menu menu = principal.Menu;
+            foreach (string texto in caminho)
+                menu = menu.MenuItems.Cast<MenuItem>().Single(m => m.Text.Replace("&", "") == texto);
+            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
+            ((MenuItem)menu).PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Except(antes).Single().Controls.OfType<TextBox>().Single().Text;
+        }
+
+        [Fact]
+        public void A_concluded_refinancing_order_prints_in_the_refinancing_consignment_and_financing_reports()
+        {
+            Entrar();
+            int cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Joao', 'Prado')", cliente);
+            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiPlaCod) VALUES (1, @p0, 'XYZ9K88')", veiculo);
+            var principal = new frm_principal_mdi(new string[0]);
+            principal.Show();
+            frm_pedido pedido = AbrirPeloMenu(principal);
+            Controle<ComboBox>(pedido, "cbo_ped_tip_cod").SelectedItem = enmPedidoTipo.Refinanciamento;
+            Controle<ComboBox>(pedido, "cbo_ped_sta_cod").SelectedItem = enmPedidoStatus.Concretizado;
+            Controle<TextBox>(pedido, "txt_cli_pes_cod").Text = cliente.ToString();
+            Controle<TextBox>(pedido, "txt_vei_cod").Text = veiculo.ToString();
+            Controle<TextBox>(pedido, "txt_ped_val").Text = 12345.67m.ToString();
+            Controle<Button>(pedido, "btn_gravar").PerformClick();
+            int codigo = int.Parse(Controle<TextBox>(pedido, "txt_ped_cod").Text);
+            Executar("INSERT INTO pedido_financiamento (age_cod, ped_fin_cod, ped_cod, fin_cod, fin_val, fin_pre_num, fin_pre_val) VALUES (1, @p0, @p0, 3, 10000, 24, 555.25)", codigo);
+
+            Assert.Contains(veiculo.ToString(), Relatorio(principal, "Relatórios", "Resultado operacional", "Refinanciamentos"));
+            Assert.Contains("Joao Prado", Relatorio(principal, "Relatórios", "Resultado operacional", "Consignações fechadas, por veículo"));
+            string financiamentos = Relatorio(principal, "Relatórios", "Financeiro", "Financiamentos");
+            Assert.Contains("Joao", financiamentos);
+            Assert.Contains(555.25m.ToString("n2"), financiamentos);
+        }
     }
 }

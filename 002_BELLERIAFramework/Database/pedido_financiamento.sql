@@ -1,0 +1,21 @@
+CREATE TABLE pedido_financiamento (
+    age_cod         INT NOT NULL,
+    ped_fin_cod     INT NOT NULL,
+    ped_cod         INT NOT NULL,
+    fin_cod         INT NOT NULL,
+    fin_imp_per     DECIMAL(9, 4),
+    fin_tac         DECIMAL(9, 2),
+    fin_tac_ret     DECIMAL(9, 2),
+    fin_plus        DECIMAL(9, 2),
+    fin_val         DECIMAL(9, 2),
+    fin_pre_num     TINYINT,
+    fin_coe         DECIMAL(9, 6),
+    fin_ret         TINYINT,
+    fin_ret_val     DECIMAL(9, 2),
+    fin_pre_val     DECIMAL(9, 2),
+    fin_sit_cod     TINYINT,
+    fin_dat_pri_par DATETIME,
+    fin_bon_val     DECIMAL(9, 2),
+    fin_bon_tot_val DECIMAL(9, 2),
+    PRIMARY KEY (age_cod, ped_fin_cod)
+);
