@@ -168,8 +168,8 @@ namespace BELLERIA.Desktop
                         return ComDados(new rpt_relatorio_origem_veiculo(dtb), dtb); }) }),
                 new RichMenuItem("Vendedores", new RichMenuItem[] {
                     this.Relatorio("Comissões", () => {
-                        DataTable dtb = Linhas(new Negociacao().RptComissao(DataInicial, DateTime.Today, 0));
-                        return ComDados(new rpt_relatorio_comissao_pessoa(dtb, Periodo), dtb); }),
+                        DataTable dtb = ComissoesPorPessoa(Linhas(new Negociacao { _int_AgeCod = Global.int_age_cod }.RptComissao(DataInicial, DateTime.Today, 0)));
+                        return new rpt_relatorio_comissao_pessoa(dtb, Periodo); }),
                     this.Relatorio("Folha de pagamento", () => {
                         DataTable dtb = Linhas(new Vendedor(Global.GetInstance()).RptFolhaPagamento(MesAno, null));
                         return ComDados(new rpt_relatorio_financeiro_folha_pagamento(dtb, "Mês/Ano ref.: " + MesAno), dtb); }),
@@ -200,6 +200,43 @@ namespace BELLERIA.Desktop
                     this.Relatorio("Acessos do usuário", () => ComDados(new rpt_usuario_acesso(),
                         Linhas(new UsuarioSysObjetoTipo().RptUsuarioAcesso(Global.sht_usu_cod)))) })
             };
+        }
+
+        /// <summary>
+        /// The negotiations' commissions (Negociacao.RptComissao) in the columns of the commission
+        /// report (rpt_relatorio_comissao_pessoa): each deal as a document, with its client, its date,
+        /// the base value, the percentage and the commission, under its salesperson.
+        /// </summary>
+        private static DataTable ComissoesPorPessoa(DataTable dtb_comissao)
+        {
+            DataTable dtb = new DataTable();
+            foreach (string str_coluna in new[] { "dtb_gestao", "dtb_titulo", "dtb_desc_filial_loja", "dtb_venda", "int_serie", "dtb_documento", "dtb_parcela",
+                "dtb_filial", "dtb_filial_desc", "c_codcli", "descri_cliente", "c_codtpc", "des_tpc", "dtb_desc_usuario_fechamento", "c_codrep", "descri_representante" })
+                dtb.Columns.Add(str_coluna, typeof(string));
+            dtb.Columns.Add("dat_vencimento", typeof(DateTime));
+            dtb.Columns.Add("dtb_dt_porcentagem", typeof(DateTime));
+            foreach (string str_coluna in new[] { "dbl_valor_a_fechar", "dbl_bonus_desconto", "dbl_total_gestao", "dbl_desconto_pagamento", "dbl_taxa_antecip",
+                "dbl_tx_cto_bco", "dbl_trf_pix", "dbl_vlr_total_desc_fatura", "dbl_vlr_total_fatura", "dbl_porcentagem", "dbl_valor_comissao" })
+                dtb.Columns.Add(str_coluna, typeof(decimal));
+            foreach (DataRow dtr in dtb_comissao.Rows)
+            {
+                DataRow linha = dtb.NewRow();
+                linha["dtb_documento"] = dtr["NegCod"];
+                linha["c_codtpc"] = dtr["NegTipCod"];
+                linha["c_codcli"] = dtr["CliCod"];
+                linha["descri_cliente"] = (Convert.ToString(dtr["CliNomPri"]) + " " + Convert.ToString(dtr["CliNomUlt"])).Trim();
+                linha["dat_vencimento"] = dtr["NegDatCon"];
+                linha["dtb_dt_porcentagem"] = dtr["NegDatCon"];
+                linha["dbl_valor_a_fechar"] = dtr["VenComValBas"];
+                linha["dbl_porcentagem"] = dtr["VenComPer"];
+                linha["dbl_valor_comissao"] = dtr["VenComVal"];
+                linha["c_codrep"] = dtr["VenCod"];
+                linha["descri_representante"] = dtr["VenApe"];
+                linha["dtb_filial"] = Global.int_age_cod;
+                linha["dtb_filial_desc"] = Global.str_age_nom_fan;
+                dtb.Rows.Add(linha);
+            }
+            return dtb;
         }
 
         private static XtraReport RelatorioCaixaAberturaFechamento()

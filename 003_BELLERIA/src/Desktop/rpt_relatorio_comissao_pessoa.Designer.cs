@@ -145,6 +145,8 @@ namespace BELLERIA.Desktop
                 dat.ImportRow(linhaOrigem);
 
             DataBinding(dat);
+            this.DataSource = dsa;
+            this.DataMember = "RELATORIO_COMISSAO_PESSOA";
 
             lbl_desc_filtro.Text = "PESSOA: " + str_filtro;
 
@@ -217,7 +219,7 @@ namespace BELLERIA.Desktop
                             case "0":
                                 break;
                             default:
-                                xr_control[int_coluna].DataBindings[0].DataMember = "RELATORIO_COMISSAO_PESSOA";
+                                xr_control[int_coluna].DataBindings[0].DataMember = "RELATORIO_COMISSAO_PESSOA." + xr_control[int_coluna].DataBindings[0].DataMember;
                                 xr_control[int_coluna].DataBindings[0].DataSource = dtb_binding;
                                 break;
                         }
@@ -231,7 +233,7 @@ namespace BELLERIA.Desktop
                             case "0":
                                 break;
                             default:
-                                xr_control[int_coluna].DataBindings[0].DataMember = "RELATORIO_COMISSAO_PESSOA";
+                                xr_control[int_coluna].DataBindings[0].DataMember = "RELATORIO_COMISSAO_PESSOA." + xr_control[int_coluna].DataBindings[0].DataMember;
                                 xr_control[int_coluna].DataBindings[0].DataSource = dtb_binding;
                                 break;
                         }
@@ -243,7 +245,7 @@ namespace BELLERIA.Desktop
                             case "0":
                                 break;
                             default:
-                                xr_control[int_coluna].DataBindings[1].DataMember = "RELATORIO_COMISSAO_PESSOA";
+                                xr_control[int_coluna].DataBindings[1].DataMember = "RELATORIO_COMISSAO_PESSOA." + xr_control[int_coluna].DataBindings[1].DataMember;
                                 xr_control[int_coluna].DataBindings[1].DataSource = dtb_binding;
                                 break;
                         }
@@ -257,7 +259,7 @@ namespace BELLERIA.Desktop
                             case "0":
                                 break;
                             default:
-                                xr_control[int_coluna].DataBindings[0].DataMember = "RELATORIO_COMISSAO_PESSOA";
+                                xr_control[int_coluna].DataBindings[0].DataMember = "RELATORIO_COMISSAO_PESSOA." + xr_control[int_coluna].DataBindings[0].DataMember;
                                 xr_control[int_coluna].DataBindings[0].DataSource = dtb_binding;
                                 break;
                         }
@@ -269,7 +271,7 @@ namespace BELLERIA.Desktop
                             case "0":
                                 break;
                             default:
-                                xr_control[int_coluna].DataBindings[1].DataMember = "RELATORIO_COMISSAO_PESSOA";
+                                xr_control[int_coluna].DataBindings[1].DataMember = "RELATORIO_COMISSAO_PESSOA." + xr_control[int_coluna].DataBindings[1].DataMember;
                                 xr_control[int_coluna].DataBindings[1].DataSource = dtb_binding;
                                 break;
                         }
@@ -281,7 +283,7 @@ namespace BELLERIA.Desktop
                             case "0":
                                 break;
                             default:
-                                xr_control[int_coluna].DataBindings[2].DataMember = "RELATORIO_COMISSAO_PESSOA";
+                                xr_control[int_coluna].DataBindings[2].DataMember = "RELATORIO_COMISSAO_PESSOA." + xr_control[int_coluna].DataBindings[2].DataMember;
                                 xr_control[int_coluna].DataBindings[2].DataSource = dtb_binding;
                                 break;
                         }

@@ -132,6 +132,20 @@ namespace BELLERIA.Desktop
             this.lbl_total_6.TopF = 100F;
             this.linha_total.TopF = 120F;
             this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_total_1, this.lbl_total_2, this.lbl_total_3, this.lbl_total_4, this.lbl_total_5, this.lbl_total_6, this.linha_total });
+            // Os títulos, e as colunas das linhas que cada rótulo mostra (DataBinding as liga à tabela).
+            this.lbl_titulo.Text = "COMISSÕES POR PESSOA";
+            this.lbl_grupo_1.DataBindings.Add("Text", null, "y7q1WCJmAc1g11Xu4ke2s31CWuX");
+            this.lbl_grupo_2.DataBindings.Add("Text", null, "FILIAL");
+            this.lbl_coluna_1.Text = "Documento";
+            this.lbl_coluna_2.Text = "Cliente";
+            this.lbl_coluna_3.Text = "Data";
+            this.lbl_coluna_4.Text = "Valor base";
+            this.lbl_coluna_5.Text = "Comissão";
+            this.lbl_detalhe_1.DataBindings.Add("Text", null, "dtb_documento");
+            this.lbl_detalhe_2.DataBindings.Add("Text", null, "CLIENTE");
+            this.lbl_detalhe_3.DataBindings.Add("Text", null, "dat_vencimento", "{0:dd/MM/yyyy}");
+            this.lbl_detalhe_4.DataBindings.Add("Text", null, "dbl_valor_a_fechar", "{0:n2}");
+            this.lbl_detalhe_5.DataBindings.Add("Text", null, "dbl_valor_comissao", "{0:n2}");
             this.Detail.Name = "Detail";
             this.PageHeader.Name = "PageHeader";
             this.PageFooter.Name = "PageFooter";

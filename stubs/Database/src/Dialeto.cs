@@ -22,6 +22,7 @@ namespace Database
         private static readonly Regex Exec = new Regex(@"^\s*EXEC(?:UTE)?\s+(?:dbo\.)?(?<nome>\w+)\s*(?<argumentos>.*?)[\s;]*$", Opcoes);
         private static readonly Regex Argumento = new Regex("(?:\u0001\\d+\u0001|[^,])+");
         private static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(\s*(?<tipo>\w+)(?:\s*\(\s*\d+\s*\))?\s*,\s*(?<valor>(?:[^,()]|\(\s*\))+?)\s*(?:,\s*(?<estilo>\d+)\s*)?\)", Opcoes);
+        private static readonly Regex DataHora = new Regex(@"^(.+?\d{2}:\d{2}:\d{2})\s+(\d{1,2}:\d{2}(?::\d{2})?)$");
         private static readonly string[] FormatosData = { "yyyyMMdd HH:mm:ss", "d/MM/yyyy HH:mm:ss", "d/M/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss" };
 
         private static readonly Tuple<Regex, string>[] Trocas =
@@ -69,6 +70,13 @@ namespace Database
             string texto = literal.Substring(literal.IndexOf('\'') + 1, literal.Length - literal.IndexOf('\'') - 2);
             if (DateTime.TryParseExact(texto, FormatosData, CultureInfo.InvariantCulture, DateTimeStyles.None, out data))
                 return "'" + data.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+            // A date and time followed by another time ("14/12/2026 00:00:00 23:59", the end of a day):
+            // the date at that time.
+            Match hora = DataHora.Match(texto);
+            TimeSpan tempo;
+            if (hora.Success && DateTime.TryParseExact(hora.Groups[1].Value, FormatosData, CultureInfo.InvariantCulture, DateTimeStyles.None, out data)
+                && TimeSpan.TryParse(hora.Groups[2].Value, CultureInfo.InvariantCulture, out tempo))
+                return "'" + data.Date.Add(tempo).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             return literal.TrimStart('N', 'n');
         }
 

@@ -162,5 +162,33 @@ namespace BELLERIA.Tests.Pedido
             Assert.Contains("Joao", financiamentos);
             Assert.Contains(555.25m.ToString("n2"), financiamentos);
         }
+        [Fact]
+        public void A_salespersons_commission_on_a_concluded_deal_prints_in_the_commission_report()
+        {
+            Entrar();
+            int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999);
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Ana', 'Lima')", cliente);
+            Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatCon, CliCod, AgeCliCod, VenCod, AgeVenCod, VenComValBas, VenComPer, VenComVal) " +
+                     "VALUES (1, @p0, 1, 2, @p1, @p2, 1, 7, 1, 2000, 5, 100)", negociacao, DateTime.Today.AddHours(10), cliente);
+            var principal = new frm_principal_mdi(new string[0]);
+            principal.Show();
+
+            // The program runs in Brazilian Portuguese: the report's SQL writes its dates in that culture.
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            string comissoes;
+            try
+            {
+                comissoes = Relatorio(principal, "Relatórios", "Vendedores", "Comissões");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+
+            Assert.Contains(negociacao.ToString(), comissoes);
+            Assert.Contains("Ana Lima", comissoes);
+            Assert.Contains("100,00", comissoes);
+        }
     }
 }
