@@ -33,7 +33,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Plano_de_contas_inclui_lista_altera_e_exclui_uma_conta()
         {
-            Entrar();
+            Apoio.Entrar();
             frm_principal_mdi janela = Janela();
             var conta = (frm_conta)Abrir(janela, "Cadastros", "Plano de contas");
             Controle<TextBox>(conta, "txtDescricaoCompleta").Text = "Conta de teste " + Global.sht_usu_cod;
@@ -58,7 +58,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Plano_de_contas_recusa_a_descricao_vazia_com_a_mensagem_do_codigo()
         {
-            Entrar();
+            Apoio.Entrar();
             int contas = Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta"));
             var conta = (frm_conta)Abrir(Janela(), "Cadastros", "Plano de contas");
             TextBox descricao = Controle<TextBox>(conta, "txtDescricaoCompleta");
@@ -75,7 +75,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Documentos_do_caixa_pesquisam_o_periodo_devolvem_os_escolhidos_e_abrem_o_documento()
         {
-            Entrar();
+            Apoio.Entrar();
             short caixa = NovoCaixa();
             Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val, cai_doc_nom, cai_doc)"
                 + " VALUES (1, @cod, @caixa, @dat, 1, @des, 10.5, 'doc.txt', @doc)",
@@ -122,7 +122,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Relatorios_de_contas_mostram_os_lancamentos_recebidos_pagos_por_pessoa_e_por_plano()
         {
-            Entrar();
+            Apoio.Entrar();
             string marca = "L" + Global.sht_usu_cod;
             short plano = NovaConta("Vendas " + marca);
             DateTime hoje = DateTime.Today;
@@ -148,7 +148,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Recibo_pendencias_financeiras_e_cartoes_mostram_as_suas_linhas()
         {
-            Entrar();
+            Apoio.Entrar();
             string marca = "R" + Global.sht_usu_cod;
             short plano = NovaConta("Serviços " + marca);
             int baixa = NovoLancamento('R', plano, "Revisão " + marca, 85m, DateTime.Today, DateTime.Today, 7);
@@ -169,7 +169,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Contas_recebidas_e_a_receber_seguem_a_baixa_o_tipo_e_o_periodo()
         {
-            Entrar();
+            Apoio.Entrar();
             string marca = "P" + Global.sht_usu_cod;
             short plano = NovaConta("Aluguel " + marca);
             DateTime dia = new DateTime(2025, 5, 10);
@@ -189,7 +189,7 @@ namespace BELLERIA.Tests.Contas
         [Fact]
         public void Relatorios_do_caixa_mostram_os_movimentos_do_ultimo_caixa_do_usuario()
         {
-            Entrar();
+            Apoio.Entrar();
             short caixa = NovoCaixa();
             Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 1, @dat, 1, @des, 120)",
                 ("caixa", caixa), ("dat", DateTime.Now), ("des", "Venda à vista " + caixa));
@@ -203,14 +203,6 @@ namespace BELLERIA.Tests.Contas
             Assert.True(fluxo.Any(l => l.Contains("Venda à vista " + caixa)) && fluxo.Any(l => l.Contains("Cheque devolvido " + caixa)), string.Join("\n", fluxo));
             List<string> liquidacao = Relatorio(janela, "Caixa", "Liquidação do caixa");
             Assert.True(liquidacao.Any(l => l.Contains("Venda à vista " + caixa)), string.Join("\n", liquidacao));
-        }
-
-        private static void Entrar()
-        {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
         }
 
         private static frm_principal_mdi Janela()

@@ -162,10 +162,8 @@ namespace BELLERIA.Tests.Inicial
 
         private static frm_principal_mdi Entrar(out short usuario)
         {
-            string login = Apoio.NovoLogin();
-            usuario = Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
+            Apoio.Entrar();
+            usuario = Global.sht_usu_cod;
             var janela = new frm_principal_mdi(new string[0]);
             janela.Show();
             return janela;

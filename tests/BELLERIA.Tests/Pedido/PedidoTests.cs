@@ -23,14 +23,6 @@ namespace BELLERIA.Tests.Pedido
             Apoio.FecharJanelas();
         }
 
-        private static void Entrar()
-        {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
-        }
-
         private static void Executar(string sql, params object[] valores)
         {
             using (var banco = new DataBase())
@@ -63,7 +55,7 @@ namespace BELLERIA.Tests.Pedido
         [Fact]
         public void The_order_of_a_negotiation_opens_with_its_values_is_saved_and_its_contracts_print()
         {
-            Entrar();
+            Apoio.Entrar();
             int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Souza')", cliente);
             Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiChaCod, VeiPlaCod, VeiKmt) VALUES (1, @p0, '9BWZZZ377VT004251', 'ABC1D23', 15000)", veiculo);
@@ -106,7 +98,7 @@ namespace BELLERIA.Tests.Pedido
         [Fact]
         public void An_order_without_client_an_unknown_order_or_negotiation_and_an_unsaved_contract_say_so()
         {
-            Entrar();
+            Apoio.Entrar();
             var principal = new frm_principal_mdi(new string[0]);
             principal.Show();
             using (var mensagens = new Mensagens())
@@ -140,7 +132,7 @@ namespace BELLERIA.Tests.Pedido
         [Fact]
         public void A_concluded_refinancing_order_prints_in_the_refinancing_consignment_and_financing_reports()
         {
-            Entrar();
+            Apoio.Entrar();
             int cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Joao', 'Prado')", cliente);
             Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiPlaCod) VALUES (1, @p0, 'XYZ9K88')", veiculo);
@@ -165,7 +157,7 @@ namespace BELLERIA.Tests.Pedido
         [Fact]
         public void A_salespersons_commission_on_a_concluded_deal_prints_in_the_commission_report()
         {
-            Entrar();
+            Apoio.Entrar();
             int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999);
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Ana', 'Lima')", cliente);
             Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatCon, CliCod, AgeCliCod, VenCod, AgeVenCod, VenComValBas, VenComPer, VenComVal) " +

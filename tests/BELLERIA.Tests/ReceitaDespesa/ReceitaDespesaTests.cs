@@ -228,7 +228,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         {
             this.Entrar();
             Executar("INSERT OR IGNORE INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc) VALUES (1, 901, 'Vendas de serviços'), (1, 902, 'Aluguel da loja')");
-            Executar("DELETE FROM lancamento WHERE pla_con_cod IN (901, 902)");
+            Executar("DELETE FROM lancamento");  // the totals are the month's, other tests' entries included
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p2, 'R', 1500, 901), (1, @p1, @p2, 'P', 400, 902)",
                 NovoCodigo(), NovoCodigo(), DateTime.Today);
 
@@ -271,6 +271,8 @@ namespace BELLERIA.Tests.ReceitaDespesa
         {
             this.Entrar();
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Executar("DELETE FROM despesa_diversa");  // the reports list the month's, other tests' rows included
+            Executar("DELETE FROM lancamento");
             Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 123.45, 'A', 1)",
                 NovoCodigo(), DateTime.Today, "Energia " + marca);
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_ven_dat, lan_tip, lan_val, pes_tip_cod, pes_cod, lan_des) VALUES (1, @p0, @p1, @p1, 'P', 777, 1, 4242, @p2)",
