@@ -177,10 +177,11 @@ namespace BELLERIA.Desktop
                         DataTable dtb = Linhas(new Vendedor(Global.GetInstance()).RptFolhaPagamento(MesAno, null));
                         return ComDados(new rpt_relatorio_financeiro_folha_pagamento(dtb, "Mês/Ano ref.: " + MesAno), dtb); }),
                     this.Relatorio("Recibos da folha de pagamento", () => {
-                        DataTable dtb = Linhas(new Negociacao().RptFolhaPagamento(DataInicial, 0));
+                        // The logged-in company's deals up to today.
+                        DataTable dtb = Linhas(new Negociacao { _int_AgeCod = Global.int_age_cod }.RptFolhaPagamento(DateTime.Today, 0));
                         // Receipts only for a payroll with rows: the report reads the company's
                         // register (empresas) as it is made.
-                        if (dtb.Rows.Count == 0)
+                        if (dtb.Rows.Count == 0 || BELLERIA.Framework.Standard.udt_Cad_Empresa.SelecionarRegistros("select top 1 * from empresas").Rows.Count == 0)
                             throw new SemRegistros();
                         return ComDados(new rpt_folha_pagamento_recibo(dtb, MesAno, Data(DateTime.Today)), dtb); }),
                     this.Relatorio("Cartões", () => {

@@ -59,6 +59,11 @@ namespace BELLERIA.Desktop
         private DevExpress.XtraReports.UI.XRLabel xrLabel13;
         private DevExpress.XtraReports.UI.XRLabel xrLabel14;
         private DevExpress.XtraReports.UI.XRLabel xrLabel15;
+        // The values of each receipt, under the column heads and above the signature.
+        private DevExpress.XtraReports.UI.XRLabel lblDocumento;
+        private DevExpress.XtraReports.UI.XRLabel lblCnpjFontePagadora;
+        private DevExpress.XtraReports.UI.XRLabel lblParcela;
+        private DevExpress.XtraReports.UI.XRLabel lblFuncionario;
         private DevExpress.XtraReports.UI.XRControlStyle estiloAgrupador;
         private DevExpress.XtraReports.UI.XRControlStyle estiloFormulario;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
@@ -84,6 +89,7 @@ namespace BELLERIA.Desktop
             this.Cidade.Text             = "";
             // The CNPJ is printed as stored (trimmed only), while the state registration goes
             // through FormataStringInscricaoEstadual.
+            this.lblCnpjFontePagadora.Text = pai.Rows[0]["num_cgc"].ToString().Trim();
             this.CNPJ.Text = "CNPJ: " + pai.Rows[0]["num_cgc"].ToString().Trim() + " Inscrição Estadual: "+ FuncoesGlb.FormataStringInscricaoEstadual(pai.Rows[0]["num_insc_estadual"].ToString().Trim());
 
             this.Periodo.Text = "PERÍODO DE REFERÊNCIA: " + str_dat_ref;
@@ -121,6 +127,10 @@ namespace BELLERIA.Desktop
             this.xrLabel13 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel14 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel15 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblDocumento = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblCnpjFontePagadora = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblParcela = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblFuncionario = new DevExpress.XtraReports.UI.XRLabel();
             this.estiloAgrupador = new DevExpress.XtraReports.UI.XRControlStyle();
             this.estiloFormulario = new DevExpress.XtraReports.UI.XRControlStyle();
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
@@ -489,6 +499,46 @@ namespace BELLERIA.Desktop
             this.xrLabel15.Text = "PARCELA";
             this.xrLabel15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
             // 
+            // lblDocumento
+            // 
+            this.lblDocumento.Dpi = 96F;
+            this.lblDocumento.Font = new System.Drawing.Font("Tahoma", 7F);
+            this.lblDocumento.LocationFloat = new DevExpress.Utils.PointFloat(0F, 12F);
+            this.lblDocumento.Name = "lblDocumento";
+            this.lblDocumento.SizeF = new System.Drawing.SizeF(60F, 12F);
+            this.lblDocumento.StylePriority.UseFont = false;
+            // 
+            // lblCnpjFontePagadora
+            // 
+            this.lblCnpjFontePagadora.Dpi = 96F;
+            this.lblCnpjFontePagadora.Font = new System.Drawing.Font("Tahoma", 7F);
+            this.lblCnpjFontePagadora.LocationFloat = new DevExpress.Utils.PointFloat(355F, 12F);
+            this.lblCnpjFontePagadora.Name = "lblCnpjFontePagadora";
+            this.lblCnpjFontePagadora.SizeF = new System.Drawing.SizeF(140F, 12F);
+            this.lblCnpjFontePagadora.StylePriority.UseFont = false;
+            this.lblCnpjFontePagadora.StylePriority.UseTextAlignment = false;
+            this.lblCnpjFontePagadora.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // lblParcela
+            // 
+            this.lblParcela.Dpi = 96F;
+            this.lblParcela.Font = new System.Drawing.Font("Tahoma", 7F);
+            this.lblParcela.LocationFloat = new DevExpress.Utils.PointFloat(516F, 12F);
+            this.lblParcela.Name = "lblParcela";
+            this.lblParcela.SizeF = new System.Drawing.SizeF(81F, 12F);
+            this.lblParcela.StylePriority.UseFont = false;
+            // 
+            // lblFuncionario
+            // 
+            this.lblFuncionario.Dpi = 96F;
+            this.lblFuncionario.Font = new System.Drawing.Font("Tahoma", 7F);
+            this.lblFuncionario.LocationFloat = new DevExpress.Utils.PointFloat(583.2436F, 150F);
+            this.lblFuncionario.Name = "lblFuncionario";
+            this.lblFuncionario.SizeF = new System.Drawing.SizeF(260F, 12F);
+            this.lblFuncionario.StylePriority.UseFont = false;
+            this.lblFuncionario.StylePriority.UseTextAlignment = false;
+            this.lblFuncionario.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
             // estiloAgrupador
             // 
             this.estiloAgrupador.BackColor = System.Drawing.Color.Transparent;
@@ -527,7 +577,8 @@ namespace BELLERIA.Desktop
             // payment and the signature line) in the detail.
             this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrPictureBox1, this.titulo, this.Razao_social, this.Endereco, this.Cidade, this.CNPJ, this.Nome_Relatorio, this.Periodo, this.lbl_dh_impressao});
-            this.xrPanel15.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel14, this.xrLabel13, this.xrLabel15 });
+            this.xrPanel15.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel14, this.xrLabel13, this.xrLabel15, this.lblDocumento, this.lblCnpjFontePagadora, this.lblParcela });
+            this.xrPanel16.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lblFuncionario });
             this.xrPanel17.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrLabel4, this.xrPanel15, this.lblData, this.xrPanel16, this.xrLine4, this.xrLabel2 });
             this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xrPanel17 });
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
@@ -550,6 +601,11 @@ namespace BELLERIA.Desktop
 
         public void DataBinding(DataTable dtb_binding)
         {
+            // One receipt a row of Negociacao.RptFolhaPagamento: the deal, the commission paid on it
+            // and the salesperson who signs.
+            this.lblDocumento.DataBindings.Add("Text", dtb_binding, "NegCod");
+            this.lblParcela.DataBindings.Add("Text", dtb_binding, "VenComVal", "{0:n2}");
+            this.lblFuncionario.DataBindings.Add("Text", dtb_binding, "VenApe");
 
             this.DataBindingControl(Detail.Controls, dtb_binding, 2);
 
