@@ -5,5 +5,9 @@ CREATE TABLE fdiCliente (
     CliNomUlt VARCHAR(40),
     AgeVenCod INT,
     VenCod    INT,
+    CliCnpjCpf VARCHAR(18),
+    CliEnd    VARCHAR(60),
+    CliCid    VARCHAR(40),
+    CliUf     VARCHAR(2),
     PRIMARY KEY (AgeCod, CliCod)
 );

@@ -77,6 +77,42 @@ namespace BELLERIA.Framework {
 		}
 
 		/// <summary>
+		/// The rows of the power of attorney (rpt_procuracao): the company's negotiations that took a
+		/// vehicle in, newest first, each with its vehicle, its client (the grantor) and the company,
+		/// and the columns the report's labels bind to (nome, cpf, ender, munic, prop, companhia).
+		/// </summary>
+		public DataTable RptProcuracao() {
+			DataTable dtb_resultado = null;
+			string str_sql = "SELECT N.NegCod, N.AgeVeiCodEnt, N.VeiCodEnt, F.VeiNom, V.VeiPlaCod, V.VeiChaCod, N.AgeCliCod, N.CliCod, " +
+				"C.CliNomPri, C.CliNomUlt, C.CliCnpjCpf, C.CliEnd, C.CliCid, C.CliUf, A.AGE_RAZ_SOC " +
+				"FROM fdiNegociacao N " +
+				"INNER JOIN fdiCliente C ON C.AgeCod = N.AgeCliCod AND C.CliCod = N.CliCod " +
+				"INNER JOIN AGENCIA A ON A.AGE_COD = N.AgeCod " +
+				"LEFT JOIN fdiVeiculo V ON V.AgeCod = N.AgeVeiCodEnt AND V.VeiCod = N.VeiCodEnt " +
+				"LEFT JOIN fdiModelo M ON M.ModCod = V.ModCod " +
+				"LEFT JOIN fdiVeiculoBasico F ON F.VeiNum = M.VeiNum " +
+				"WHERE N.AgeCod = ? AND N.VeiCodEnt IS NOT NULL ORDER BY N.NegDatAbe DESC, N.NegCod DESC";
+			DataBase banco = this.itfDB as DataBase;
+			if (banco != null)
+				banco.SelectByCommand(str_sql, ref dtb_resultado, this._int_AgeCod);
+			else
+				using (banco = new DataBase())
+					banco.SelectByCommand(str_sql, ref dtb_resultado, this._int_AgeCod);
+			foreach (string str_coluna in new[] { "nome", "cpf", "ender", "munic", "prop", "companhia" })
+				dtb_resultado.Columns.Add(str_coluna, typeof(string));
+			foreach (DataRow drw in dtb_resultado.Rows) {
+				// The client hands the vehicle over: the grantor and its owner.
+				drw["nome"] = (Convert.ToString(drw["CliNomPri"]) + " " + Convert.ToString(drw["CliNomUlt"])).Trim();
+				drw["prop"] = drw["nome"];
+				drw["cpf"] = drw["CliCnpjCpf"];
+				drw["ender"] = drw["CliEnd"];
+				drw["munic"] = Convert.ToString(drw["CliUf"]) == "" ? drw["CliCid"] : Convert.ToString(drw["CliCid"]) + " - " + Convert.ToString(drw["CliUf"]);
+				drw["companhia"] = drw["AGE_RAZ_SOC"];
+			}
+			return dtb_resultado;
+		}
+
+		/// <summary>
 		/// Método responsável por atualizar a Tabela com a Chave estrangeira
 		/// </summary>
 		/// <returns>bool</returns>

@@ -395,12 +395,26 @@ namespace BELLERIA.Desktop
             return protocolo;
         }
 
-        /// <summary>The power of attorney of the company's first model (ProcuracaoParametro).</summary>
+        /// <summary>
+        /// The power of attorney of the company's first model (ProcuracaoParametro) for the last
+        /// negotiation that took a vehicle in: its client (the grantor), the vehicle and the company
+        /// (ProcuracaoParametro.RptProcuracao), bound to the report's labels.
+        /// </summary>
         private static XtraReport RelatorioProcuracao()
         {
-            DataTable dtb = Linhas(new ProcuracaoParametro().Carregar(false));
-            byte byt_pro_par_cod = dtb.Rows.Count > 0 && dtb.Columns.Contains("ProParCod") ? Convert.ToByte(dtb.Rows[0]["ProParCod"]) : (byte)0;
-            return ComDados(new rpt_procuracao(byt_pro_par_cod, 0, "", "", DateTime.Today, true), dtb);
+            DataTable dtb_modelo = Linhas(new ProcuracaoParametro().Carregar(false));
+            byte byt_pro_par_cod = dtb_modelo.Rows.Count > 0 && dtb_modelo.Columns.Contains("ProParCod") ? Convert.ToByte(dtb_modelo.Rows[0]["ProParCod"]) : (byte)0;
+            DataTable dtb_negociacoes = Linhas(new ProcuracaoParametro().RptProcuracao());
+            // Without such a negotiation the form prints blank, with its fixed texts only.
+            DataTable dtb = dtb_negociacoes.Clone();
+            if (dtb_negociacoes.Rows.Count > 0)
+                dtb.ImportRow(dtb_negociacoes.Rows[0]);
+            DataRow dtr = dtb.Rows.Count > 0 ? dtb.Rows[0] : null;
+            rpt_procuracao rpt = new rpt_procuracao(byt_pro_par_cod, dtr == null ? 0 : Convert.ToInt32(dtr["VeiCodEnt"]), dtr == null ? "" : Convert.ToString(dtr["VeiNom"]),
+                dtr == null ? "" : Convert.ToString(dtr["AgeCliCod"]) + "/" + Convert.ToString(dtr["CliCod"]), DateTime.Today, true);
+            rpt.lbl_dh_impressao.Text = DateTime.Now.ToString();
+            rpt.DataBinding(dtb);
+            return ComDados(rpt, dtb);
         }
     }
 }

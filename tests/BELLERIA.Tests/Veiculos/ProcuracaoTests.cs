@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BELLERIA.Desktop;
+using BELLERIA.Framework;
+using BELLERIA.Tests.Janela;
+using Xunit;
+
+namespace BELLERIA.Tests.Veiculos
+{
+    /// <summary>
+    /// Behind the licence checks: the power of attorney (Relatórios, Procuração) of the last
+    /// negotiation that took a vehicle in.
+    /// </summary>
+    public class ProcuracaoTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Apoio.FecharJanelas();
+        }
+
+        [Fact]
+        public void Procuracao_imprime_o_cliente_da_ultima_compra_e_a_empresa()
+        {
+            Apoio.Entrar();
+            using (var banco = new DataBase())
+            {
+                banco.ExecuteNonQuery("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt, CliCnpjCpf, CliEnd, CliCid, CliUf) " +
+                    "VALUES (1, 81301, 'MARIA', 'OUTORGANTE', '123.456.789-09', 'RUA DAS FLORES, 10', 'CAMPINAS', 'SP')");
+                banco.ExecuteNonQuery("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, AgeCliCod, CliCod, AgeVeiCodEnt, VeiCodEnt) " +
+                    "VALUES (1, 81301, 2, 1, @abe, 1, 81301, 1, 81301)", banco.CreateParameter("abe", DateTime.Now.AddMinutes(1).ToString("yyyy-MM-dd HH:mm:ss")));
+            }
+
+            using (var mensagens = new Mensagens())
+            {
+                var janela = new frm_principal_mdi(new string[0]);
+                janela.Show();
+                Folhas(janela.Menu).Single(item => item.Text.Replace("&", "") == "Procuração").PerformClick();
+                Application.DoEvents();
+                Assert.Empty(mensagens.Textos);
+            }
+            string texto = Application.OpenForms.Cast<Form>().Single(f => f.Text == "rpt_procuracao").Controls.OfType<TextBox>().Single().Text;
+            Assert.Contains("MARIA OUTORGANTE", texto);
+            Assert.Contains("123.456.789-09", texto);
+            Assert.Contains("RUA DAS FLORES, 10", texto);
+            Assert.Contains("CAMPINAS - SP", texto);
+            Assert.Contains("Bélleria Veículos Ltda", texto);
+        }
+
+        private static System.Collections.Generic.IEnumerable<MenuItem> Folhas(Menu menu)
+        {
+            return menu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Count == 0 ? new[] { m } : Folhas(m));
+        }
+    }
+}
