@@ -26,13 +26,13 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Realiza a chamada do construtor da classe.
         /// </summary>
-        public CambioTipo() { }
+        public CambioTipo() { this.itf_dat_bas = new DataBase(); }
 
         /// <summary>
         /// Realiza a chamada do construtor da classe informando base de dados da transação.
         /// </summary>
         /// <param name="itf_data_base_transacao">Base de dados da transação.</param>
-        public CambioTipo(IDataBase itf_data_base_transacao) { }
+        public CambioTipo(IDataBase itf_data_base_transacao) { this.itf_dat_bas = itf_data_base_transacao; }
 
         /// <summary>
         /// Retorna os dados com base no código informado.
@@ -49,7 +49,11 @@ namespace BELLERIA.Framework
         /// <returns>Objeto com os registros.</returns>
         public DataTable Carregar()
         {
-            return null;
+            // Every transmission type, by its name.
+            this._sql_cmd_select_pad = " SELECT cam_tip_cod, cam_tip_nom FROM cambio_tipo ORDER BY cam_tip_nom ";
+            this.itf_dat_bas.CommandText(this._sql_cmd_select_pad);
+            this.data_table = this.itf_dat_bas.SelectCommand();
+            return this.data_table;
         }
 
         /// <summary>

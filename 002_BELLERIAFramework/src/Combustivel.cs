@@ -19,11 +19,13 @@ namespace BELLERIA.Framework
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Combustivel()
         {
+            this._itf_data_base = new DataBase();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Combustivel(IDataBase itf_data_base_transacao)
         {
+            this._itf_data_base = itf_data_base_transacao;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,7 +41,11 @@ namespace BELLERIA.Framework
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable Carregar()
         {
-            return null;
+            // Every fuel, by its name.
+            this._str_comando_select = " SELECT com_sig, com_nom FROM combustivel ORDER BY com_nom ";
+            this._itf_data_base.CommandText(this._str_comando_select);
+            this._dtb_dados = this._itf_data_base.SelectCommand();
+            return this._dtb_dados;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

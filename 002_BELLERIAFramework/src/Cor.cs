@@ -17,11 +17,13 @@ namespace BELLERIA.Framework
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Cor()
         {
+            this._itf_data_base = new DataBase();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Cor(IDataBase itf_data_base_transacao)
         {
+            this._itf_data_base = itf_data_base_transacao;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -37,7 +39,11 @@ namespace BELLERIA.Framework
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable Carregar()
         {
-            return null;
+            // Every colour, by its description.
+            this._str_comando_select = " SELECT cor_cod, cor_des FROM cor ORDER BY cor_des ";
+            this._itf_data_base.CommandText(this._str_comando_select);
+            this._dtb_dados = this._itf_data_base.SelectCommand();
+            return this._dtb_dados;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

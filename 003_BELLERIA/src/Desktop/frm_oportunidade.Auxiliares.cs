@@ -20,6 +20,8 @@ namespace BELLERIA.Desktop
         {
             short sht_opo_cod;
 
+            if (this.ccb_filtro1.Properties.DataSource == null)
+                this.CarregarListas();
             if (!short.TryParse(this.txt_opo_cod.Text, out sht_opo_cod))
                 return;
 
@@ -53,7 +55,7 @@ namespace BELLERIA.Desktop
                     this.ccb_filtro3.EditValue = Listar(combustivel.Pesquisar(), "COM_Sig");
                     this.ccb_filtro4.EditValue = Listar(cambio.Pesquisar(), "CAM_TIP_Cod");
                     this.ccb_filtro5.EditValue = Listar(opcional.Pesquisar(), "OPC_Sig");
-                    this.txt_campo4.Text = Listar(modelo.Pesquisar(), "OPO_MOD_Des");
+                    this.ccb_modelo.EditValue = Listar(modelo.Pesquisar(), "OPO_MOD_Des");
                     this.CarregarGrades(sht_opo_cod);
                     // The form is now opened with this code (see FormClosing).
                     this.str_opo_cod_original = this.txt_opo_cod.Text;
@@ -63,6 +65,34 @@ namespace BELLERIA.Desktop
             {
                 this.bln_carregando = false;
             }
+        }
+
+        /// <summary>
+        /// As listas dos veículos desejados, cada uma com o código como valor e o nome como texto:
+        /// as marcas (das motos, como Marca.Carregar), os modelos (o nome, que a oportunidade guarda
+        /// como descrição), as cores, os combustíveis, os câmbios e os opcionais.
+        /// </summary>
+        private void CarregarListas()
+        {
+            Preencher(this.ccb_filtro1, new Marca().Pesquisar("MO"), "mar_cod", "mar_nom");
+            Preencher(this.ccb_modelo, new Modelo().Carregar(), "mod_nom", "mod_nom");
+            Preencher(this.ccb_filtro2, new Cor().Carregar(), "cor_cod", "cor_des");
+            Preencher(this.ccb_filtro3, new Combustivel().Carregar(), "com_sig", "com_nom");
+            Preencher(this.ccb_filtro4, new CambioTipo().Carregar(), "cam_tip_cod", "cam_tip_nom");
+            Preencher(this.ccb_filtro5, new Opcional().Carregar(), "opc_sig", "opc_nom");
+        }
+
+        private static void Preencher(DevExpress.XtraEditors.CheckedComboBoxEdit ccb_lista, DataTable dtb, string str_valor, string str_texto)
+        {
+            ccb_lista.Properties.ValueMember = str_valor;
+            ccb_lista.Properties.DisplayMember = str_texto;
+            ccb_lista.Properties.DataSource = dtb;
+        }
+
+        /// <summary>A lista dos modelos (txt_campo4, criado como lista a marcar).</summary>
+        private DevExpress.XtraEditors.CheckedComboBoxEdit ccb_modelo
+        {
+            get { return (DevExpress.XtraEditors.CheckedComboBoxEdit)this.txt_campo4; }
         }
 
         /// <summary>
@@ -78,7 +108,7 @@ namespace BELLERIA.Desktop
         }
 
         /// <summary>
-        /// Grava os veículos desejados (cada lista com os valores separados por vírgula). Numa
+        /// Grava os veículos desejados (os itens marcados em cada lista). Numa
         /// alteração, os registros anteriores são excluídos antes.
         /// </summary>
         private void SalvarItens(IDataBase banco, short sht_opo_cod, bool bln_inclusao)
@@ -99,12 +129,12 @@ namespace BELLERIA.Desktop
                 foreach (DataRow linha in opcional.Pesquisar().Rows) { opcional._str_OpcSig = Convert.ToString(linha["OPC_Sig"]); Verificar(opcional.Excluir(), opcional._str_error); }
                 Verificar(modelo.Excluir(sht_opo_cod), modelo._str_error);
             }
-            foreach (string str_valor in Valores(this.ccb_filtro1.Text)) { marca._sht_MarCod = short.Parse(str_valor); marca.Incluir(); }
-            foreach (string str_valor in Valores(this.ccb_filtro2.Text)) { cor._sht_CorCod = short.Parse(str_valor); cor.Incluir(); }
-            foreach (string str_valor in Valores(this.ccb_filtro3.Text)) { combustivel._str_ComSig = str_valor; combustivel.Incluir(); }
-            foreach (string str_valor in Valores(this.ccb_filtro4.Text)) { cambio._sht_CamTipCod = short.Parse(str_valor); cambio.Incluir(); }
-            foreach (string str_valor in Valores(this.ccb_filtro5.Text)) { opcional._str_OpcSig = str_valor; opcional.Incluir(); }
-            foreach (string str_valor in Valores(this.txt_campo4.Text))
+            foreach (string str_valor in Valores(this.ccb_filtro1)) { marca._sht_MarCod = short.Parse(str_valor); marca.Incluir(); }
+            foreach (string str_valor in Valores(this.ccb_filtro2)) { cor._sht_CorCod = short.Parse(str_valor); cor.Incluir(); }
+            foreach (string str_valor in Valores(this.ccb_filtro3)) { combustivel._str_ComSig = str_valor; combustivel.Incluir(); }
+            foreach (string str_valor in Valores(this.ccb_filtro4)) { cambio._sht_CamTipCod = short.Parse(str_valor); cambio.Incluir(); }
+            foreach (string str_valor in Valores(this.ccb_filtro5)) { opcional._str_OpcSig = str_valor; opcional.Incluir(); }
+            foreach (string str_valor in Valores(this.ccb_modelo))
             {
                 modelo._str_OpoModDes = str_valor;
                 modelo.Incluir();
@@ -118,10 +148,10 @@ namespace BELLERIA.Desktop
                 throw new Exception(str_erro);
         }
 
-        /// <summary>Os valores de uma lista separada por vírgulas, sem os vazios.</summary>
-        private static IEnumerable<string> Valores(string str_lista)
+        /// <summary>Os valores dos itens marcados de uma lista.</summary>
+        private static IEnumerable<string> Valores(DevExpress.XtraEditors.CheckedComboBoxEdit ccb_lista)
         {
-            return (str_lista ?? "").Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).Distinct();
+            return ccb_lista.Properties.Items.GetCheckedValues().Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>Os valores de uma coluna, separados por vírgula, como a lista os mostra.</summary>

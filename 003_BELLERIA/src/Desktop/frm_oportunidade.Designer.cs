@@ -5,7 +5,7 @@ namespace BELLERIA.Desktop
         /// <summary>
         /// Cria os controles que o código do formulário usa: código, descrição, situação, abertura,
         /// usuário, prioridade e observação; os veículos desejados (marcas, modelos, cores,
-        /// combustíveis, câmbios e opcionais, cada lista com os valores separados por vírgula);
+        /// combustíveis, câmbios e opcionais, cada um uma lista a marcar);
         /// quantidade, valor e total; as grades de itens, veículos oferecidos e histórico; os
         /// botões Salvar, Imprimir itens e Exportar, cada um com seu rótulo, e liga os eventos.
         /// </summary>
@@ -30,7 +30,7 @@ namespace BELLERIA.Desktop
             this.lbl_filtro1 = new DevExpress.XtraEditors.LabelControl();
             this.ccb_filtro1 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.lbl_filtro2 = new DevExpress.XtraEditors.LabelControl();
-            this.txt_campo4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_campo4 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.lbl_filtro3 = new DevExpress.XtraEditors.LabelControl();
             this.ccb_filtro2 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.lbl_filtro4 = new DevExpress.XtraEditors.LabelControl();

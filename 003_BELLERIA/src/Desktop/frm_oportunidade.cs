@@ -433,7 +433,7 @@ namespace BELLERIA.Desktop
             // Closing is cancelled whenever the code text differs from the snapshot taken in the
             // constructor. Once the code field has been edited, the form stays open until the text
             // matches the original value again.
-            if (this.str_opo_cod_original != this.txt_opo_cod.Text)
+            if ((this.str_opo_cod_original ?? "") != this.txt_opo_cod.Text)
             {
                 e.Cancel = true;
             }

@@ -28,18 +28,28 @@ namespace BELLERIA.Tests.Oportunidade
         [Fact]
         public void Oportunidade_salva_reabre_com_os_mesmos_valores_exporta_e_imprime_os_itens()
         {
+            using (var banco = new DataBase())
+                foreach (string str_sql in new[] {
+                    "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3)",
+                    "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO')",
+                    "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07')",
+                    "INSERT OR IGNORE INTO cor (cor_cod, cor_des) VALUES (17, 'Preta'), (18, 'Vermelha')",
+                    "INSERT OR IGNORE INTO combustivel (com_sig, com_nom) VALUES ('G', 'Gasolina'), ('F', 'Flex')",
+                    "INSERT OR IGNORE INTO cambio_tipo (cam_tip_cod, cam_tip_nom) VALUES (1, 'Manual'), (2, 'Automático')",
+                    "INSERT OR IGNORE INTO opcional (opc_sig, opc_nom) VALUES ('ABS', 'Freio ABS'), ('BAU', 'Baú')" })
+                    banco.ExecuteNonQuery(str_sql);
             frm_principal_mdi janela = Entrar();
             frm_oportunidade tela = Abrir(janela);
             Texto(tela, "txt_descricao").Text = "Cliente quer um utilitário";
             Situacao(tela).SelectedIndex = 1;
             Texto(tela, "txt_prioridade").Text = "2";
             Texto(tela, "mem_observacao").Text = "Ligar na sexta";
-            Texto(tela, "ccb_filtro1").Text = "3, 5";
-            Texto(tela, "txt_campo4").Text = "Compass, Renegade";
-            Texto(tela, "ccb_filtro2").Text = "2";
-            Texto(tela, "ccb_filtro3").Text = "F";
-            Texto(tela, "ccb_filtro4").Text = "1";
-            Texto(tela, "ccb_filtro5").Text = "AR, DH";
+            Marcar(tela, "ccb_filtro1", "Honda", "Yamaha");
+            Marcar(tela, "txt_campo4", "CB 500", "MT-07");
+            Marcar(tela, "ccb_filtro2", "Vermelha");
+            Marcar(tela, "ccb_filtro3", "Flex");
+            Marcar(tela, "ccb_filtro4", "Manual");
+            Marcar(tela, "ccb_filtro5", "Freio ABS", "Baú");
             Texto(tela, "txt_campo2").Text = "1000";
             Texto(tela, "txt_campo3").Text = "3";
             Assert.Equal((3000m).ToString("N2"), Texto(tela, "txt_campo7").Text);
@@ -59,31 +69,31 @@ namespace BELLERIA.Tests.Oportunidade
                 Assert.Equal(1, Situacao(reaberta).SelectedIndex);
                 Assert.Equal("2", Texto(reaberta, "txt_prioridade").Text);
                 Assert.Equal("Ligar na sexta", Texto(reaberta, "mem_observacao").Text);
-                Assert.Equal(new[] { "3, 5", "Compass, Renegade", "2", "F", "1", "AR, DH" },
+                Assert.Equal(new[] { "Honda, Yamaha", "CB 500, MT-07", "Vermelha", "Flex", "Manual", "Baú, Freio ABS" },
                     new[] { "ccb_filtro1", "txt_campo4", "ccb_filtro2", "ccb_filtro3", "ccb_filtro4", "ccb_filtro5" }.Select(n => Texto(reaberta, n).Text));
                 DataTable historico = (DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource;
                 Assert.Equal("Em negociação", Assert.Single(historico.Rows.Cast<DataRow>())["OPO_HIS_Des"]);
 
                 Botao(reaberta, "btn_exportar").PerformClick();
                 string arquivo = Assert.Single(mensagens.Textos).Replace("Arquivo exportado: ", "");
-                Assert.Contains("Renegade", File.ReadAllText(arquivo));
+                Assert.Contains("MT-07", File.ReadAllText(arquivo));
 
                 int janelas = Application.OpenForms.Count;
                 Botao(reaberta, "btn_acao8").PerformClick();
                 Application.DoEvents();
                 Form previa = Application.OpenForms.Cast<Form>().Last();
                 Assert.Equal(janelas + 1, Application.OpenForms.Count);
-                Assert.Contains("Compass", previa.Controls[0].Text);
-                Assert.Contains("Renegade", previa.Controls[0].Text);
+                Assert.Contains("CB 500", previa.Controls[0].Text);
+                Assert.Contains("MT-07", previa.Controls[0].Text);
 
                 // Saved again with other makes: they replace the former ones, and the history grows.
-                Texto(reaberta, "ccb_filtro1").Text = "7";
+                Marcar(reaberta, "ccb_filtro1", "Suzuki");
                 Situacao(reaberta).SelectedIndex = 2;
                 Botao(reaberta, "btn_salvar").PerformClick();
                 Assert.Single(mensagens.Textos);
                 using (var banco = new DataBase())
                 {
-                    Assert.Equal("7", Convert.ToString(banco.ExecuteDataTable("SELECT MAR_Cod FROM TB_OPO_Oportunidade_Marca WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo).Rows.Cast<DataRow>().Single()[0]));
+                    Assert.Equal("173", Convert.ToString(banco.ExecuteDataTable("SELECT MAR_Cod FROM TB_OPO_Oportunidade_Marca WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo).Rows.Cast<DataRow>().Single()[0]));
                     Assert.Equal(3, banco.LoadInt32("SELECT SIT_Cod FROM TB_OPO_Oportunidade WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo));
                 }
                 Assert.Equal(2, ((DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource).Rows.Count);
@@ -131,6 +141,13 @@ namespace BELLERIA.Tests.Oportunidade
         private static TextBox Texto(Form tela, string nome)
         {
             return (TextBox)tela.Controls.Find(nome, true)[0];
+        }
+
+        /// <summary>Ticks, in a list of the screen, the items with these texts (and only them).</summary>
+        private static void Marcar(Form tela, string nome, params string[] textos)
+        {
+            foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in ((DevExpress.XtraEditors.CheckedComboBoxEdit)Texto(tela, nome)).Properties.Items)
+                item.CheckState = textos.Contains(item.Description) ? CheckState.Checked : CheckState.Unchecked;
         }
 
         private static Button Botao(Form tela, string nome)
