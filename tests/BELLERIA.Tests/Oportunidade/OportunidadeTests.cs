@@ -39,6 +39,10 @@ namespace BELLERIA.Tests.Oportunidade
                     "INSERT OR IGNORE INTO opcional (opc_sig, opc_nom) VALUES ('ABS', 'Freio ABS'), ('BAU', 'Baú')" })
                     banco.ExecuteNonQuery(str_sql);
             frm_principal_mdi janela = Entrar();
+            // A new opportunity's window closes before its first save.
+            frm_oportunidade vazia = Abrir(janela);
+            vazia.Close();
+            Assert.True(vazia.IsDisposed);
             frm_oportunidade tela = Abrir(janela);
             Texto(tela, "txt_descricao").Text = "Cliente quer um utilitário";
             Situacao(tela).SelectedIndex = 1;
