@@ -21,5 +21,7 @@ CREATE TABLE fdiVeiculo (
     VeiValLstCom  DECIMAL(12, 2),
     VeiValLstTrf  DECIMAL(12, 2),
     VeiValLstVen  DECIMAL(12, 2),
+    VeiAnoFab     SMALLINT,
+    VeiAnoMod     SMALLINT,
     PRIMARY KEY (AgeCod, VeiCod)
 );

@@ -148,6 +148,46 @@ namespace BELLERIA.Desktop
             rpt_relatorio.ShowPreview();
         }
 
+        /// <summary>
+        /// Imprime o termo de agenciamento da negociação (rpt_negociacao_contrato_termo_agenciamento):
+        /// o cliente, a agência e o veículo de entrada.
+        /// </summary>
+        private void sbt_4_Click(object sender, EventArgs e)
+        {
+            DataTable dtb_veiculo_entrada = this.negociacao.RptNegociacaoTermoAgenciamento();
+
+            if (SemLinhas(dtb_veiculo_entrada))
+                return;
+
+            rpt_negociacao_contrato_termo_agenciamento rpt_relatorio = new rpt_negociacao_contrato_termo_agenciamento(dtb_veiculo_entrada, this.negociacao._int_CliCod);
+            rpt_relatorio.ShowPreview();
+        }
+
+        /// <summary>Imprime as negociações da financeira desta negociação (rpt_negociacao_financeira).</summary>
+        private void sbt_5_Click(object sender, EventArgs e)
+        {
+            DataTable dtb_financeira = this.negociacao.RptNegociacaoFinanceira();
+
+            if (SemLinhas(dtb_financeira))
+                return;
+
+            rpt_negociacao_financeira rpt_relatorio = new rpt_negociacao_financeira(dtb_financeira);
+            rpt_relatorio.DataSource = dtb_financeira;
+            rpt_relatorio.ShowPreview();
+        }
+
+        /// <summary>Imprime as condições da financeira desta negociação (rpt_negociacao_contrato_financeira).</summary>
+        private void sbt_6_Click(object sender, EventArgs e)
+        {
+            DataTable dtb_financeira = this.negociacao.RptNegociacaoContratoFinanceira();
+
+            if (SemLinhas(dtb_financeira))
+                return;
+
+            rpt_negociacao_contrato_financeira rpt_relatorio = new rpt_negociacao_contrato_financeira(dtb_financeira);
+            rpt_relatorio.ShowPreview();
+        }
+
         /// <summary>Avisa, quando a tabela do relatório não tem linhas, que não há o que imprimir.</summary>
         private static bool SemLinhas(DataTable dtb_linhas)
         {

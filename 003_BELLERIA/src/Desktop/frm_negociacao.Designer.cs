@@ -65,6 +65,11 @@ namespace BELLERIA.Desktop
             this.sbt_1 = new DevExpress.XtraEditors.SimpleButton();
             this.sbt_2 = new DevExpress.XtraEditors.SimpleButton();
             this.sbt_3 = new DevExpress.XtraEditors.SimpleButton();
+            this.lbl_21 = new System.Windows.Forms.Label();
+            this.txt_19 = new System.Windows.Forms.TextBox();
+            this.sbt_4 = new DevExpress.XtraEditors.SimpleButton();
+            this.sbt_5 = new DevExpress.XtraEditors.SimpleButton();
+            this.sbt_6 = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.pic_logo)).BeginInit();
             this.tab_negociacao.SuspendLayout();
             this.SuspendLayout();
@@ -377,6 +382,21 @@ namespace BELLERIA.Desktop
             this.chk_3.Text = "Financiamento";
             this.chk_3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.negociacao, "_bln_NegPagFin", true));
             // 
+            // lbl_21
+            // 
+            this.lbl_21.Location = new System.Drawing.Point(12, 228);
+            this.lbl_21.Name = "lbl_21";
+            this.lbl_21.Size = new System.Drawing.Size(180, 20);
+            this.lbl_21.Text = "Financeira (código)";
+            // 
+            // txt_19
+            // 
+            this.txt_19.Location = new System.Drawing.Point(200, 225);
+            this.txt_19.Name = "txt_19";
+            this.txt_19.Size = new System.Drawing.Size(150, 20);
+            this.txt_19.TabIndex = 4;
+            this.txt_19.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.negociacao, "_int_NegPagFinCod", true));
+            // 
             // lbl_13
             // 
             this.lbl_13.Location = new System.Drawing.Point(12, 18);
@@ -471,6 +491,8 @@ namespace BELLERIA.Desktop
             this.tbp_pagamento.Controls.Add(this.chk_1);
             this.tbp_pagamento.Controls.Add(this.chk_2);
             this.tbp_pagamento.Controls.Add(this.chk_3);
+            this.tbp_pagamento.Controls.Add(this.lbl_21);
+            this.tbp_pagamento.Controls.Add(this.txt_19);
             this.tbp_pagamento.Name = "tbp_pagamento";
             this.tbp_pagamento.Text = "Pagamento";
             // 
@@ -514,9 +536,39 @@ namespace BELLERIA.Desktop
             this.sbt_3.Text = "Contrato cheque/TED";
             this.sbt_3.Click += new System.EventHandler(this.sbt_3_Click);
             // 
+            // sbt_4
+            // 
+            this.sbt_4.Location = new System.Drawing.Point(390, 510);
+            this.sbt_4.Name = "sbt_4";
+            this.sbt_4.Size = new System.Drawing.Size(120, 30);
+            this.sbt_4.TabIndex = 4;
+            this.sbt_4.Text = "Termo de agenciamento";
+            this.sbt_4.Click += new System.EventHandler(this.sbt_4_Click);
+            // 
+            // sbt_5
+            // 
+            this.sbt_5.Location = new System.Drawing.Point(516, 510);
+            this.sbt_5.Name = "sbt_5";
+            this.sbt_5.Size = new System.Drawing.Size(120, 30);
+            this.sbt_5.TabIndex = 5;
+            this.sbt_5.Text = "Financeira";
+            this.sbt_5.Click += new System.EventHandler(this.sbt_5_Click);
+            // 
+            // sbt_6
+            // 
+            this.sbt_6.Location = new System.Drawing.Point(642, 510);
+            this.sbt_6.Name = "sbt_6";
+            this.sbt_6.Size = new System.Drawing.Size(120, 30);
+            this.sbt_6.TabIndex = 6;
+            this.sbt_6.Text = "Contrato financeira";
+            this.sbt_6.Click += new System.EventHandler(this.sbt_6_Click);
+            // 
             // frm_negociacao
             // 
             this.ClientSize = new System.Drawing.Size(784, 552);
+            this.Controls.Add(this.sbt_6);
+            this.Controls.Add(this.sbt_5);
+            this.Controls.Add(this.sbt_4);
             this.Controls.Add(this.sbt_3);
             this.Controls.Add(this.sbt_2);
             this.Controls.Add(this.sbt_1);
