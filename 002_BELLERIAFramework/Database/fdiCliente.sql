@@ -9,5 +9,16 @@ CREATE TABLE fdiCliente (
     CliEnd    VARCHAR(60),
     CliCid    VARCHAR(40),
     CliUf     VARCHAR(2),
+    CliPesTip VARCHAR(1),
+    CliIeRg   VARCHAR(20),
+    CliBai    VARCHAR(40),
+    CliCep    VARCHAR(9),
+    CliResEndCmp VARCHAR(40),
+    CliComEnd VARCHAR(60),
+    CliComEndCmp VARCHAR(40),
+    CliComBai VARCHAR(40),
+    CliComCid VARCHAR(40),
+    CliComUf  VARCHAR(2),
+    CliComCep VARCHAR(9),
     PRIMARY KEY (AgeCod, CliCod)
 );
