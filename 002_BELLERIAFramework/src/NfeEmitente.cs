@@ -22,6 +22,7 @@ namespace BELLERIA.Framework
         public NfeEmitente()
         {
             _str_conexao_erro = "A propriedade itf_data_base_transacao tem que ser definida com um objeto controlado por outro programa.";
+            CriarTabela();
         }
 
         /// <summary>
@@ -31,6 +32,25 @@ namespace BELLERIA.Framework
         public NfeEmitente(IDataBase itf_data_base_transacao)
         {
             this.itf_database = itf_data_base_transacao;
+            CriarTabela();
+        }
+        /// <summary>
+        /// The row behind the properties: a column per property, named as the property after its
+        /// type prefix; the numbers start at 0 and the issuer active.
+        /// </summary>
+        private void CriarTabela()
+        {
+            dtb_NfeEmiCom = new DataTable("NfeEmitente");
+            foreach (System.Reflection.PropertyInfo pro in GetType().GetProperties())
+                if (pro.CanWrite)
+                    dtb_NfeEmiCom.Columns.Add(pro.Name.Substring(pro.Name.IndexOf('_', 1) + 1), Nullable.GetUnderlyingType(pro.PropertyType) ?? pro.PropertyType);
+            drw_NfeEmiCom = dtb_NfeEmiCom.NewRow();
+            drw_NfeEmiCom["AgeCod"] = 0;
+            drw_NfeEmiCom["NfeEmiCod"] = (short)0;
+            drw_NfeEmiCom["NfeEmiRegTri"] = (byte)0;
+            drw_NfeEmiCom["CidCod"] = 0;
+            drw_NfeEmiCom["NfeEmiAti"] = true;
+            dtb_NfeEmiCom.Rows.Add(drw_NfeEmiCom);
         }
 
         #endregion
@@ -78,10 +98,21 @@ namespace BELLERIA.Framework
         #region detalhe
 
         /// <summary>
-        /// Always returns true, and no property is filled from the data base.
+        /// Fills every property from the issuer's row; false when there is none.
         /// </summary>
         public bool Detalhe()
         {
+            // The issuer by its key (AgeCod, NfeEmiCod); false when there is none.
+            _str_sql = "SELECT * FROM NfeEmitente WHERE AgeCod = @AgeCod AND NfeEmiCod = @NfeEmiCod";
+            SqlCommand sqc_cmd = new SqlCommand(_str_sql);
+            sqc_cmd.Parameters.AddWithValue("@AgeCod", _int_AgeCod);
+            sqc_cmd.Parameters.AddWithValue("@NfeEmiCod", _sht_NfeEmiCod);
+            DataTable dtb_local = itf_database == null ? DMBD.TabelaDB(sqc_cmd) : itf_database.ExecDataTable(Global.int_age_cod, sqc_cmd);
+            if (dtb_local.Rows.Count == 0)
+                return false;
+            foreach (DataColumn col in dtb_NfeEmiCom.Columns)
+                if (dtb_local.Columns.Contains(col.ColumnName))
+                    drw_NfeEmiCom[col] = dtb_local.Rows[0][col.ColumnName] is DBNull ? DBNull.Value : Convert.ChangeType(dtb_local.Rows[0][col.ColumnName], col.DataType);
             return true;
         }
 
@@ -116,18 +147,17 @@ namespace BELLERIA.Framework
         #region propriedades
 
         /// <summary>
-        /// Each property below returns a fixed value and its setter keeps nothing, so a value set
-        /// is never read back; for example, setting 5 here still reads 0.
+        /// Each property below reads and writes its column of drw_NfeEmiCom.
         /// </summary>
         public int _int_AgeCod
         {
             get
             {
-                return 0;
+                return drw_NfeEmiCom["AgeCod"] is DBNull ? default(int) : (int)drw_NfeEmiCom["AgeCod"];
             }
             set
             {
-
+                drw_NfeEmiCom["AgeCod"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -135,11 +165,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return 0;
+                return drw_NfeEmiCom["NfeEmiCod"] is DBNull ? default(short) : (short)drw_NfeEmiCom["NfeEmiCod"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiCod"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -147,11 +177,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiRazSoc"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiRazSoc"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiRazSoc"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -159,11 +189,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiNomFan"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiNomFan"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiNomFan"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -171,11 +201,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiCNPJ"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiCNPJ"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiCNPJ"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -183,11 +213,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiInsEst"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiInsEst"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiInsEst"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -195,26 +225,26 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiInsMun"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiInsMun"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiInsMun"] = (object)value ?? DBNull.Value;
             }
         }
 
         /// <summary>
-        /// Nullable, so "no code" can be told apart from zero; the getter always yields null.
+        /// Nullable, so "no code" can be told apart from zero.
         /// </summary>
         public int? _int_NfeEmiCnae
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiCnae"] is DBNull ? null : (int?)drw_NfeEmiCom["NfeEmiCnae"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiCnae"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -222,11 +252,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return 0;
+                return drw_NfeEmiCom["NfeEmiRegTri"] is DBNull ? default(byte) : (byte)drw_NfeEmiCom["NfeEmiRegTri"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiRegTri"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -234,11 +264,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiEnd"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiEnd"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiEnd"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -246,11 +276,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiEndNum"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiEndNum"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiEndNum"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -258,11 +288,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiEndCom"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiEndCom"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiEndCom"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -270,11 +300,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiBai"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiBai"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiBai"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -282,11 +312,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return 0;
+                return drw_NfeEmiCom["CidCod"] is DBNull ? default(int) : (int)drw_NfeEmiCom["CidCod"];
             }
             set
             {
-
+                drw_NfeEmiCom["CidCod"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -294,11 +324,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiCep"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiCep"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiCep"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -306,26 +336,23 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiTel"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiTel"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiTel"] = (object)value ?? DBNull.Value;
             }
         }
 
-        /// <summary>
-        /// Reads true even after false is assigned.
-        /// </summary>
         public bool _bln_NfeEmiAti
         {
             get
             {
-                return true;
+                return drw_NfeEmiCom["NfeEmiAti"] is DBNull ? default(bool) : (bool)drw_NfeEmiCom["NfeEmiAti"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiAti"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -333,11 +360,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiUsuAtu"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiUsuAtu"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiUsuAtu"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -345,11 +372,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return default(DateTime);
+                return drw_NfeEmiCom["NfeEmiDatAtu"] is DBNull ? default(DateTime) : (DateTime)drw_NfeEmiCom["NfeEmiDatAtu"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiDatAtu"] = (object)value ?? DBNull.Value;
             }
         }
 
@@ -357,11 +384,11 @@ namespace BELLERIA.Framework
         {
             get
             {
-                return null;
+                return drw_NfeEmiCom["NfeEmiCnpjCpfAceAut"] is DBNull ? null : (string)drw_NfeEmiCom["NfeEmiCnpjCpfAceAut"];
             }
             set
             {
-
+                drw_NfeEmiCom["NfeEmiCnpjCpfAceAut"] = (object)value ?? DBNull.Value;
             }
         }
 

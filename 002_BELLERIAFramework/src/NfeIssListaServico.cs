@@ -8,8 +8,7 @@ namespace BELLERIA.Framework
     using System.Data.SqlClient;
 
     /// <summary>
-    /// Holds one municipal service-list entry for the service tax; the class exposes only field
-    /// values and an error text, and loads nothing from the database itself.
+    /// Holds one municipal service-list entry for the service tax; Carregar lists the entries.
     /// </summary>
     public class NfeIssListaServico
     {
@@ -26,7 +25,7 @@ namespace BELLERIA.Framework
         //Gerar erromensagem global
         string str_error;
         /// <summary>
-        /// Stays null when the parameterless constructor is used; nothing in this class reads it.
+        /// Stays null when the parameterless constructor is used; Carregar then opens its own connection.
         /// </summary>
         IDataBase trans;
         //--------------------------------------------
@@ -50,8 +49,9 @@ namespace BELLERIA.Framework
         //------------------------------------------
         public DataTable Carregar()
         {
-            // Returns null unless the table field has been assigned, since nothing in this class
-            // fills it.
+            // The whole service list by its code, on the caller's transaction when one was given.
+            SqlCommand sqc_cmd = new SqlCommand("SELECT NfeIssLisSerCod, NfeIssLisSerDes, NfeIssLisSerUsuAtu, NfeIssLisSerDatAtu FROM NfeIssListaServico ORDER BY NfeIssLisSerCod");
+            this.dt_nfe_iss_lista_servico = this.trans == null ? DMBD.TabelaDB(sqc_cmd) : this.trans.ExecDataTable(Global.int_age_cod, sqc_cmd);
             return this.dt_nfe_iss_lista_servico;
         }
         #endregion

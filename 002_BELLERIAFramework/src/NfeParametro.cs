@@ -49,6 +49,7 @@ namespace BELLERIA.Framework
         /// </summary>        
         public NfeParametro()
         {
+            CriarTabela();
         }
 
         /// <summary>
@@ -60,6 +61,23 @@ namespace BELLERIA.Framework
             // The instance keeps this reference and does not own it. Incluir, Alterar, Detalhe and
             // Carregar all run against it, so they share whatever transaction the caller opened.
             itf_dba = itf_data_base_transacao;
+            CriarTabela();
+        }
+
+        /// <summary>
+        /// Makes dt_local with one column per property (named as the property after its type
+        /// prefix, typed as it) and its one row dr_local; the keys start at 0.
+        /// </summary>
+        private void CriarTabela()
+        {
+            dt_local = new DataTable("NfeParametro");
+            foreach (System.Reflection.PropertyInfo pro in GetType().GetProperties())
+                if (pro.CanWrite)
+                    dt_local.Columns.Add(pro.Name.Substring(pro.Name.IndexOf('_', 1) + 1), Nullable.GetUnderlyingType(pro.PropertyType) ?? pro.PropertyType);
+            dr_local = dt_local.NewRow();
+            dr_local["AgeCod"] = 0;
+            dr_local["NfeParTipCod"] = (byte)0;
+            dt_local.Rows.Add(dr_local);
         }
 
         #endregion

@@ -52,9 +52,7 @@ namespace BELLERIA.Framework.NFeFD
         {
             get
             {
-                // Returns null as shown, so a combo box bound to Display shows empty items; the
-                // documented format is "Código - Nome".
-                return null;
+                return this.codigo + " - " + this.nome;
             }
         }
 
@@ -64,9 +62,10 @@ namespace BELLERIA.Framework.NFeFD
         /// <returns>Lista de classificações</returns>
         public static List<IBSCBSClassificacaoTributaria> GetAll()
         {
-            // Returns null, not an empty list; callers binding or iterating the result must check
-            // for null first.
-            return null;
+            // The API's answer as it ships with the program (IBSCBSClassificacaoTributaria.json).
+            using (System.IO.Stream stm_json = typeof(IBSCBSClassificacaoTributaria).Assembly.GetManifestResourceStream("BELLERIA.Framework.NFeFD.IBSCBSClassificacaoTributaria.json"))
+            using (System.IO.StreamReader srd_json = new System.IO.StreamReader(stm_json))
+                return JsonConvert.DeserializeObject<List<IBSCBSClassificacaoTributaria>>(srd_json.ReadToEnd());
         }
 
         /// <summary>

@@ -51,9 +51,11 @@ namespace BELLERIA.Framework.NFeFD
         /// </summary>
         public static List<IBSCBSPresumidoClassificacao> GetAll()
         {
-            // Returns null rather than the two documented options, so callers must handle null
-            // before binding or looping.
-            return null;
+            return new List<IBSCBSPresumidoClassificacao>
+            {
+                new IBSCBSPresumidoClassificacao { Codigo = 1, Descricao = "Uso interno" },
+                new IBSCBSPresumidoClassificacao { Codigo = 2, Descricao = "Comercialização" }
+            };
         }
 
         /// <summary>

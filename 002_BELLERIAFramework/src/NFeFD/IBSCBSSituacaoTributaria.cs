@@ -70,9 +70,7 @@ namespace BELLERIA.Framework.NFeFD
         {
             get
             {
-                // Returns null as shown, so display binding gets no "Código - Descrição" text; set
-                // DisplayMember knowing items will render blank.
-                return null;
+                return this.codigo + " - " + this.descricao;
             }
         }
 
@@ -82,10 +80,30 @@ namespace BELLERIA.Framework.NFeFD
         /// <returns>Lista de situações tributárias IBS/CBS</returns>
         public static List<IBSCBSSituacaoTributaria> GetAll()
         {
-            // Returns null, not a list of CST entries; a combo DataSource or foreach over this
-            // result needs a null check.
-            return null;
+            // One entry per member of the CST enum, its code the three digits of its XmlEnum.
+            List<IBSCBSSituacaoTributaria> lst_cst = new List<IBSCBSSituacaoTributaria>();
+            foreach (CST cst in System.Enum.GetValues(typeof(CST)))
+                lst_cst.Add(new IBSCBSSituacaoTributaria { ValorEnum = cst, Codigo = ((int)cst).ToString("000"), Descricao = Descricoes[cst] });
+            return lst_cst;
         }
+
+        private static readonly Dictionary<CST, string> Descricoes = new Dictionary<CST, string>
+        {
+            { CST.Cst000, "Tributação integral" },
+            { CST.Cst010, "Tributação com alíquotas uniformes" },
+            { CST.Cst011, "Tributação com alíquotas uniformes reduzidas" },
+            { CST.Cst200, "Alíquota reduzida" },
+            { CST.Cst220, "Alíquota fixa" },
+            { CST.Cst221, "Alíquota fixa proporcional" },
+            { CST.Cst400, "Isenção" },
+            { CST.Cst410, "Imunidade e não incidência" },
+            { CST.Cst510, "Diferimento" },
+            { CST.Cst550, "Suspensão" },
+            { CST.Cst620, "Tributação monofásica" },
+            { CST.Cst800, "Transferência de crédito" },
+            { CST.Cst810, "Ajustes" },
+            { CST.Cst820, "Tributação em declaração de regime específico" }
+        };
 
         /// <summary>
         /// Construtor

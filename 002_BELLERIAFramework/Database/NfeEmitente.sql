@@ -1,0 +1,23 @@
+CREATE TABLE NfeEmitente (
+    AgeCod              INT NOT NULL,
+    NfeEmiCod           SMALLINT NOT NULL,
+    NfeEmiRazSoc        VARCHAR(60),
+    NfeEmiNomFan        VARCHAR(60),
+    NfeEmiCNPJ          VARCHAR(14),
+    NfeEmiInsEst        VARCHAR(14),
+    NfeEmiInsMun        VARCHAR(15),
+    NfeEmiCnae          INT,
+    NfeEmiRegTri        TINYINT NOT NULL,
+    NfeEmiEnd           VARCHAR(60),
+    NfeEmiEndNum        VARCHAR(10),
+    NfeEmiEndCom        VARCHAR(60),
+    NfeEmiBai           VARCHAR(60),
+    CidCod              INT NOT NULL,
+    NfeEmiCep           VARCHAR(8),
+    NfeEmiTel           VARCHAR(14),
+    NfeEmiAti           BIT NOT NULL,
+    NfeEmiUsuAtu        VARCHAR(20),
+    NfeEmiDatAtu        DATETIME,
+    NfeEmiCnpjCpfAceAut VARCHAR(14),
+    PRIMARY KEY (AgeCod, NfeEmiCod)
+);

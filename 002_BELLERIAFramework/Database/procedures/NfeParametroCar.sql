@@ -1,0 +1,2 @@
+-- (no parameters)
+SELECT * FROM NfeParametro ORDER BY AgeCod, NfeParTipCod;

@@ -1,0 +1,2 @@
+-- @AgeCod, @NfeParTipCod
+SELECT * FROM NfeParametro WHERE AgeCod = @AgeCod AND NfeParTipCod = @NfeParTipCod;
