@@ -66,14 +66,15 @@ namespace BELLERIA.Framework
 
         /// <summary>
         /// Makes dt_local with one column per property (named as the property after its type
-        /// prefix, typed as it) and its one row dr_local; the keys start at 0.
+        /// prefix, typed as it; a nullable one as object, since its setter may give null) and its
+        /// one row dr_local; the keys start at 0.
         /// </summary>
         private void CriarTabela()
         {
             dt_local = new DataTable("NfeParametro");
             foreach (System.Reflection.PropertyInfo pro in GetType().GetProperties())
                 if (pro.CanWrite)
-                    dt_local.Columns.Add(pro.Name.Substring(pro.Name.IndexOf('_', 1) + 1), Nullable.GetUnderlyingType(pro.PropertyType) ?? pro.PropertyType);
+                    dt_local.Columns.Add(pro.Name.Substring(pro.Name.IndexOf('_', 1) + 1), Nullable.GetUnderlyingType(pro.PropertyType) != null ? typeof(object) : pro.PropertyType);
             dr_local = dt_local.NewRow();
             dr_local["AgeCod"] = 0;
             dr_local["NfeParTipCod"] = (byte)0;

@@ -9,6 +9,13 @@ namespace DevExpress.XtraTab
 {
     public class XtraTabControl : TabControl
     {
+        // The page in front.
+        public XtraTabPage SelectedTabPage
+        {
+            get { return this.SelectedTab as XtraTabPage; }
+            set { this.SelectedTab = value; }
+        }
+
         protected virtual void CheckInfo()
         {
         }
