@@ -52,6 +52,7 @@ namespace BELLERIA.Framework.NFeFD
         {
             get
             {
+                // The documented format, "Código - Nome", as combo boxes bound to Display show it.
                 return this.codigo + " - " + this.nome;
             }
         }
