@@ -712,13 +712,15 @@ namespace BELLERIA.Framework
         /// <returns>System.Data.DataTable</returns>
         public DataTable RptDRE(byte? byt_est_cod, DateTime dat_inicial, DateTime dat_final)
         {
-            // The income statement of the session's company (the store's when given): per account,
+            // The income statement of the company (_int_AgeCod, else the session's; the store's when given): per account,
             // its name (Campo1), whether it is revenue or expense (Campo2) and the total of its
             // entries issued in the period (Campo3; expenses negative), revenues first.
             IDataBase itf_banco = _itf_data_base;
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
             string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, "", null,
                 dat_inicial.ToString("dd/MM/yyyy"), dat_final.ToString("dd/MM/yyyy"), false);
+            if (_int_AgeCod > 0)
+                lst_parametros[0] = Tuple.Create("@age_cod", DbType.Int32, (object)_int_AgeCod);
             itf_banco.CommandText("SELECT ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))) AS Campo1,"
                 + " CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END AS Campo2,"
                 + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) * 1.0 AS Campo3"
@@ -793,21 +795,14 @@ namespace BELLERIA.Framework
         #endregion
 
         #region Propriedades
+        /// <summary>The company of the reports that take one (zero: the session's).</summary>
+        public int _int_AgeCod { get; set; }
+
         /// <summary>
         /// Every property below ignores the value given to the setter. The getter returns a fixed
         /// default: zero, null, false or DateTime.MinValue. Code that sets a property and reads it
         /// back will not see its own value.
         /// </summary>
-        public int _int_AgeCod
-        {
-            get
-            {
-                return 0;
-            }
-            set
-            {
-            }
-        }
 
         public int _int_LanCod
         {

@@ -82,7 +82,7 @@ namespace BELLERIA.Desktop
         {
             if (!ValidarControle())
                 return;
-            System.Data.DataTable dtb_dre = new BELLERIA.Framework.Lancamento().RptDRE(null, dtInicio.DateTime, dtFim.DateTime);
+            System.Data.DataTable dtb_dre = new BELLERIA.Framework.Lancamento { _int_AgeCod = Convert.ToInt32(lkpEmpresa.EditValue ?? 0) }.RptDRE(null, dtInicio.DateTime, dtFim.DateTime);
             if (dtb_dre == null || dtb_dre.Rows.Count == 0)
             {
                 XtraMessageBox.Show("Nenhum registro encontrado para o relatório.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -231,6 +231,8 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("DELETE FROM lancamento");  // the totals are the month's, other tests' entries included
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p2, 'R', 1500, 901), (1, @p1, @p2, 'P', 400, 902)",
                 NovoCodigo(), NovoCodigo(), DateTime.Today);
+            Executar("INSERT INTO AGENCIA (AGE_COD, AGE_NOM_FAN) VALUES (2, 'Filial')");
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (2, @p0, @p1, 'R', 999, 901)", NovoCodigo(), DateTime.Today);
 
             Form tela = this.Clicar("Financeiro", "DRE");
             var empresa = Controle<DevExpress.XtraEditors.GridLookUpEdit>(tela, "lkpEmpresa");
@@ -243,6 +245,9 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Assert.Contains("Empresa: Bélleria Veículos", previa);
             Assert.Contains("Receitas: " + 1500m.ToString("n2"), previa);
             Assert.Contains("Despesas: " + 400m.ToString("n2"), previa);
+
+            empresa.EditValue = 2;
+            Assert.Contains("Receitas: " + 999m.ToString("n2"), Previa(() => Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnPesquisar").PerformClick()));
         }
 
         [Fact]
