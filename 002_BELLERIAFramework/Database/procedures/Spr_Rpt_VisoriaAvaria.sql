@@ -1,5 +1,7 @@
 -- @age_cod, @vis_cod
--- The schema holds no table for this part of an inspection: its list has the report's columns and no row.
-SELECT I.ord_ser_cod AS "Nº OC", I.vis_dat AS "Data de Revisão", '' AS Valor, '' AS Label
-FROM Vistoria I
-WHERE 0 = 1 AND I.age_cod = @age_cod AND I.vis_cod = @vis_cod;
+-- The damaged parts found in one inspection (the parts subreport), under its service order and date.
+SELECT I.ord_ser_cod AS "Nº OC", I.vis_dat AS "Data de Revisão", A.vis_ava_des AS Valor, A.vis_ava_pec AS Label
+FROM VistoriaAvaria A
+INNER JOIN Vistoria I ON I.age_cod = A.age_cod AND I.vis_cod = A.vis_cod
+WHERE A.age_cod = @age_cod AND A.vis_cod = @vis_cod
+ORDER BY A.vis_ava_cod;

@@ -173,6 +173,7 @@ namespace BELLERIA.Tests.Veiculos
                 banco.ExecuteNonQuery("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (8177, 1, 'VENDEDOR DA VISTORIA')");
                 banco.ExecuteNonQuery("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (8103, 'ESTEPE')");
                 banco.ExecuteNonQuery("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @vis, 8103)", banco.CreateParameter("vis", codigo));
+                banco.ExecuteNonQuery("INSERT INTO VistoriaAvaria (age_cod, vis_cod, vis_ava_cod, vis_ava_pec, vis_ava_des) VALUES (1, @vis, 1, 'PARA-CHOQUE', 'RISCADO')", banco.CreateParameter("vis", codigo));
             }
 
             string texto = Relatorio("Vistoria", "rpt_vistoria");
@@ -181,7 +182,7 @@ namespace BELLERIA.Tests.Veiculos
             Assert.Contains("CIVIC EXL", texto);
             Assert.Contains("ENTRADA NO ESTOQUE", texto);
             Assert.Contains("VENDEDOR DA VISTORIA", texto);
-            Assert.Contains("Nº OC " + (500 + codigo), texto);
+            Assert.Equal(2, texto.Split(new[] { "Nº OC " + (500 + codigo) }, StringSplitOptions.None).Length - 1);  // the equipment's and the parts' subreports
         }
 
         [Fact]
