@@ -20,7 +20,7 @@ namespace BELLERIA.Tests.Framework
         }
 
         [Fact]
-        public void Vendedor_written_by_Incluir_is_read_back_by_Detalhe()
+        public void Vendedor_gravado_por_Incluir_e_lido_por_Detalhe()
         {
             using (var banco = new DataBase())
             {
@@ -36,7 +36,7 @@ namespace BELLERIA.Tests.Framework
         }
 
         [Fact]
-        public void Agencia_inserted_through_the_command_list_is_listed_by_Pesquisar()
+        public void Agencia_incluida_pela_lista_de_comandos_e_listada_por_Pesquisar()
         {
             using (var banco = new DataBase())
             {
@@ -54,7 +54,7 @@ namespace BELLERIA.Tests.Framework
         }
 
         [Fact]
-        public void Rolled_back_transaction_leaves_no_row()
+        public void Transacao_desfeita_nao_deixa_linha()
         {
             Global.enm_banco_dados = enmBancoDados.SqlServer;
             Global.DestroyInstance();
@@ -69,7 +69,7 @@ namespace BELLERIA.Tests.Framework
         }
 
         [Fact]
-        public void Failing_statement_is_reported_through_the_error_members()
+        public void Comando_que_falha_e_informado_pelos_membros_de_erro()
         {
             using (var banco = new DataBase())
             {
@@ -79,7 +79,7 @@ namespace BELLERIA.Tests.Framework
         }
 
         [Fact]
-        public void Sql_backup_brings_the_database_back()
+        public void Backup_do_Sql_traz_o_banco_de_volta()
         {
             string copia = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bak");
             using (var banco = new Sql())

@@ -12,7 +12,7 @@ namespace BELLERIA.Tests.Framework
         [InlineData("11222333000191", false)]
         [InlineData("11.222.333/0001-81", false)]
         [InlineData("1122233300018", false)]
-        public void ValidarCnpj_checks_both_digits_and_the_form(string cnpj, bool valido)
+        public void ValidarCnpj_confere_os_dois_digitos_e_a_forma(string cnpj, bool valido)
         {
             Assert.Equal(valido, new Global().ValidarCnpj(cnpj));
         }
@@ -21,7 +21,7 @@ namespace BELLERIA.Tests.Framework
         [InlineData("")]
         [InlineData("00000000000")]
         [InlineData("1234567890")]
-        public void ValidarCpf_refuses_empty_zeros_and_wrong_length(string cpf)
+        public void ValidarCpf_recusa_vazio_zeros_e_tamanho_errado(string cpf)
         {
             Assert.False(new Global().ValidarCpf(cpf));
         }

@@ -15,7 +15,7 @@ namespace BELLERIA.Tests.Inicio
     public class BackupTests
     {
         [Fact]
-        public void Station_copy_that_fails_is_logged_and_no_new_backup_is_tried_today()
+        public void Copia_da_estacao_que_falha_e_registrada_e_nenhum_backup_novo_e_tentado_hoje()
         {
             BackupLog feito = new BackupLog { _bln_BacLogOk = true };
             Assert.True(feito.Logar());
@@ -33,7 +33,7 @@ namespace BELLERIA.Tests.Inicio
         }
 
         [Fact]
-        public void Database_sent_to_support_is_a_zip_of_a_backup_made_now()
+        public void Banco_enviado_ao_suporte_e_um_zip_de_um_backup_feito_agora()
         {
             Global.enm_banco_dados = enmBancoDados.SqlServer;
             Global.DestroyInstance();

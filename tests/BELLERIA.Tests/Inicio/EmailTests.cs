@@ -16,7 +16,7 @@ namespace BELLERIA.Tests.Inicio
         private const int Porta = 25825;
 
         [Fact]
-        public void EnviarEmail_delivers_to_the_configured_server_and_fails_when_none_answers()
+        public void EnviarEmail_entrega_ao_servidor_configurado_e_falha_quando_nenhum_responde()
         {
             string recebido = null;
             TcpListener servidor = new TcpListener(IPAddress.Loopback, Porta);

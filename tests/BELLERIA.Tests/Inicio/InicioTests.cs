@@ -29,7 +29,7 @@ namespace BELLERIA.Tests.Inicio
         }
 
         [Fact]
-        public void Start_shows_the_splash_stops_at_its_check_and_a_second_start_hands_over_to_the_first()
+        public void Inicio_mostra_a_abertura_para_na_verificacao_e_um_segundo_inicio_passa_ao_primeiro()
         {
             Process primeiro = this.Iniciar();
 

@@ -37,7 +37,7 @@ namespace BELLERIA.Tests.Inicio
         }
 
         [Fact]
-        public void Expired_licence_is_not_activated_while_the_licence_server_refuses()
+        public void Licenca_vencida_nao_e_ativada_enquanto_o_servidor_recusa()
         {
             DateTime vencida = DateTime.Today.AddDays(-3);
             BELLERIA.Framework.Global.dat_par_dat = vencida;
@@ -52,7 +52,7 @@ namespace BELLERIA.Tests.Inicio
         }
 
         [Fact]
-        public void First_registration_stays_open_until_the_server_accepts_and_cancel_ends_it()
+        public void Primeiro_cadastro_fica_aberto_ate_o_servidor_aceitar_e_cancelar_o_encerra()
         {
             int agencia = BELLERIA.Framework.Global.int_age_cod;
             using (var tela = new frm_primeira_sincronizacao())

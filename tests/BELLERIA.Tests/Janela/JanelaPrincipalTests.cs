@@ -26,7 +26,7 @@ namespace BELLERIA.Tests.Janela
         }
 
         [Fact]
-        public void Login_fills_the_user_and_the_permissions_from_the_users_table()
+        public void Login_preenche_o_usuario_e_as_permissoes_da_tabela_de_usuarios()
         {
             string login = Apoio.NovoLogin();
             short codigo = Apoio.NovoUsuario(login, "Segredo1");
@@ -47,7 +47,7 @@ namespace BELLERIA.Tests.Janela
         [Theory]
         [InlineData("segredo1")]
         [InlineData("")]
-        public void Login_refuses_a_wrong_password_or_an_empty_field_with_the_codes_message(string senha)
+        public void Login_recusa_senha_errada_ou_campo_vazio_com_a_mensagem_do_codigo(string senha)
         {
             string login = Apoio.NovoLogin();
             Apoio.NovoUsuario(login, "Segredo1");
@@ -60,7 +60,7 @@ namespace BELLERIA.Tests.Janela
         }
 
         [Fact]
-        public void Main_windows_open_every_menu_entry_and_follow_the_module_flags()
+        public void Janelas_principais_abrem_cada_entrada_do_menu_e_seguem_os_modulos()
         {
             Apoio.Entrar();
             Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = true;
@@ -109,7 +109,7 @@ namespace BELLERIA.Tests.Janela
         }
 
         [Fact]
-        public void Backup_writes_the_archive_of_the_database_to_the_chosen_folder()
+        public void Backup_grava_o_arquivo_do_banco_na_pasta_escolhida()
         {
             string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var backup = new frm_backup(pasta, 'B');

@@ -53,7 +53,7 @@ namespace BELLERIA.Tests.Pedido
         }
 
         [Fact]
-        public void The_order_of_a_negotiation_opens_with_its_values_is_saved_and_its_contracts_print()
+        public void Pedido_da_negociacao_abre_com_seus_valores_e_gravado_e_imprime_os_contratos()
         {
             Apoio.Entrar();
             int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
@@ -96,7 +96,7 @@ namespace BELLERIA.Tests.Pedido
             Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_veiculo_refinanciamento"));
         }
         [Fact]
-        public void An_order_without_client_an_unknown_order_or_negotiation_and_an_unsaved_contract_say_so()
+        public void Pedido_sem_cliente_pedido_ou_negociacao_desconhecidos_e_contrato_nao_gravado_avisam()
         {
             Apoio.Entrar();
             var principal = new frm_principal_mdi(new string[0]);
@@ -130,7 +130,7 @@ namespace BELLERIA.Tests.Pedido
         }
 
         [Fact]
-        public void A_concluded_refinancing_order_prints_in_the_refinancing_consignment_and_financing_reports()
+        public void Pedido_de_refinanciamento_concluido_sai_nos_relatorios_de_refinanciamento_consignacao_e_financiamento()
         {
             Apoio.Entrar();
             int cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
@@ -155,7 +155,7 @@ namespace BELLERIA.Tests.Pedido
             Assert.Contains(555.25m.ToString("n2"), financiamentos);
         }
         [Fact]
-        public void A_salespersons_commission_on_a_concluded_deal_prints_in_the_commission_report()
+        public void Comissao_do_vendedor_em_negociacao_concluida_sai_no_relatorio_de_comissoes()
         {
             Apoio.Entrar();
             int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999);

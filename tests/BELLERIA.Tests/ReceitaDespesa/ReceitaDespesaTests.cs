@@ -130,7 +130,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Revenue_lookup_lists_by_period_and_text_and_prints_them()
+        public void Receitas_listam_por_periodo_e_texto_e_imprimem()
         {
             this.Entrar();
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -156,7 +156,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Revenue_lookup_opens_edits_and_deletes_with_the_permission_only()
+        public void Receitas_abrem_alteram_e_excluem_so_com_a_permissao()
         {
             this.Entrar();
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -205,7 +205,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Groups_look_up_by_code_and_tick_and_untick()
+        public void Grupos_pesquisam_pelo_codigo_e_marcam_e_desmarcam()
         {
             this.Entrar();
             Executar("INSERT INTO GrupoDespesaReceitaDiversa (AgeCod, GruDesRecCod, GruDesRecNom, GruDesRecTip) VALUES (1, 41, 'Aluguéis', '1'), (1, 42, 'Energia', '2')");
@@ -224,7 +224,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Income_statement_prints_the_accounts_and_the_revenue_and_expense_totals()
+        public void DRE_imprime_as_contas_e_os_totais_de_receita_e_despesa_da_empresa_escolhida()
         {
             this.Entrar();
             Executar("INSERT OR IGNORE INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc) VALUES (1, 901, 'Vendas de serviços'), (1, 902, 'Aluguel da loja')");
@@ -251,7 +251,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Vouchers_of_a_period_list_and_print()
+        public void Vales_do_periodo_listam_e_imprimem()
         {
             this.Entrar();
             int vendedor = NovoCodigo();
@@ -272,7 +272,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Expense_and_result_reports_show_the_rows_of_the_month()
+        public void Relatorios_de_despesa_e_resultado_mostram_as_linhas_do_mes()
         {
             this.Entrar();
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -313,7 +313,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         }
 
         [Fact]
-        public void Screens_say_when_nothing_is_found_or_a_typed_value_is_wrong()
+        public void Telas_avisam_quando_nada_e_encontrado_ou_o_valor_digitado_e_errado()
         {
             this.Entrar();
             int codigo = NovaReceita(DateTime.Today, "Valor errado", 20m, false);

@@ -37,7 +37,7 @@ namespace BELLERIA.Tests.Servicos
         }
 
         [Fact]
-        public void BuscarDataExpiracao_goes_to_the_configured_address_and_ends_in_the_servers_fault()
+        public void BuscarDataExpiracao_vai_ao_endereco_configurado_e_termina_na_falha_do_servidor()
         {
             string[] fim = Chamar("BuscarDataExpiracao", this.endereco);
 
@@ -47,7 +47,7 @@ namespace BELLERIA.Tests.Servicos
         }
 
         [Fact]
-        public void BuscarConfiguracoesModulos_goes_to_the_configured_address_and_ends_in_the_servers_fault()
+        public void BuscarConfiguracoesModulos_vai_ao_endereco_configurado_e_termina_na_falha_do_servidor()
         {
             string[] fim = Chamar("BuscarConfiguracoesModulos", this.endereco);
 
@@ -57,7 +57,7 @@ namespace BELLERIA.Tests.Servicos
         }
 
         [Fact]
-        public void AgenciaServidor_ends_in_a_connection_error_when_nothing_answers()
+        public void AgenciaServidor_termina_em_erro_de_conexao_quando_nada_responde()
         {
             string[] fim = Chamar("AgenciaServidor", "http://127.0.0.1:" + PortaLivre() + "/webservice/");
 
