@@ -64,7 +64,7 @@ namespace BELLERIA.Framework
         /// </summary>
         public void CarregarPermissao(ref ComboBox cmb_per_man) { }
         /// <summary>
-        /// The search and report methods all return null; callers must check before reading rows.
+        /// The two searches return null; callers must check before reading rows.
         /// </summary>
         public DataTable Pesquisar() { return null; }
         public DataTable PesquisarSysObjetoTipo(bool bln_primeira_utilizacao) { return null; }
