@@ -50,8 +50,7 @@ namespace BELLERIA.Framework
 
         #region Pesquisar
         /// <summary>
-        /// Returns null whether or not the "all" item is requested; callers must check for null
-        /// before binding.
+        /// The active card brands; with bln_exibir_item_todos, a first row that stands for all.
         /// </summary>
         public DataTable Pesquisar(Boolean bln_exibir_item_todos)
         {

@@ -158,7 +158,7 @@ namespace BELLERIA.Framework
 
         #region Pesquisar
         /// <summary>
-        /// Returns null for every combination of the nullable code, the status and the two flags.
+        /// The company's entries, of one settlement and status when they are given.
         /// </summary>
         public DataTable Pesquisar(int? int_lan_bai_cod, Byte? byt_lan_bai_sta_cod, Boolean bln_auto_increment, Boolean bln_pedido_lancamento_baixa)
         {

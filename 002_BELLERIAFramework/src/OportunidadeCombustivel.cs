@@ -106,7 +106,7 @@ namespace BELLERIA.Framework
         #region Pesquisar Oportunidade Combustivel
         
         /// <summary>
-        /// Always returns an empty table with no columns.
+        /// The fuels of the opportunity given in the properties.
         /// </summary>
         public DataTable Pesquisar()
         {   

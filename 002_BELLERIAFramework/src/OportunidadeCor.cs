@@ -67,8 +67,7 @@ namespace BELLERIA.Framework
         }
 
         /// <summary>
-        /// Returns null rather than an empty table, so callers must check for null before reading
-        /// rows.
+        /// The colours of the opportunity given in the properties.
         /// </summary>
         public DataTable Pesquisar()
         {

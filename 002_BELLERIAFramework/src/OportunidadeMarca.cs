@@ -107,7 +107,7 @@ namespace BELLERIA.Framework
         #region Pesquisar Oportunidade Marca
         
         /// <summary>
-        /// Always returns an empty table with no columns.
+        /// The makes of the opportunity given in the properties.
         /// </summary>
         public DataTable Pesquisar()
         {   

@@ -53,7 +53,7 @@ namespace BELLERIA.Framework
         }
 
         /// <summary>
-        /// Returns null for every code, so callers must check for null before reading rows.
+        /// The vehicles of the opportunity of that code.
         /// </summary>
         public DataTable Pesquisar(Int16 sht_opo_cod)
         {
@@ -134,9 +134,6 @@ namespace BELLERIA.Framework
             }
         }
 
-        /// <summary>
-        /// The getter always returns 0 and assignments have no effect.
-        /// </summary>
         private int int_age_cod;
 
         public int _int_AgeCod
