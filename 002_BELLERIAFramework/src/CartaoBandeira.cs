@@ -28,7 +28,7 @@ namespace BELLERIA.Framework
 
         /// <summary>
         /// Keeps the caller's connection for use inside that caller's transaction; the
-        /// parameterless constructor leaves it null.
+        /// parameterless constructor opens one of its own.
         /// </summary>
         public CartaoBandeira(IDataBase itf_data_base_transacao)
         {

@@ -480,8 +480,8 @@ namespace BELLERIA.Framework
         /// <param name="bln_html">True ou False diz se a mensagem eh HTML ou nao para uso de tags de codigo na mensagem</param>
         public bool EnviarEmail(string str_body, string str_to, string str_subject, bool bln_html)
         {
-            // Every EnviarEmail overload returns true regardless of what the overload it calls
-            // returns.
+            // The shorter EnviarEmail overloads return true even when the full overload they
+            // end in fails and returns false.
             EnviarEmail(str_body, str_to, str_subject, bln_html, null, null);
             return true;
         }

@@ -574,7 +574,7 @@ namespace BELLERIA.Framework
         #region RptResultadoVenda
         /// <summary>
         /// All the sales-result reports take store, filter mode, month-year reference and a date
-        /// range as strings. None of them parses these, so malformed dates raise no error.
+        /// range as strings; those that work read dd/MM/yyyy dates and throw on a malformed one.
         /// </summary>
         public DataTable RptResultadoVenda(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, string str_ped_tip_cod)
         {
@@ -684,7 +684,7 @@ namespace BELLERIA.Framework
 
         #region RptResultadoPagasRecebidas
         /// <summary>
-        /// The extra flag does not change the result, which is always null.
+        /// With the extra flag, the entries not yet settled count as well.
         /// </summary>
         public DataTable RptResultadoPagasRecebidas(byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, Boolean bln_considerar_nao_baixada)
         {
@@ -734,8 +734,8 @@ namespace BELLERIA.Framework
 
 
         /// <summary>
-        /// Debits and documents cash-flow reports share the same DateTime range parameters and both
-        /// return null.
+        /// Debits and documents cash-flow reports share the same DateTime range parameters; this
+        /// debits one returns null.
         /// </summary>
         public DataTable RptFluxoDeCaixaDebitos(DateTime dat_inicial_filtro, DateTime dat_final_filtro)
         {
@@ -761,7 +761,7 @@ namespace BELLERIA.Framework
 
         #region RptContasPagarReceberPagaRecebida
         /// <summary>
-        /// The final flag is ignored, and the result is null for either value.
+        /// The final flag picks the entries still open (true) or the settled ones (false).
         /// </summary>
         public DataTable RptContasPagarReceberPagaRecebida(string str_periodo_por, string str_data_inicial, string str_data_final, char chr_lan_tip, string str_lan_mes_ano_ref, byte? byt_est_cod, byte? byt_for_pes_tip_cod, int? int_for_pes_cod, bool bln_receber_pagar)
         {

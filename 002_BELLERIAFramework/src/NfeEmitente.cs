@@ -16,8 +16,8 @@ namespace BELLERIA.Framework
         #region construtor
 
         /// <summary>
-        /// Leaves itf_database null and only prepares the message that explains a data-base object
-        /// must be supplied by a calling program.
+        /// Leaves itf_database null, prepares the message that explains a data-base object must be
+        /// supplied by a calling program, and makes the row behind the properties.
         /// </summary>
         public NfeEmitente()
         {

@@ -18,8 +18,8 @@ namespace BELLERIA.Framework
         /// </summary>
         private DataTable dt_local;
         /// <summary>
-        /// Backing row for every property. A getter or setter used before this row exists has
-        /// nothing to read or write.
+        /// Backing row for every property; both constructors make it (CriarTabela), with its keys
+        /// at 0.
         /// </summary>
         private DataRow dr_local;
         /// <summary>

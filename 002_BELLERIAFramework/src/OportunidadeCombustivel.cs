@@ -4,8 +4,8 @@ using System.Data;
 namespace BELLERIA.Framework
 {
     /// <summary>
-    /// Links one fuel type, identified by its COM_Sig code, to a quote opportunity. Only Incluir
-    /// writes to the database.
+    /// Links one fuel type, identified by its COM_Sig code, to a quote opportunity. Incluir and
+    /// Excluir write to the database.
     /// </summary>
     public class OportunidadeCombustivel
     {

@@ -27,8 +27,8 @@ namespace BELLERIA.Framework
         }
 
         /// <summary>
-        /// The passed database handle is not stored, so this instance behaves the same as one built
-        /// with no arguments.
+        /// Keeps the caller's database handle, so the work joins that caller's connection or
+        /// transaction.
         /// </summary>
         public OportunidadeCor(IDataBase itf_data_base_transacao)
         {

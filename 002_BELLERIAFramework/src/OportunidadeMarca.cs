@@ -5,8 +5,8 @@ using System.Data;
 namespace BELLERIA.Framework
 {
     /// <summary>
-    /// Links one vehicle brand to a quote opportunity. Only Incluir reaches the database; the other
-    /// operations return fixed values.
+    /// Links one vehicle brand to a quote opportunity. Incluir, Pesquisar and Excluir reach the
+    /// database; Alterar, Detalhe and the report return fixed values.
     /// </summary>
     public class OportunidadeMarca
     {

@@ -6,7 +6,7 @@ namespace BELLERIA.Framework
 {
     /// <summary>
     /// Adds a model description to a quote opportunity and reads back the code the database
-    /// generates for it. Unlike the brand and fuel classes, failures are caught and stored in
+    /// generates for it. Unlike the brand and fuel inserts, failures are caught and stored in
     /// _str_error instead of being thrown.
     /// </summary>
     public class OportunidadeModelo
@@ -142,7 +142,7 @@ namespace BELLERIA.Framework
 
         #region Excluir 
         /// <summary>
-        /// The argument is ignored, and the method returns true.
+        /// Deletes every model of the opportunity given; false, with _str_error set, on failure.
         /// </summary>
         public bool Excluir(Int16 sht_opo_cod)
         {

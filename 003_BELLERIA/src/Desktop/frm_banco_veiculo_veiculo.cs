@@ -680,8 +680,7 @@ namespace BELLERIA.Desktop
 		
 		void txt_modelo_KeyDown(object sender, KeyEventArgs e)
 		{
-			// Enter calls the client search link handler, which currently has an empty body, so
-			// Enter here performs no search.
+			// Enter runs the client search of the link, listing the chosen company's clients.
 			if (e.KeyCode == Keys.Enter)
 				lnk_busca_cliente_LinkClicked(null, null);
 		}

@@ -26,8 +26,8 @@ namespace BELLERIA.Desktop
         private System.Windows.Forms.TextBox txt_auxiliar;
         private System.Windows.Forms.PictureBox pic_auxiliar;
         /// <summary>
-        /// The original values are captured once, in the code-taking constructor. The parameterless
-        /// constructor never sets them, so they stay null in that path.
+        /// The original values are captured in the code-taking constructor and again after each
+        /// save; the parameterless constructor leaves them null until the first save.
         /// </summary>
         private string str_opo_cod_original;
         private string str_descricao_original;
@@ -430,9 +430,9 @@ namespace BELLERIA.Desktop
         /// </summary>
         private void frm_oportunidade_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is cancelled whenever the code text differs from the snapshot taken in the
-            // constructor. Once the code field has been edited, the form stays open until the text
-            // matches the original value again.
+            // Closing is cancelled whenever the code text differs from the last snapshot (none
+            // counts as empty text). Once the code field has been edited, the form stays open until
+            // the text matches the original value again.
             if ((this.str_opo_cod_original ?? "") != this.txt_opo_cod.Text)
             {
                 e.Cancel = true;

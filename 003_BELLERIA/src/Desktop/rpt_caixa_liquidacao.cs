@@ -9,7 +9,7 @@ namespace BELLERIA.Desktop
     using DevExpress.XtraReports.UI;
 
     /// <summary>
-    /// Layout-only XtraReport; every control, position and caption is fixed in InitializeComponent.
+    /// The layout is fixed in InitializeComponent; SetarRelatorio fills the header and binds the rows.
     /// </summary>
     public class rpt_caixa_liquidacao : XtraReport
     {
@@ -74,9 +74,9 @@ namespace BELLERIA.Desktop
         }
         /// <summary>
         /// Detail, PageHeader and PageFooter are set invisible, so the page count and website in
-        /// PageFooter do not print; only GroupFooter1 and the 816-high ReportFooter, kept together
-        /// and pushed to the page bottom, are visible. Keep the BeginInit/EndInit pair around all
-        /// property changes.
+        /// PageFooter do not print; GroupFooter1 and the 816-high ReportFooter, kept together and
+        /// pushed to the page bottom, stay visible, and SetarRelatorio shows Detail and PageHeader.
+        /// Keep the BeginInit/EndInit pair around all property changes.
         /// </summary>
         private void InitializeComponent()
         {

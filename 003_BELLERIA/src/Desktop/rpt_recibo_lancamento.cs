@@ -244,7 +244,7 @@ namespace BELLERIA.Desktop
 
 		public void DataBinding(System.Data.DataTable dtb_binding)
 		{
-            // Replaces the data source; cells still need DataBindingControl to show its columns.
+            // Replaces the data source and binds the detail cells to their columns, with no total.
             base.DataSource = dtb_binding;
             DataBindingControl(this.Detail.Controls, dtb_binding, -1);
 		}

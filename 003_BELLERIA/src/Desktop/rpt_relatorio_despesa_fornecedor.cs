@@ -85,8 +85,8 @@ namespace BELLERIA.Desktop
         private DevExpress.XtraReports.UI.XRLine lin_rodape_fornecedor;
 
         /// <summary>
-        /// DataBinding runs before InitializeComponent, so every control field is still null while
-        /// it runs. str_filtro is not read here.
+        /// DataBinding runs after InitializeComponent, so the controls it binds already exist.
+        /// str_filtro is not read here.
         /// </summary>
         public rpt_relatorio_despesa_fornecedor(DataTable dtb_fechamento, string str_filtro)
         {
