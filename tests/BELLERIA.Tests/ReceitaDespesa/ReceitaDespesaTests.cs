@@ -161,6 +161,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             this.Entrar();
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
             int codigo = NovaReceita(DateTime.Today, "Serviço " + marca, 50m, false);
+            int outra = NovaReceita(DateTime.Today, "Outro serviço " + marca, 10m, false);
             Form tela = this.Clicar("Financeiro", "Receitas diversas");
             Controle<TextBox>(tela, "cboFiltro").Text = marca;
             Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btn_consultar").PerformClick();
@@ -194,6 +195,19 @@ namespace BELLERIA.Tests.ReceitaDespesa
                 Assert.Equal(new[] { "Usuario sem permissão para esta função!" }, mensagens.Textos);
             }
             Assert.True(new ReceitaDiversa { Id = codigo }.Carregar());
+
+            // Without the permission, the master password typed in the dialog allows it.
+            using (var mensagens = new Mensagens())
+            using (new Dialogo<frm_pergunta_login>(d =>
+            {
+                Controle<TextBox>(d, "txt_senha").Text = "senha-mestre";
+                Controle<DevExpress.XtraEditors.SimpleButton>(d, "btn_ok").PerformClick();
+            }))
+            {
+                ClicarBotao(grade, "btn_excluir", Linha(grade, outra));
+                Assert.Empty(mensagens.Textos);
+            }
+            Assert.False(new ReceitaDiversa { Id = outra }.Carregar());
 
             Global.bln_usu_adm = true;
             using (new Dialogo<frm_pergunta_login>(d => d.Close()))
