@@ -101,8 +101,8 @@ namespace BELLERIA.Desktop {
             this.xrTableCell6 = new XRTableCell();
             this.xrControlStyle1 = new XRControlStyle();
             // The title and the columns' titles head each page; each row of the financings prints
-            // as a line of the table: the order, its date, the client, the financed value and the
-            // instalment.
+            // as a line of the table under them: the order, its date, the client (first and last
+            // name), the finance company, the financed value, the instalments and their value.
             this.lblTitulo.LocationFloat = new PointFloat(0F, 0F);
             this.lblTitulo.SizeF = new System.Drawing.SizeF(700F, 25F);
             this.lblTitulo.Text = "RELAÇÃO DE FINANCIAMENTOS";
@@ -140,6 +140,12 @@ namespace BELLERIA.Desktop {
             this.xrTableCell3.Weight = 100;
             this.xrTableCell4.ExpressionBindings.Add(new ExpressionBinding("Text", "[CliNomUlt]"));
             this.xrTableCell4.Weight = 100;
+            XRTableCell xrTableCellFinanceira = new XRTableCell();
+            xrTableCellFinanceira.ExpressionBindings.Add(new ExpressionBinding("Text", "[fin_cod]"));
+            xrTableCellFinanceira.Weight = 80;
+            XRTableCell xrTableCellParcelas = new XRTableCell();
+            xrTableCellParcelas.ExpressionBindings.Add(new ExpressionBinding("Text", "[fin_pre_num]"));
+            xrTableCellParcelas.Weight = 70;
             this.xrTableCell5.ExpressionBindings.Add(new ExpressionBinding("Text", "[fin_val]"));
             this.xrTableCell5.Weight = 100;
             this.xrTableCell6.ExpressionBindings.Add(new ExpressionBinding("Text", "[fin_pre_val]"));
@@ -147,7 +153,7 @@ namespace BELLERIA.Desktop {
             this.xrTableCell2.TextFormatString = "{0:dd/MM/yyyy}";
             this.xrTableCell5.TextFormatString = "{0:n2}";
             this.xrTableCell6.TextFormatString = "{0:n2}";
-            this.xrTableRow1.Cells.AddRange(new XRControl[] { this.xrTableCell1, this.xrTableCell2, this.xrTableCell3, this.xrTableCell4, this.xrTableCell5, this.xrTableCell6 });
+            this.xrTableRow1.Cells.AddRange(new XRControl[] { this.xrTableCell1, this.xrTableCell2, this.xrTableCell3, this.xrTableCell4, xrTableCellFinanceira, this.xrTableCell5, xrTableCellParcelas, this.xrTableCell6 });
             this.xrTableRow1.HeightF = 20F;
             this.xrTable1.Rows.Add(this.xrTableRow1);
             this.xrTable1.SizeF = new System.Drawing.SizeF(700F, 20F);
