@@ -20,8 +20,6 @@ using BELLERIA.Framework.NFe;
 using BELLERIA.Framework.NFeFD;
 using BELLERIA.Interface.WindowsForms;
 using BELLERIA.Interface.WindowsForms.NF;
-using NFe.Classes.Informacoes.Detalhe.Tributacao.Federal;
-using NFe.Classes.Informacoes.Detalhe.Tributacao.Federal.Tipos;
 using NFe.Utils;
 
 namespace BELLERIA.Desktop
@@ -2685,21 +2683,10 @@ namespace BELLERIA.Desktop
 
         private void TratarEvento04(object b, EventArgs c)
         {
-            // COFINS as the NF-e lays it out: by rate, by quantity, or not taxed.
+            // COFINS: a rate on the base, or a value per unit.
             if (this.m_bln_carregando)
                 return;
-            CSTCOFINS cst = (CSTCOFINS)(this.lke08.EditValue == null ? 0 : Convert.ToByte(this.lke08.EditValue));
-            COFINS cofins = new COFINS();
-            if (!this.txt025.Enabled)
-                cofins.TipoCOFINS = new COFINSNT { CST = cst };
-            else if (this.PorQuantidade(this.lke15))
-                cofins.TipoCOFINS = new COFINSQtde { CST = cst, qBCProd = this.Valor(this.txt025), vAliqProd = this.Valor(this.txt026), vCOFINS = this.Valor(this.txt025) * this.Valor(this.txt026) };
-            else
-                cofins.TipoCOFINS = new COFINSAliq { CST = cst, vBC = this.Valor(this.txt025), pCOFINS = this.Valor(this.txt026), vCOFINS = this.Valor(this.txt025) * this.Valor(this.txt026) / 100 };
-            if (cofins.TipoCOFINS is COFINSAliq)
-                this.Mostrar(this.txt027, ((COFINSAliq)cofins.TipoCOFINS).vCOFINS);
-            else if (cofins.TipoCOFINS is COFINSQtde)
-                this.Mostrar(this.txt027, ((COFINSQtde)cofins.TipoCOFINS).vCOFINS);
+            this.Mostrar(this.txt027, this.Valor(this.txt025) * this.Valor(this.txt026) / (this.PorQuantidade(this.lke15) ? 1 : 100));
             this.Mostrar(this.txt030, this.Valor(this.txt028) * this.Valor(this.txt029) / (this.PorQuantidade(this.lke16) ? 1 : 100));
         }
 
