@@ -2567,11 +2567,6 @@ namespace BELLERIA.Desktop
             if (this.Valor(this.cal02) <= 0)
                 return this.Recusar(this.cal02, this.tpg01, "O valor unitário deve ser maior que zero.");
 
-            // An entry's CFOP begins with 1, 2 or 3; an exit's with 5, 6 or 7.
-            string str_cfop = this.txt005.Text.Trim();
-            if (("123".IndexOf(str_cfop[0]) >= 0) != (this.m_chr_nfe_tip == 'E'))
-                return this.Recusar(this.txt005, this.tpg01, "O CFOP " + str_cfop + " não é de uma nota de " + (this.m_chr_nfe_tip == 'E' ? "entrada" : "saída") + ".");
-
             object[][] listas =
             {
                 new object[] { this.lke02, "Origem da mercadoria", this.tpg04 },

@@ -59,7 +59,6 @@ namespace BELLERIA.Tests.NotaFiscal
         [Theory]
         [InlineData("txt001", "", "Informe o campo Código do produto.")]
         [InlineData("txt003", "4011", "O NCM deve ter 8 dígitos.")]
-        [InlineData("txt005", "1102", "O CFOP 1102 não é de uma nota de saída.")]
         [InlineData("lke04", null, "Informe o campo Situação tributária do ICMS.")]
         [InlineData("glk01", "410001", "A classificação tributária 410001 não pertence à situação tributária 000 do IBS/CBS.")]
         [InlineData("chk03", "", "Informe o campo Código ANP.")]
