@@ -20,10 +20,6 @@ namespace BELLERIA.Desktop
         /// <summary>O pedido da janela: o aberto pelo código ou o novo, que ganha código ao ser gravado.</summary>
         private Pedido itf_pedido;
 
-        /// <summary>Origem do pedido ("AD": aberto de uma pessoa) e o estorno pedido pelo construtor.</summary>
-        private string str_origem;
-        private bool bln_estornar;
-
         /// <summary>
         /// Construtor comum do pedido: tipo do pedido, código "AD" de origem, pessoa (tipo, agência
         /// e código, separados por "|"), código do pedido, estorno, veículo a comprar ou vender, número
@@ -35,9 +31,6 @@ namespace BELLERIA.Desktop
                                bool bln_estornar, int int_vei_cod_comprar_vender, int int_complemento, string str_mod_nom_comprar_vender)
         {
             InitializeComponent();
-
-            this.str_origem = str_origem;
-            this.bln_estornar = bln_estornar;
 
             foreach (enmPedidoTipo enm_tipo in Enum.GetValues(typeof(enmPedidoTipo)))
                 cbo_ped_tip_cod.Items.Add(enm_tipo);
