@@ -13,7 +13,7 @@ namespace BELLERIA.Desktop
     /// The Relatórios menu: the reports whose data no screen of the program produces. Each entry
     /// fetches the rows from the Framework method that yields them (the current month, the whole
     /// company, the user's last cash opening), hands them to the report as its DataSource, builds
-    /// its document and shows the preview. A method that yields no rows says so; a failure (a
+    /// its document and shows the preview. A method that yields no table says so; a failure (a
     /// query whose tables are missing, say) shows its error.
     /// </summary>
     public partial class frm_principal_mdi
@@ -38,7 +38,7 @@ namespace BELLERIA.Desktop
             get { return "De " + Data(DataInicial) + " a " + Data(DateTime.Today); }
         }
 
-        /// <summary>The rows a Framework method yielded; SemRegistros when it yielded none.</summary>
+        /// <summary>The rows a Framework method yielded; SemRegistros when it yielded no table (null).</summary>
         private static DataTable Linhas(DataTable dtb_linhas)
         {
             if (dtb_linhas == null)
@@ -273,24 +273,20 @@ namespace BELLERIA.Desktop
             DataTable dtb = Linhas(caixa.CaixaAberturaFormaPagamento(FormasPagamento));
             decimal dec_entrada = 0m;
             decimal dec_saida = 0m;
-            if (dtb.Columns.Contains("FloLanVal"))
+            foreach (DataRow dtr in dtb.Rows)
             {
-                foreach (DataRow dtr in dtb.Rows)
-                {
-                    decimal dec_valor = dtr["FloLanVal"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["FloLanVal"]);
-                    if (dec_valor >= 0m)
-                        dec_entrada += dec_valor;
-                    else
-                        dec_saida -= dec_valor;
-                }
+                decimal dec_valor = dtr["FloLanVal"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["FloLanVal"]);
+                if (dec_valor >= 0m)
+                    dec_entrada += dec_valor;
+                else
+                    dec_saida -= dec_valor;
             }
             rpt_caixa_fluxo rpt = new rpt_caixa_fluxo(caixa.CaixaAberturaFormaPagamentoTotal(FormasPagamento).ToString("n2"),
                 dec_entrada.ToString("n2"), dec_saida.ToString("n2"), 0m,
                 caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento).ToString("n2"), "Fluxo do caixa " + caixa._sht_CaiAbeFecCod);
             rpt._str_age_nom_fan = Global.str_age_nom_fan;
             // The report's cells take the columns in order: the description and the value first.
-            if (dtb.Columns.Contains("FloLanDes") && dtb.Columns.Contains("FloLanVal"))
-                dtb = dtb.DefaultView.ToTable(false, new[] { "FloLanDes", "FloLanVal" }.Concat(dtb.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(new[] { "FloLanDes", "FloLanVal" })).ToArray());
+            dtb = dtb.DefaultView.ToTable(false, new[] { "FloLanDes", "FloLanVal" }.Concat(dtb.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(new[] { "FloLanDes", "FloLanVal" })).ToArray());
             rpt.DataBinding(dtb);
             return ComDados(rpt, dtb);
         }
@@ -301,8 +297,7 @@ namespace BELLERIA.Desktop
             DataTable dtb = Linhas(caixa.CaixaFechamentoFormaPagamento(FormasPagamento, null, null));
             // The report's labels take the columns in order: code, date, description, value, way of payment.
             string[] astr_colunas = { "FloLanCod", "FloLanDat", "FloLanDes", "FloLanVal", "FloLanOri" };
-            if (astr_colunas.All(dtb.Columns.Contains))
-                dtb = dtb.DefaultView.ToTable(false, astr_colunas);
+            dtb = dtb.DefaultView.ToTable(false, astr_colunas);
             rpt_caixa_liquidacao rpt = new rpt_caixa_liquidacao();
             rpt.SetarRelatorio(dtb, "Caixa " + caixa._sht_CaiAbeFecCod, Data(DateTime.Today));
             return ComDados(rpt, dtb);
