@@ -110,9 +110,7 @@ namespace BELLERIA.Desktop
         /// <summary>The transfer documents of the user's last cash opening (code 0 when there is none).</summary>
         private static frm_caixa_transferencia_doc DocumentosCaixa()
         {
-            CaixaAberturaFechamento caixa = new CaixaAberturaFechamento();
-            caixa.DetalheUltimoCaixa(false);
-            return new frm_caixa_transferencia_doc(caixa._sht_CaiAbeFecCod, (enmFormaPagamento[])Enum.GetValues(typeof(enmFormaPagamento)), true);
+            return new frm_caixa_transferencia_doc(UltimoCaixa()._sht_CaiAbeFecCod, FormasPagamento, true);
         }
 
         protected override void Dispose(bool disposing)
