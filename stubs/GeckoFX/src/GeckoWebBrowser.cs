@@ -10,11 +10,8 @@ namespace Gecko
 {
     public static class Xpcom
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Initialize(string binDirectory, string profileName)
         {
-            IsInitialized = true;
         }
     }
 
@@ -39,7 +36,7 @@ namespace Gecko
             Action concluir = () =>
             {
                 if (!this.IsDisposed && this.Document == documento)
-                    this.DocumentCompleted?.Invoke(this, new GeckoDocumentCompletedEventArgs(documento.Url));
+                    this.DocumentCompleted?.Invoke(this, new GeckoDocumentCompletedEventArgs());
             };
             if (this.IsHandleCreated)
                 this.BeginInvoke(concluir);
@@ -102,12 +99,6 @@ namespace Gecko.Events
 {
     public class GeckoDocumentCompletedEventArgs : EventArgs
     {
-        public GeckoDocumentCompletedEventArgs(Uri uri)
-        {
-            this.Uri = uri;
-        }
-
-        public Uri Uri { get; }
     }
 }
 

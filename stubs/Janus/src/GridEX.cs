@@ -1,12 +1,11 @@
 // Stand-in for Janus.Windows.GridEX.GridEX (Janus GridEX grid): a UserControl hosting a read-only
 // DataGridView (docked Fill) that shows the rows of its DataSource (DataTable, DataView, DataSet with
 // DataMember, or a list). It gives back the current row and all rows, sorts on a header click starting with
-// DefaultSortDirection, formats decimal columns with DefaultDecimalFormat, freezes the columns of the
-// current layout, passes key presses on as its own KeyDown and raises ColumnButtonClick when a cell of a
-// button column is clicked. Grouping, the filter row and the other display settings are kept only.
+// DefaultSortDirection, formats decimal columns with DefaultDecimalFormat, passes key presses on as its
+// own KeyDown and raises ColumnButtonClick when a cell of a button column is clicked. Grouping, the filter
+// row, the layouts and the other display settings are kept only.
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 
@@ -19,7 +18,6 @@ namespace Janus.Windows.GridEX
         private AutoSizeStyle autoSizeStyle;
         private CellToolTip cellToolTip;
         private string defaultDecimalFormat;
-        private GridEXLayout currentLayout;
 
         public GridEX()
         {
@@ -39,7 +37,7 @@ namespace Janus.Windows.GridEX
             this.Controls.Add(this.grid);
 
             this.Layouts = new GridEXLayoutCollection();
-            this.currentLayout = new GridEXLayout(this, string.Empty);
+            this.CurrentLayout = new GridEXLayout(string.Empty);
             this.DropDownCalendar1 = new DropDownCalendar();
         }
 
@@ -108,28 +106,7 @@ namespace Janus.Windows.GridEX
 
         public GridEXLayoutCollection Layouts { get; private set; }
 
-        public GridEXLayout CurrentLayout
-        {
-            get { return this.currentLayout; }
-            set
-            {
-                this.currentLayout = value;
-                this.ApplyFrozenColumns();
-            }
-        }
-
-        internal void ApplyFrozenColumns()
-        {
-            int frozen = this.currentLayout == null ? 0 : this.currentLayout.FrozenColumns;
-            DataGridViewColumn[] columns = this.grid.Columns.Cast<DataGridViewColumn>()
-                .OrderBy(c => c.DisplayIndex).ToArray();
-            if (columns.Length == 0)
-                return;
-            // Unfreezing the first column unfreezes them all; freezing one freezes every column to its left.
-            columns[0].Frozen = false;
-            if (frozen > 0)
-                columns[Math.Min(frozen, columns.Length) - 1].Frozen = true;
-        }
+        public GridEXLayout CurrentLayout { get; set; }
 
         #endregion
 
@@ -243,8 +220,6 @@ namespace Janus.Windows.GridEX
 
         private void Grid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.Reset)
-                this.ApplyFrozenColumns();
             if (this.FormattingRow != null)
                 for (int i = 0; i < this.grid.Rows.Count; i++)
                     this.FormattingRow(this, new RowLoadEventArgs());

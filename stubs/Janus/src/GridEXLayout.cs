@@ -1,6 +1,6 @@
-// Stand-in for the layouts of Janus.Windows.GridEX (Janus GridEX grid): a layout here holds the number of
-// frozen columns, which the grid applies while the layout is current. The grid's Layouts collection is
-// the list of saved layouts, looked up by key.
+// Stand-in for the layouts of Janus.Windows.GridEX (Janus GridEX grid): a layout here keeps the number of
+// frozen columns it is given. The grid's Layouts collection is the list of saved layouts, looked up by
+// key; the program saves none in it.
 using System;
 using System.Collections.Generic;
 
@@ -8,28 +8,15 @@ namespace Janus.Windows.GridEX
 {
     public class GridEXLayout
     {
-        private readonly GridEX owner;
-        private int frozenColumns;
-
-        internal GridEXLayout(GridEX owner, string key)
+        internal GridEXLayout(string key)
         {
-            this.owner = owner;
             this.Key = key;
         }
 
         internal string Key { get; private set; }
 
         /// <summary>How many of the leftmost columns stay in place when the grid scrolls sideways.</summary>
-        public int FrozenColumns
-        {
-            get { return this.frozenColumns; }
-            set
-            {
-                this.frozenColumns = Math.Max(0, value);
-                if (this.owner != null && this.owner.CurrentLayout == this)
-                    this.owner.ApplyFrozenColumns();
-            }
-        }
+        public int FrozenColumns { get; set; }
     }
 
     public class GridEXLayoutCollection

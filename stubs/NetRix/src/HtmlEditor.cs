@@ -253,7 +253,7 @@ namespace Comzept.Genesis.NetRix
 
         public Color GetColorAt(int indice)
         {
-            return cores[indice % cores.Length];
+            return cores[indice];
         }
     }
 

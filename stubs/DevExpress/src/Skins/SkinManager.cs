@@ -1,7 +1,6 @@
-// Stand-in for DevExpress.Skins.SkinManager: keeps the skin settings the program makes at start-up
+// Stand-in for DevExpress.Skins.SkinManager: takes the skin settings the program makes at start-up
 // (the assemblies registered as holding skins, and whether forms and MDI forms are skinned). No
-// skin is drawn.
-using System.Collections.Generic;
+// skin is drawn, so nothing is kept.
 using System.Reflection;
 
 namespace DevExpress.Skins
@@ -9,9 +8,6 @@ namespace DevExpress.Skins
     public class SkinManager
     {
         private static readonly SkinManager defaultManager = new SkinManager();
-        private static bool formSkinsEnabled;
-        private static bool mdiFormSkinsEnabled;
-        private readonly List<Assembly> skinAssemblies = new List<Assembly>();
 
         public static SkinManager Default
         {
@@ -20,18 +16,14 @@ namespace DevExpress.Skins
 
         public static void EnableFormSkins()
         {
-            formSkinsEnabled = true;
         }
 
         public static void EnableMdiFormSkins()
         {
-            mdiFormSkinsEnabled = true;
         }
 
         public void RegisterAssembly(Assembly assembly)
         {
-            if (!this.skinAssemblies.Contains(assembly))
-                this.skinAssemblies.Add(assembly);
         }
     }
 }

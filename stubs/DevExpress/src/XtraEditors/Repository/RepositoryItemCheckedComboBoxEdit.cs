@@ -26,7 +26,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public CheckedListBoxItemCollection Items { get; }
 
-        public char SeparatorChar { get; set; }
+        internal char SeparatorChar { get; }
 
         public object DataSource
         {
@@ -47,7 +47,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The checked items' values, joined by "SeparatorChar ".</summary>
-        public object GetCheckedItems()
+        internal object GetCheckedItems()
         {
             return string.Join(this.SeparatorChar + " ", this.Items.GetCheckedValues().Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
         }
