@@ -1,7 +1,5 @@
 // Stand-in for DevExpress.Utils.ToolTipController: a component that keeps the tool-tip settings the
-// program gives it and hands the timings on to a plain WinForms ToolTip; SetSuperTip keeps each
-// control's rich tip.
-using System.Collections.Generic;
+// program gives it and hands the timings on to a plain WinForms ToolTip.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -10,7 +8,6 @@ namespace DevExpress.Utils
     public class ToolTipController : Component
     {
         private readonly ToolTip toolTip = new ToolTip();
-        private readonly Dictionary<Control, SuperToolTip> superTips = new Dictionary<Control, SuperToolTip>();
 
         public ToolTipController(IContainer container)
         {
@@ -52,14 +49,10 @@ namespace DevExpress.Utils
 
         public ToolTipType ToolTipType { get; set; }
 
-        // Attaches (or, with null, removes) a control's rich tool tip. The rich tip carries no text
-        // of its own here, so the control's plain tool tip is cleared either way.
+        // Attaches a control's rich tool tip. The rich tip carries no text of its own here, so the
+        // control's plain tool tip is cleared.
         public void SetSuperTip(Control control, SuperToolTip superTip)
         {
-            if (superTip == null)
-                this.superTips.Remove(control);
-            else
-                this.superTips[control] = superTip;
             this.toolTip.SetToolTip(control, null);
         }
 
