@@ -23,7 +23,7 @@ namespace Database
         private static readonly Regex Argumento = new Regex("(?:\u0001\\d+\u0001|[^,])+");
         private static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(\s*(?<tipo>\w+)(?:\s*\(\s*\d+\s*\))?\s*,\s*(?<valor>(?:[^,()]|\(\s*\))+?)\s*(?:,\s*(?<estilo>\d+)\s*)?\)", Opcoes);
         private static readonly Regex DataHora = new Regex(@"^(.+?\d{2}:\d{2}:\d{2})\s+(\d{1,2}:\d{2}(?::\d{2})?)$");
-        private static readonly string[] FormatosData = { "yyyyMMdd HH:mm:ss", "d/MM/yyyy HH:mm:ss", "d/M/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "d/MM/yyy HH:mm:ss" };
+        private static readonly string[] FormatosData = { "yyyyMMdd HH:mm:ss", "d/M/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "d/MM/yyy HH:mm:ss" };
 
         private static readonly Tuple<Regex, string>[] Trocas =
         {
@@ -49,12 +49,6 @@ namespace Database
             get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database"); }
         }
 
-        /// <summary>The statement as SQLite runs it.</summary>
-        internal static string Adaptar(string sql, CommandType tipo)
-        {
-            return Adaptar(sql, tipo, null);
-        }
-
         /// <summary>
         /// The statement as SQLite runs it. A procedure called by name with its parameters bound
         /// (their names in ligados) takes NULL for each listed parameter the call does not give,
@@ -63,15 +57,7 @@ namespace Database
         internal static string Adaptar(string sql, CommandType tipo, System.Collections.Generic.ICollection<string> ligados)
         {
             if (tipo == CommandType.StoredProcedure)
-            {
-                string corpo = Procedimento(sql.Trim(), null);
-                if (ligados == null)
-                    return corpo;
-                foreach (string parametro in Regex.Matches(corpo.Split('\n')[0], @"@\w+").Cast<Match>().Select(m => m.Value))
-                    if (!ligados.Any(l => string.Equals(l, parametro, StringComparison.OrdinalIgnoreCase)))
-                        corpo = Regex.Replace(corpo, parametro + @"\b", "NULL", RegexOptions.IgnoreCase);
-                return corpo;
-            }
+                return Procedimento(sql.Trim(), (parametro, i) => ligados.Contains(parametro, StringComparer.OrdinalIgnoreCase) ? null : "NULL");
 
             var literais = new System.Collections.Generic.List<string>();
             string texto = Literal.Replace(sql, m => { literais.Add(Data(m.Value)); return "\u0001" + (literais.Count - 1) + "\u0001"; });
@@ -79,7 +65,10 @@ namespace Database
 
             Match exec = Exec.Match(texto);
             if (exec.Success)
-                return Procedimento(exec.Groups["nome"].Value, Argumento.Matches(exec.Groups["argumentos"].Value).Cast<Match>().Select(m => devolver(m.Value.Trim())).ToArray());
+            {
+                string[] argumentos = Argumento.Matches(exec.Groups["argumentos"].Value).Cast<Match>().Select(m => devolver(m.Value.Trim())).ToArray();
+                return Procedimento(exec.Groups["nome"].Value, (parametro, i) => i < argumentos.Length ? argumentos[i] : "NULL");
+            }
 
             foreach (Tuple<Regex, string> troca in Trocas)
                 texto = troca.Item1.Replace(texto, troca.Item2);
@@ -104,32 +93,33 @@ namespace Database
             return literal.TrimStart('N', 'n');
         }
 
-        /// <summary>CONVERT(type, value[, style]): styles 103 and 108 give the date or the time as text.</summary>
+        /// <summary>CONVERT(type, value[, style]): to a text type, styles 103 and 108 give the date or the time.</summary>
         private static string Converter(Match convert)
         {
             string tipo = convert.Groups["tipo"].Value.ToLowerInvariant(), valor = convert.Groups["valor"].Value;
+            if (tipo.Contains("date"))
+                return valor;
             switch (convert.Groups["estilo"].Value)
             {
                 case "103": return "strftime('%d/%m/%Y', " + valor + ")";
                 case "108": return "strftime('%H:%M:%S', " + valor + ")";
             }
-            return tipo.Contains("date") ? valor : "CAST(" + valor + " AS " + tipo + ")";
+            return "CAST(" + valor + " AS " + tipo + ")";
         }
 
         /// <summary>
-        /// The body of a procedure. Called with arguments in order, each parameter that the first line
-        /// lists is replaced by its argument; otherwise the command's parameters are bound by name.
+        /// The body of a procedure: each parameter that the first line lists (the i-th) is replaced by
+        /// argumento(parameter, i); where that is null, the parameter stays to be bound by name.
         /// </summary>
-        private static string Procedimento(string nome, string[] argumentos)
+        private static string Procedimento(string nome, Func<string, int, string> argumento)
         {
             string corpo = File.ReadAllText(Path.Combine(PastaEsquema, "procedures", nome + ".sql"));
-            if (argumentos == null)
-                return corpo;
             string[] parametros = Regex.Matches(corpo.Split('\n')[0], @"@\w+").Cast<Match>().Select(m => m.Value).ToArray();
             for (int i = 0; i < parametros.Length; i++)
             {
-                string argumento = i < argumentos.Length ? argumentos[i] : "NULL";
-                corpo = Regex.Replace(corpo, parametros[i] + @"\b", m => argumento, RegexOptions.IgnoreCase);
+                string valor = argumento(parametros[i], i);
+                if (valor != null)
+                    corpo = Regex.Replace(corpo, parametros[i] + @"\b", m => valor, RegexOptions.IgnoreCase);
             }
             return corpo;
         }
