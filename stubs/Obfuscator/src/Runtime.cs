@@ -34,7 +34,11 @@ namespace TeKbWxO6rf5xgRAC4m
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static RuntimeTypeHandle OjgfeRapqwCEd(int token)
         {
-            Module module = Assembly.GetCallingAssembly().ManifestModule;
+            return Resolver(Assembly.GetCallingAssembly().ManifestModule, token);
+        }
+
+        internal static RuntimeTypeHandle Resolver(Module module, int token)
+        {
             try
             {
                 return module.ResolveType(token).TypeHandle;
@@ -70,7 +74,7 @@ namespace BELLERIA.Update
     {
         public static string Get(int id)
         {
-            return id.ToString();
+            return urDc8jdjE8nsaOviMh.nG33uQXE9lSEndUqdF.SWQGaCFimZ0(id);
         }
     }
 
@@ -86,15 +90,7 @@ namespace BELLERIA.Update
             [MethodImpl(MethodImplOptions.NoInlining)]
             public static RuntimeTypeHandle GetTypeHandle(int token)
             {
-                Module module = Assembly.GetCallingAssembly().ManifestModule;
-                try
-                {
-                    return module.ResolveType(token).TypeHandle;
-                }
-                catch (ArgumentOutOfRangeException)
-                {
-                    return module.ResolveType(0x02000001).TypeHandle;
-                }
+                return TeKbWxO6rf5xgRAC4m.MDS34UcDgWpbPGPAsb.Resolver(Assembly.GetCallingAssembly().ManifestModule, token);
             }
         }
     }
