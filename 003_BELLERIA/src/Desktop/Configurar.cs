@@ -3,17 +3,10 @@ namespace BELLERIA.Framework.Acesso
     /// <summary>The program's database and its settings, as the screens reach them.</summary>
     public static class Configurar
     {
-        private static IDataBase bancoDados;
-
-        /// <summary>The program's database (its default connection), opened on first use and shared.</summary>
+        /// <summary>The program's database: Global's shared instance.</summary>
         public static IDataBase BancoDados
         {
-            get
-            {
-                if (bancoDados == null)
-                    bancoDados = new DataBase(Global._str_database);
-                return bancoDados;
-            }
+            get { return Global.GetInstance(); }
         }
 
         /// <summary>Settings of the program read from its config file.</summary>
