@@ -71,8 +71,8 @@ namespace BELLERIA.Interface.WindowsForms
     
 	/// <summary>
 	/// Normal is 0, so default(HeaderTabPosition) and any zero-initialised field mean Normal.
-	/// Casting any int to this type compiles and is not checked, so values other than 0 and 1 can
-	/// reach code that expects only these two.
+	/// Casting any int to this type compiles and is not checked, so values other than 0, 1 and 2 can
+	/// reach code that expects only these three.
 	/// </summary>
 	public enum HeaderTabPosition : int {
         Normal, Invert, Bottom
