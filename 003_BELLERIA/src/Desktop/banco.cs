@@ -13,7 +13,7 @@ namespace BELLERIA.Desktop
         public static readonly banco _banco = new banco();
 
         /// <summary>
-        /// As receitas diversas ativas com data no período, da mais antiga para a mais nova. O
+        /// As receitas diversas ativas da empresa da sessão com data no período, da mais antiga para a mais nova. O
         /// período é acertado antes: as datas trocam de lugar quando vêm invertidas, o início passa
         /// ao começo do dia e o fim ao último segundo do dia. Os filtros vazios não restringem:
         /// str_rec_div_des (parte da descrição), str_gru_des_rec_cod (código do grupo),
@@ -35,8 +35,8 @@ namespace BELLERIA.Desktop
 
             const string str_situacao = "case when rec_div_bai = 1 then 'Emitido' else 'à Emitir' end";
             string str_sql = "select rec_div_cod, rec_div_dat, rec_div_des, rec_div_val, gru_des_rec_cod, age_gru_des_rec_cod, rec_div_bai, rec_div_usu_atu, age_cod, rec_div_ati, "
-                + str_situacao + " as rec_div_sit_descricao, rec_div_dat_atu from receita_diversa where rec_div_ati = 1 and rec_div_dat between ? and ?";
-            System.Collections.Generic.List<object> lst_valores = new System.Collections.Generic.List<object> { dat_de, dat_ate };
+                + str_situacao + " as rec_div_sit_descricao, rec_div_dat_atu from receita_diversa where age_cod = ? and rec_div_ati = 1 and rec_div_dat between ? and ?";
+            System.Collections.Generic.List<object> lst_valores = new System.Collections.Generic.List<object> { Global.int_age_cod, dat_de, dat_ate };
 
             if (!string.IsNullOrEmpty(str_rec_div_des))
             {

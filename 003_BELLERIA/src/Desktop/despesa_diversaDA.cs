@@ -10,7 +10,7 @@ namespace BELLERIA.Data
     public class despesa_diversaDA
     {
         /// <summary>
-        /// As despesas diversas ativas com data entre dat_de e dat_ate (dias inteiros), da mais
+        /// As despesas diversas ativas da empresa da sessão com data entre dat_de e dat_ate (dias inteiros), da mais
         /// antiga para a mais nova, pelo comando dado (de uma Connection aberta). Os filtros vazios
         /// não restringem: str_des_div_sit (situação), str_des_div_des (parte da descrição) e a
         /// faixa de valor (dec_valor_ate 0 = sem limite). Cada página tem no máximo
@@ -22,7 +22,8 @@ namespace BELLERIA.Data
         {
             cmd_consulta.Parameters.Clear();
             string str_sql = "select des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, age_cod, des_div_usu_atu, des_div_dat_atu from despesa_diversa"
-                + " where des_div_ati = 1 and des_div_dat between @dat_de and @dat_ate";
+                + " where age_cod = @age_cod and des_div_ati = 1 and des_div_dat between @dat_de and @dat_ate";
+            AdicionarParametro(cmd_consulta, "@age_cod", BELLERIA.Framework.Global.int_age_cod);
             AdicionarParametro(cmd_consulta, "@dat_de", dat_de.Date);
             AdicionarParametro(cmd_consulta, "@dat_ate", dat_ate.Date.AddDays(1).AddSeconds(-1));
 
