@@ -285,53 +285,12 @@ namespace BELLERIA.Framework
         {
             IDataBase itf_banco = _itf_data_base;
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
-            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, bln_somente_baixado);
-            System.Collections.Generic.List<string> lst_contas = new System.Collections.Generic.List<string>();
-            foreach (string str_conta in (str_pla_con_cod ?? "").Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                lst_contas.Add("@pla_con_cod" + lst_contas.Count);
-                lst_parametros.Add(Tuple.Create(lst_contas[lst_contas.Count - 1], DbType.Int16, (object)Convert.ToInt16(str_conta)));
-            }
-            if (lst_contas.Count > 0)
-                str_condicao += " AND L.pla_con_cod IN (" + string.Join(", ", lst_contas.ToArray()) + ")";
+            string str_condicao = FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, null, null, str_pla_con_cod, bln_somente_baixado);
             itf_banco.CommandText("SELECT ISNULL(SUM(CASE WHEN L.lan_tip = 'P' THEN L.lan_val ELSE 0 END), 0) * 1.0 AS total_debito,"
                 + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE 0 END), 0) * 1.0 AS total_credito,"
                 + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END), 0) * 1.0 AS total_saldo,"
                 + " COUNT(*) AS total_qtd FROM lancamento L WHERE " + str_condicao);
             return ConsultarRelatorio(itf_banco, lst_parametros);
-        }
-
-        /// <summary>
-        /// The SQL condition (parameters added to itf_banco) on the entries (alias str_alias) of the
-        /// session's company: the store when given, the period by the filter chosen ("Mês/Ano": the
-        /// reference month; "Vencimento": the due date; "Baixa": the settlement date; otherwise the
-        /// issue date between the dates given as dd/MM/yyyy) and, when asked, only the settled ones.
-        /// </summary>
-        private static string CondicaoPeriodoLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, string str_alias, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, bool bln_somente_baixado)
-        {
-            string str_condicao = str_alias + ".age_cod = @age_cod";
-            lst_parametros.Add(Tuple.Create("@age_cod", DbType.Int32, (object)(Global.int_age_cod)));
-            if (byt_est_cod.HasValue)
-            {
-                str_condicao += " AND " + str_alias + ".est_cod = @est_cod";
-                lst_parametros.Add(Tuple.Create("@est_cod", DbType.Byte, (object)(byt_est_cod.Value)));
-            }
-            string str_filtro = (str_filtro_por ?? "").Trim().ToUpperInvariant();
-            if (str_filtro.StartsWith("M") || str_filtro.StartsWith("R"))
-            {
-                str_condicao += " AND " + str_alias + ".lan_mes_ano_ref = @lan_mes_ano_ref";
-                lst_parametros.Add(Tuple.Create("@lan_mes_ano_ref", DbType.String, (object)(str_mes_ano_ref)));
-            }
-            else
-            {
-                string str_coluna = str_filtro.StartsWith("V") ? "lan_ven_dat" : str_filtro.StartsWith("B") ? "lan_bai_dat" : "lan_emi_dat";
-                str_condicao += " AND " + str_alias + "." + str_coluna + " BETWEEN @dat_inicial AND @dat_final";
-                lst_parametros.Add(Tuple.Create("@dat_inicial", DbType.DateTime, (object)(DataRelatorio(str_data_inicial, DateTime.MinValue))));
-                lst_parametros.Add(Tuple.Create("@dat_final", DbType.DateTime, (object)(DataRelatorio(str_data_final, new DateTime(9998, 12, 31)).AddDays(1).AddSeconds(-1))));
-            }
-            if (bln_somente_baixado)
-                str_condicao += " AND " + str_alias + ".lan_bai_cod IS NOT NULL";
-            return str_condicao;
         }
 
         /// <summary>
@@ -366,17 +325,7 @@ namespace BELLERIA.Framework
         {
             IDataBase itf_banco = _itf_data_base;
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
-            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", null, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, bln_somente_baixado);
-            if (byt_for_pes_tip_cod.HasValue)
-            {
-                str_condicao += " AND L.pes_tip_cod = @pes_tip_cod";
-                lst_parametros.Add(Tuple.Create("@pes_tip_cod", DbType.Byte, (object)(byt_for_pes_tip_cod.Value)));
-            }
-            if (int_for_pes_cod.HasValue)
-            {
-                str_condicao += " AND L.pes_cod = @pes_cod";
-                lst_parametros.Add(Tuple.Create("@pes_cod", DbType.Int32, (object)(int_for_pes_cod.Value)));
-            }
+            string str_condicao = FiltroLancamento(lst_parametros, null, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, byt_for_pes_tip_cod, int_for_pes_cod, null, bln_somente_baixado);
             itf_banco.CommandText("SELECT L.est_cod AS cod_caixa, L.pes_tip_cod, L.pes_cod AS cod_fornecedor, L.pes_cod AS Fornecedor, L.lan_des AS Descricao,"
                 + " PC.pla_con_dsc AS Descricao_pdv, L.pla_con_cod AS gpc_codigo, L.lan_cod AS sgp_cdgo, L.lan_emi_dat, L.lan_ven_dat, L.lan_bai_dat, L.lan_val AS valor"
                 + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
@@ -468,7 +417,7 @@ namespace BELLERIA.Framework
         }
 
         /// <summary>
-        /// The company's entries with the filters the entry reports share (see FiltroLancamento),
+        /// The entries the filters the entry reports share select (see FiltroLancamento),
         /// as the columns given, in the order given.
         /// </summary>
         private static DataTable RptLancamento(string str_colunas, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado, string str_ordem)
@@ -478,30 +427,25 @@ namespace BELLERIA.Framework
                 System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
                 string str_sql = "SELECT " + str_colunas
                     + " FROM lancamento l LEFT JOIN plano_conta p ON p.age_cod = l.age_cod AND p.pla_con_cod = l.pla_con_cod"
-                    + " WHERE l.age_cod = @age_cod"
-                    + FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, byt_pes_tip_cod, int_pes_cod, str_pla_con_cod);
-                if (bln_somente_baixado)
-                    str_sql += " AND l.lan_bai_dat IS NOT NULL";
+                    + " WHERE " + FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, byt_pes_tip_cod, int_pes_cod, str_pla_con_cod, bln_somente_baixado);
                 dataBase.CommandText(str_sql + " ORDER BY " + str_ordem);
-                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
-                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
-                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
-                return dataBase.SelectCommand();
+                return ConsultarRelatorio(dataBase, lst_parametros);
             }
         }
 
         /// <summary>
-        /// The filters of the entry reports, as SQL over lancamento l with their parameters added:
-        /// str_filtro_por names the date (Vencimento, Emissão, Baixa) that must fall between the
+        /// The filters of the entry reports, as SQL over lancamento l with their parameters added
+        /// (the session's company's first, as @age_cod): str_filtro_por names the date (Vencimento, Emissão, Baixa) that must fall between the
         /// two dates (dd/MM/yyyy, either may be empty); with any other filter the reference month
-        /// (MM/yyyy) when given, else the emission date. Then the store, the person and the
-        /// accounts (codes separated by commas), each when given.
+        /// (MM/yyyy) when given without a first date, else the emission date. Then the store, the person and the
+        /// accounts (codes separated by commas), each when given; and, when asked, only the settled ones.
         /// </summary>
-        private static string FiltroLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod)
+        private static string FiltroLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado)
         {
-            string str_sql = "";
+            string str_sql = "l.age_cod = @age_cod" + (bln_somente_baixado ? " AND l.lan_bai_dat IS NOT NULL" : "");
+            lst_parametros.Add(Tuple.Create("@age_cod", DbType.Int32, (object)(Global.int_age_cod)));
             string str_coluna = ColunaData(str_filtro_por);
-            if (str_coluna == null && !string.IsNullOrWhiteSpace(str_mes_ano_ref))
+            if (str_coluna == null && !string.IsNullOrWhiteSpace(str_mes_ano_ref) && string.IsNullOrWhiteSpace(str_data_inicial))
             {
                 str_sql += " AND l.lan_mes_ano_ref = @lan_mes_ano_ref";
                 lst_parametros.Add(Tuple.Create("@lan_mes_ano_ref", DbType.String, (object)(str_mes_ano_ref.Trim())));
@@ -693,7 +637,7 @@ namespace BELLERIA.Framework
             // and result (vlr_resultado), in code order.
             IDataBase itf_banco = _itf_data_base;
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
-            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, !bln_considerar_nao_baixada);
+            string str_condicao = FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, null, null, null, !bln_considerar_nao_baixada);
             itf_banco.CommandText("SELECT CAST(L.pla_con_cod AS VARCHAR(10)) AS cod_receita, ISNULL(PC.pla_con_dsc, '') AS nom_receita,"
                 + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) * 1.0 AS vlr_resultado"
                 + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
@@ -717,8 +661,8 @@ namespace BELLERIA.Framework
             // entries issued in the period (Campo3; expenses negative), revenues first.
             IDataBase itf_banco = _itf_data_base;
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
-            string str_condicao = CondicaoPeriodoLancamento(lst_parametros, "L", byt_est_cod, "", null,
-                dat_inicial.ToString("dd/MM/yyyy"), dat_final.ToString("dd/MM/yyyy"), false);
+            string str_condicao = FiltroLancamento(lst_parametros, byt_est_cod, "", null,
+                dat_inicial.ToString("dd/MM/yyyy"), dat_final.ToString("dd/MM/yyyy"), null, null, null, false);
             if (_int_AgeCod > 0)
                 lst_parametros[0] = Tuple.Create("@age_cod", DbType.Int32, (object)_int_AgeCod);
             itf_banco.CommandText("SELECT ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))) AS Campo1,"
@@ -777,15 +721,11 @@ namespace BELLERIA.Framework
                     + " CASE WHEN l.lan_tip = 'R' THEN COALESCE(l.lan_bai_val, l.lan_val) ELSE 0 END AS cre,"
                     + " COALESCE(l.lan_emi_dat, l.lan_dat_atu, CURRENT_TIMESTAMP) AS pes_data, l.lan_cod"
                     + " FROM lancamento l LEFT JOIN plano_conta p ON p.age_cod = l.age_cod AND p.pla_con_cod = l.pla_con_cod"
-                    + " WHERE l.age_cod = @age_cod AND l.lan_tip = @lan_tip"
-                    + (bln_receber_pagar ? " AND l.lan_bai_dat IS NULL" : " AND l.lan_bai_dat IS NOT NULL")
-                    + FiltroLancamento(lst_parametros, byt_est_cod, str_periodo_por, str_lan_mes_ano_ref, str_data_inicial, str_data_final, byt_for_pes_tip_cod, int_for_pes_cod, null);
+                    + " WHERE l.lan_tip = @lan_tip" + (bln_receber_pagar ? " AND l.lan_bai_dat IS NULL AND " : " AND ")
+                    + FiltroLancamento(lst_parametros, byt_est_cod, str_periodo_por, str_lan_mes_ano_ref, str_data_inicial, str_data_final, byt_for_pes_tip_cod, int_for_pes_cod, null, !bln_receber_pagar);
                 dataBase.CommandText(str_sql + " ORDER BY dat_refer, l.lan_cod");
-                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
-                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
-                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
-                dataBase.AddInParameter("@lan_tip", DbType.String, chr_lan_tip.ToString());
-                return dataBase.SelectCommand();
+                lst_parametros.Add(Tuple.Create("@lan_tip", DbType.String, (object)chr_lan_tip.ToString()));
+                return ConsultarRelatorio(dataBase, lst_parametros);
             }
         }
 
