@@ -73,7 +73,7 @@ namespace BELLERIA.Framework
         /// <summary>The values as a list of SQL text literals separated by commas.</summary>
         public static string Concat(params string[] valores)
         {
-            return string.Join(",", valores.Select(v => "'" + (v ?? "").Replace("'", "''") + "'"));
+            return string.Join(",", valores.Select(v => Conversor.Quoted(v ?? "")));
         }
 
         /// <summary>The rows that a statement or a stored procedure gives.</summary>

@@ -17,16 +17,10 @@ namespace BELLERIA.Framework
         /// <summary>The value that a parameter takes (DBNull for no value).</summary>
         public object Valor { get; private set; }
 
-        /// <summary>The literal: NULL, a quoted text, a date as yyyyMMdd HH:mm:ss, or the number.</summary>
+        /// <summary>The literal, as String.FormatarSql writes it.</summary>
         public override string ToString()
         {
-            if (this.Valor == DBNull.Value)
-                return "NULL";
-            if (this.Valor is string)
-                return "'" + ((string)this.Valor).Replace("'", "''") + "'";
-            if (this.Valor is DateTime)
-                return "'" + ((DateTime)this.Valor).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
-            return Convert.ToString(this.Valor, CultureInfo.InvariantCulture);
+            return String.FormatarSql(this.Valor);
         }
     }
 }
