@@ -440,7 +440,7 @@ namespace BELLERIA.Framework
         /// (MM/yyyy) when given without a first date, else the emission date. Then the store, the person and the
         /// accounts (codes separated by commas), each when given; and, when asked, only the settled ones.
         /// </summary>
-        private static string FiltroLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado)
+        internal static string FiltroLancamento(System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado)
         {
             string str_sql = "l.age_cod = @age_cod" + (bln_somente_baixado ? " AND l.lan_bai_dat IS NOT NULL" : "");
             lst_parametros.Add(Tuple.Create("@age_cod", DbType.Int32, (object)(Global.int_age_cod)));

@@ -78,21 +78,15 @@ namespace BELLERIA.Framework
             // account, descricao the history.
             using (DataBase dataBase = new DataBase(Global._str_database))
             {
-                DateTime dat_inicial, dat_final;
-                bool bln_inicial = DateTime.TryParseExact(str_dt_ini, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_inicial);
-                bool bln_final = DateTime.TryParseExact(str_dt_fim, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dat_final);
+                System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
                 dataBase.CommandText("SELECT COALESCE(p.pla_con_dsc, '') AS servico, l.lan_des AS descricao, l.lan_ven_dat, l.lan_val, l.lan_cod"
                     + " FROM lancamento l LEFT JOIN plano_conta p ON p.age_cod = l.age_cod AND p.pla_con_cod = l.pla_con_cod"
-                    + " WHERE l.age_cod = @age_cod AND l.lan_tip = 'R' AND l.lan_bai_dat IS NULL"
-                    + (bln_inicial ? " AND l.lan_ven_dat >= @dat_inicial" : "")
-                    + (bln_final ? " AND l.lan_ven_dat < @dat_final" : "")
+                    + " WHERE l.lan_tip = 'R' AND l.lan_bai_dat IS NULL AND "
+                    + Lancamento.FiltroLancamento(lst_parametros, null, "Vencimento", null, str_dt_ini, str_dt_fim, null, null, null, false)
                     + (byt_situacao != null ? " AND l.lan_sta_cod = @lan_sta_cod" : "")
                     + " ORDER BY l.lan_ven_dat, l.lan_cod");
-                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
-                if (bln_inicial)
-                    dataBase.AddInParameter("@dat_inicial", DbType.DateTime, dat_inicial);
-                if (bln_final)
-                    dataBase.AddInParameter("@dat_final", DbType.DateTime, dat_final.AddDays(1));
+                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
+                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
                 if (byt_situacao != null)
                     dataBase.AddInParameter("@lan_sta_cod", DbType.Byte, byt_situacao.Value);
                 dtb_negociacao_chegue_ted = dataBase.SelectCommand();
