@@ -182,10 +182,8 @@ namespace BELLERIA.Framework
                     lst_parametros.Add(Tuple.Create("@lan_sta_cod", DbType.Byte, (object)(byt_lan_bai_sta_cod.Value)));
                 }
                 dataBase.CommandText(str_sql + " ORDER BY l.lan_cod");
-                foreach (Tuple<string, DbType, object> parametro in lst_parametros)
-                    dataBase.AddInParameter(parametro.Item1, parametro.Item2, parametro.Item3);
-                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
-                DataTable dtb_resultado = dataBase.SelectCommand();
+                lst_parametros.Add(Tuple.Create("@age_cod", DbType.Int32, (object)(Global.int_age_cod)));
+                DataTable dtb_resultado = ConsultarRelatorio(dataBase, lst_parametros);
                 if (bln_auto_increment)
                 {
                     // A running number of the rows, from 1.
