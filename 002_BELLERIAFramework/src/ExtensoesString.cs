@@ -26,12 +26,12 @@ namespace BELLERIA.Framework
                 if (valor == null || valor == DBNull.Value)
                     return "NULL";
                 if (valor is DateTime)
-                    return "'" + ((DateTime)valor).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
+                    return Conversor.dtbDotTimeSqlQuoted((DateTime)valor);
                 if (valor is bool)
                     return (bool)valor ? "1" : "0";
                 if (valor is IConvertible && !(valor is string) && !(valor is char))
                     return Convert.ToString(valor, CultureInfo.InvariantCulture);
-                return "'" + Convert.ToString(valor).Replace("'", "''") + "'";
+                return Conversor.Quoted(Convert.ToString(valor));
             }
         }
 
