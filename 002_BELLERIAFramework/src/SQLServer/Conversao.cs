@@ -7,17 +7,17 @@ namespace BELLERIA.Framework.SQLServer
     {
         public static int IsDBNullInt32(object valor)
         {
-            return valor == null || valor == DBNull.Value ? 0 : Convert.ToInt32(valor);
+            return Conversor.IntegerPorObject(valor);
         }
 
         public static short IsDBNullInt16(object valor)
         {
-            return valor == null || valor == DBNull.Value ? (short)0 : Convert.ToInt16(valor);
+            return Conversor.ShortPorObject(valor);
         }
 
         public static decimal IsDBNullDecimal(object valor)
         {
-            return valor == null || valor == DBNull.Value ? 0m : Convert.ToDecimal(valor);
+            return Conversor.DecimalPorObject(valor);
         }
 
         /// <summary>A database null gives the default given (false unless another is named).</summary>
