@@ -415,7 +415,7 @@ namespace BELLERIA.Framework
         }
 
         /// <summary>
-        /// The entries the filters the entry reports share select (see FiltroLancamento),
+        /// The company's entries with the filters the entry reports share (see FiltroLancamento),
         /// as the columns given, in the order given.
         /// </summary>
         private static DataTable RptLancamento(string str_colunas, byte? byt_est_cod, string str_filtro_por, string str_mes_ano_ref, string str_data_inicial, string str_data_final, byte? byt_pes_tip_cod, int? int_pes_cod, string str_pla_con_cod, bool bln_somente_baixado, string str_ordem)
