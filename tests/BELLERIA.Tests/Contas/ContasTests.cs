@@ -9,6 +9,7 @@ using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Contas
@@ -34,7 +35,7 @@ namespace BELLERIA.Tests.Contas
         public void Plano_de_contas_inclui_lista_altera_e_exclui_uma_conta()
         {
             Apoio.Entrar();
-            frm_principal_mdi janela = Janela();
+            frm_principal_mdi janela = Principal();
             var conta = (frm_conta)Abrir(janela, "Cadastros", "Plano de contas");
             Controle<TextBox>(conta, "txtDescricaoCompleta").Text = "Conta de teste " + Global.sht_usu_cod;
             Controle<TextBox>(conta, "txtContaReduzida").Text = "1.1";
@@ -60,7 +61,7 @@ namespace BELLERIA.Tests.Contas
         {
             Apoio.Entrar();
             int contas = Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta"));
-            var conta = (frm_conta)Abrir(Janela(), "Cadastros", "Plano de contas");
+            var conta = (frm_conta)Abrir(Principal(), "Cadastros", "Plano de contas");
             TextBox descricao = Controle<TextBox>(conta, "txtDescricaoCompleta");
             descricao.Text = "  ";
             Controle<Button>(conta, "btnSalvar").PerformClick();
@@ -84,7 +85,7 @@ namespace BELLERIA.Tests.Contas
                 + " VALUES (1, @cod, @caixa, @dat, 2, @des, 20)",
                 ("cod", caixa * 10 + 2), ("caixa", caixa), ("dat", new DateTime(2026, 4, 2)), ("des", "Cheque de abril"));
 
-            var documentos = (frm_caixa_transferencia_doc)Abrir(Janela(), "Financeiro", "Documentos do caixa");
+            var documentos = (frm_caixa_transferencia_doc)Abrir(Principal(), "Financeiro", "Documentos do caixa");
             DataGridView grade = Controle<DataGridView>(documentos, "grd_documentos");
             Assert.Equal(2, grade.Rows.Count);
             ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_inicial")).EditValue = new DateTime(2026, 3, 1);
@@ -94,18 +95,8 @@ namespace BELLERIA.Tests.Contas
 
             // The stored document opens in its viewer.
             string texto = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form visor = Application.OpenForms.OfType<frm_cai_docOpenFileDialog>().FirstOrDefault();
-                if (visor == null)
-                    return;
-                texto = Controle<TextBox>(visor, "txt_documento").Text;
-                visor.Close();
-            };
-            timer.Start();
-            Controle<Button>(documentos, "btn_visualizar").PerformClick();
-            timer.Dispose();
+            using (new Dialogo<frm_cai_docOpenFileDialog>(visor => { texto = Controle<TextBox>(visor, "txt_documento").Text; visor.Close(); }))
+                Controle<Button>(documentos, "btn_visualizar").PerformClick();
             Assert.Equal("Comprovante da sangria", texto);
 
             // Both listed again, one ticked under multiple selection: it comes back.
@@ -129,7 +120,7 @@ namespace BELLERIA.Tests.Contas
             int baixa = NovoLancamento('R', plano, "Recebido " + marca, 150m, hoje, hoje, 7);
             NovoLancamento('P', plano, "Pago " + marca, 40m, hoje, hoje, 8);
             NovoLancamento('R', plano, "Aberto " + marca, 60m, hoje, null, 9);
-            frm_principal_mdi janela = Janela();
+            frm_principal_mdi janela = Principal();
 
             List<string> recebidas = Relatorio(janela, "Financeiro", "Contas recebidas");
             Assert.Contains(recebidas, l => l.Contains("Recebido " + marca) && l.Contains("150"));
@@ -156,7 +147,7 @@ namespace BELLERIA.Tests.Contas
                 ("cod", Global.sht_usu_cod + 700), ("dat", DateTime.Today), ("des", "Conta de luz " + marca));
             Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@cod, @nom, 1, 1)",
                 ("cod", Global.sht_usu_cod % 200 + 50), ("nom", "Bandeira " + marca));
-            frm_principal_mdi janela = Janela();
+            frm_principal_mdi janela = Principal();
 
             List<string> recibo = Relatorio(janela, "Financeiro", "Recibos");
             Assert.True(recibo.Any(l => l.Contains(baixa.ToString())) && recibo.Any(l => l.Contains("Serviços " + marca) && l.Contains("Revisão " + marca) && l.Contains("85")), string.Join("\n", recibo));
@@ -195,7 +186,7 @@ namespace BELLERIA.Tests.Contas
                 ("caixa", caixa), ("dat", DateTime.Now), ("des", "Venda à vista " + caixa));
             Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 2, @dat, 2, @des, -30)",
                 ("caixa", caixa), ("dat", DateTime.Now), ("des", "Cheque devolvido " + caixa));
-            frm_principal_mdi janela = Janela();
+            frm_principal_mdi janela = Principal();
 
             List<string> abertura = Relatorio(janela, "Caixa", "Abertura e fechamento");
             Assert.True(abertura.Any(l => l.Contains("120")) && abertura.Any(l => l.Contains("-30")), string.Join("\n", abertura));
@@ -205,47 +196,21 @@ namespace BELLERIA.Tests.Contas
             Assert.True(liquidacao.Any(l => l.Contains("Venda à vista " + caixa)), string.Join("\n", liquidacao));
         }
 
-        private static frm_principal_mdi Janela()
-        {
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
-        }
-
         /// <summary>Clicks a menu entry of the main window and gives back the window it opened inside it.</summary>
         private Form Abrir(frm_principal_mdi janela, params string[] caminho)
         {
-            Form[] filhos = janela.MdiChildren;
-            Entrada(janela.Menu, caminho).PerformClick();
-            Application.DoEvents();
+            Form filho = Apoio.Abrir(janela, caminho);
             Assert.Empty(this.mensagens.Textos);
-            return Assert.Single(janela.MdiChildren.Except(filhos));
+            return filho;
         }
 
         /// <summary>Clicks an entry of the Relatórios menu and gives back the lines of the preview it opened.</summary>
         private List<string> Relatorio(frm_principal_mdi janela, params string[] caminho)
         {
-            Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
             int textos = this.mensagens.Textos.Count;
-            Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
-            Application.DoEvents();
+            string texto = Previa(() => Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick());
             Assert.Equal(textos, this.mensagens.Textos.Count);
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(abertas));
-            List<string> linhas = previa.Controls.OfType<TextBox>().Single().Lines.ToList();
-            previa.Close();
-            return linhas;
-        }
-
-        private static T Controle<T>(Control pai, string nome) where T : Control
-        {
-            return (T)pai.Controls.Find(nome, true).Single();
+            return texto.Split('\n').Select(linha => linha.TrimEnd('\r')).ToList();
         }
 
         private static short NovoCaixa()

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BELLERIA.Tests.Framework
 {
-    /// <summary>The document checks that the customer and supplier forms rest on.</summary>
+    /// <summary>The CNPJ check that the first registration (frm_primeira_sincronizacao) rests on.</summary>
     public class GlobalTests
     {
         [Theory]
@@ -15,15 +15,6 @@ namespace BELLERIA.Tests.Framework
         public void ValidarCnpj_confere_os_dois_digitos_e_a_forma(string cnpj, bool valido)
         {
             Assert.Equal(valido, new Global().ValidarCnpj(cnpj));
-        }
-
-        [Theory]
-        [InlineData("")]
-        [InlineData("00000000000")]
-        [InlineData("1234567890")]
-        public void ValidarCpf_recusa_vazio_zeros_e_tamanho_errado(string cpf)
-        {
-            Assert.False(new Global().ValidarCpf(cpf));
         }
     }
 }

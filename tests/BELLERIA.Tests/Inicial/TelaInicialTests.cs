@@ -8,6 +8,7 @@ using BELLERIA.Framework;
 using BELLERIA.Interface.WindowsForms;
 using BELLERIA.Tests.Janela;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Inicial
@@ -62,21 +63,13 @@ namespace BELLERIA.Tests.Inicial
             frm_principal_mdi janela = Entrar(out short usuario);
             string login = Global.str_usu_log;
             BELLERIA.Interface.Configuracao.debug = true;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            using (new Dialogo<BELLERIA.Intranet.FrmLogin>(dialogo =>
             {
-                Form dialogo = Application.OpenForms.OfType<BELLERIA.Intranet.FrmLogin>().FirstOrDefault(f => f.Visible);
-                if (dialogo == null)
-                    return;
-                timer.Stop();
                 Controle<TextBox>(dialogo, "txt_login").Text = login;
                 Controle<TextBox>(dialogo, "txt_senha").Text = "x";
                 Controle<System.Windows.Forms.Button>(dialogo, "btn_ok").PerformClick();
-            };
-            timer.Start();
-
-            Abrir(janela, "Janela", "Tela inicial");
-            timer.Dispose();
+            }))
+                Abrir(janela, "Janela", "Tela inicial");
 
             Assert.Equal(login, BELLERIA.Interface.Configuracao.login);
             Assert.Equal(usuario, BELLERIA.Interface.Configuracao.id_operador);
@@ -164,39 +157,13 @@ namespace BELLERIA.Tests.Inicial
         {
             Apoio.Entrar();
             usuario = Global.sht_usu_cod;
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
-        }
-
-        private static Form Abrir(frm_principal_mdi janela, params string[] caminho)
-        {
-            Form[] filhos = janela.MdiChildren;
-            Entrada(janela.Menu, caminho).PerformClick();
-            Application.DoEvents();
-            return Assert.Single(janela.MdiChildren.Except(filhos));
+            return Principal();
         }
 
         /// <summary>Clicks a Relatórios entry and gives the text of the preview it opens.</summary>
         private static string Relatorio(frm_principal_mdi janela, params string[] caminho)
         {
-            Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
-            Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
-            Application.DoEvents();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(abertas));
-            return previa.Controls.OfType<TextBox>().Single().Text;
-        }
-
-        private static T Controle<T>(Form form, string nome) where T : Control
-        {
-            return (T)form.Controls.Find(nome, true).Single();
+            return Previa(Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick);
         }
 
         /// <summary>Clicks a link label as the user would (its LinkClicked event).</summary>

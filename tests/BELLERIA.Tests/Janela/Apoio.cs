@@ -81,6 +81,62 @@ namespace BELLERIA.Tests.Janela
             return "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
+        /// <summary>The main window, shown.</summary>
+        public static frm_principal_mdi Principal()
+        {
+            var janela = new frm_principal_mdi(new string[0]);
+            janela.Show();
+            return janela;
+        }
+
+        /// <summary>The menu entry at the end of the path of texts (read without their '&amp;').</summary>
+        public static MenuItem Entrada(Menu menu, params string[] caminho)
+        {
+            foreach (string texto in caminho)
+                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
+            return (MenuItem)menu;
+        }
+
+        /// <summary>Clicks the main window's menu entry and gives the one window it opened inside it.</summary>
+        public static Form Abrir(Form janela, params string[] caminho)
+        {
+            Form[] filhos = janela.MdiChildren;
+            Entrada(janela.Menu, caminho).PerformClick();
+            Application.DoEvents();
+            return Assert.Single(janela.MdiChildren.Except(filhos));
+        }
+
+        /// <summary>Does the action and gives the text of the one report preview it opened, which it closes.</summary>
+        public static string Previa(Action acao)
+        {
+            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
+            acao();
+            Application.DoEvents();
+            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(antes));
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close();
+            return texto;
+        }
+
+        /// <summary>The form's control of that name, at any depth.</summary>
+        public static T Controle<T>(Control pai, string nome) where T : Control
+        {
+            return (T)Assert.Single(pai.Controls.Find(nome, true));
+        }
+
+        /// <summary>The object's field of that name (a form's control that the form keeps out of its Controls, too).</summary>
+        public static T Campo<T>(object objeto, string nome)
+        {
+            return (T)objeto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
+        }
+
+        /// <summary>Runs the SQL with the values as its parameters @p0, @p1, ...</summary>
+        public static void Executar(string sql, params object[] valores)
+        {
+            using (var banco = new DataBase())
+                banco.ExecuteNonQuery(sql, valores.Select((v, i) => banco.CreateParameter("p" + i, v)).ToArray());
+        }
+
         /// <summary>
         /// Closes every window left open, then the program's database object. A negotiation
         /// (frm_negociacao) ends the program when it is disposed or finalized (its Dispose calls
@@ -122,6 +178,27 @@ namespace BELLERIA.Tests.Janela
                     this.Textos.Add(texto == null ? caixa.Text : (string)texto.GetValue(caixa));
                     caixa.Close();
                 }
+            };
+            this.timer.Start();
+        }
+
+        public void Dispose()
+        {
+            this.timer.Dispose();
+        }
+    }
+
+    /// <summary>While it lives, does the action on each modal dialog of type T the code shows.</summary>
+    internal sealed class Dialogo<T> : IDisposable where T : Form
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public Dialogo(Action<T> acao)
+        {
+            this.timer.Tick += (sender, e) =>
+            {
+                foreach (T dialogo in Application.OpenForms.OfType<T>().Where(f => f.Modal).ToList())
+                    acao(dialogo);
             };
             this.timer.Start();
         }

@@ -100,8 +100,8 @@ namespace BELLERIA.Tests.Janela
 
                 Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = false;
                 janela.AplicarModulos();
-                Assert.All(new[] { "Oportunidades", "NF-e", "Portais", "Consultas" }, menu => Assert.False(Entrada(janela.Menu, menu).Visible));
-                Assert.True(Entrada(janela.Menu, "Financeiro").Visible);
+                Assert.All(new[] { "Oportunidades", "NF-e", "Portais", "Consultas" }, menu => Assert.False(Apoio.Entrada(janela.Menu, menu).Visible));
+                Assert.True(Apoio.Entrada(janela.Menu, "Financeiro").Visible);
                 Assert.DoesNotContain(typeof(frm_oportunidade).Name, janela.patTela_Permissao);
                 Assert.Contains(typeof(frm_caixa_transferencia_doc).Name, janela.patTela_Permissao);
             }
@@ -128,13 +128,6 @@ namespace BELLERIA.Tests.Janela
         private static IEnumerable<MenuItem> Folhas(MenuItem menu)
         {
             return menu.MenuItems.Count == 0 ? new[] { menu } : menu.MenuItems.Cast<MenuItem>().SelectMany(Folhas);
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
         }
     }
 }

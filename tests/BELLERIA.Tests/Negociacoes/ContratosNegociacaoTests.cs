@@ -6,6 +6,7 @@ using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using DevExpress.XtraEditors;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Negociacoes
@@ -26,7 +27,7 @@ namespace BELLERIA.Tests.Negociacoes
         [Fact]
         public void Termo_de_agenciamento_imprime_o_cliente_e_o_veiculo_de_entrada_e_sem_cadastro_do_cliente_nao_imprime()
         {
-            frm_principal_mdi janela = Entrar();
+            frm_principal_mdi janela = NegociacaoTests.Entrar();
             int cliente = proximoCliente++;
             using (var banco = new DataBase())
             {
@@ -36,7 +37,7 @@ namespace BELLERIA.Tests.Negociacoes
                 banco.ExecuteNonQuery("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, VeiPlaCod, VeiChaCod, VeiAnoFab, VeiAnoMod) VALUES (1, 910, 910, 'XYZ9K87', '9BD15802AB6123456', 2011, 2012)");
             }
 
-            frm_negociacao compra = Abrir(janela, "Compra");
+            frm_negociacao compra = NegociacaoTests.Abrir(janela, "Compra");
             Controle<TextBox>(compra, "txt_1").Text = cliente.ToString();
             Controle<TextBox>(compra, "txt_8").Text = "910";
             Controle<TextBox>(compra, "txt_9").Text = "21000";
@@ -64,9 +65,9 @@ namespace BELLERIA.Tests.Negociacoes
         [Fact]
         public void Financeira_lista_as_negociacoes_financiadas_e_imprime_suas_condicoes_so_quando_cadastradas()
         {
-            frm_principal_mdi janela = Entrar();
+            frm_principal_mdi janela = NegociacaoTests.Entrar();
             int cliente = proximoCliente++;
-            frm_negociacao venda = Abrir(janela, "Venda");
+            frm_negociacao venda = NegociacaoTests.Abrir(janela, "Venda");
             Controle<TextBox>(venda, "txt_1").Text = cliente.ToString();
             Controle<TextBox>(venda, "txt_5").Text = "40000";
             Controle<CheckBox>(venda, "chk_3").Checked = true;
@@ -101,48 +102,10 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Contains(0.33m.ToString(), condicoes);
         }
 
-        /// <summary>
-        /// Enters as Main does, with salespeople 7 and 8 on the register, and opens the main window
-        /// with no negotiation loaded yet.
-        /// </summary>
-        private static frm_principal_mdi Entrar()
-        {
-            Apoio.Entrar();
-            Negociacao.CarregaNegociacao = 0;
-            using (var banco = new DataBase())
-            {
-                foreach (var (codigo, gerente) in new[] { (7, "N"), (8, "S") })
-                    banco.ExecuteNonQuery("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @cod, 1, @nome, 'N', @ger WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @cod)",
-                        banco.CreateParameter("cod", codigo), banco.CreateParameter("nome", "Vendedor " + codigo), banco.CreateParameter("ger", gerente));
-            }
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
-        }
-
-        private static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
-        {
-            Form[] filhos = janela.MdiChildren;
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Negociações")
-                .MenuItems.Cast<MenuItem>().Single(m => m.Text == entrada).PerformClick();
-            Application.DoEvents();
-            return (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
-        }
-
         /// <summary>Presses a print button and gives back the text of the preview it opens.</summary>
         private static string Imprimir(frm_negociacao negociacao, string botao)
         {
-            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
-            Controle<SimpleButton>(negociacao, botao).PerformClick();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
-            string texto = previa.Controls.OfType<TextBox>().Single().Text;
-            previa.Dispose();
-            return texto;
-        }
-
-        private static T Controle<T>(Form formulario, string nome) where T : Control
-        {
-            return (T)Assert.Single(formulario.Controls.Find(nome, true));
+            return Previa(Controle<SimpleButton>(negociacao, botao).PerformClick);
         }
     }
 }

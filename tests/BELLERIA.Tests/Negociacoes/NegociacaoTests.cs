@@ -7,6 +7,7 @@ using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using DevExpress.XtraEditors;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Negociacoes
@@ -94,11 +95,7 @@ namespace BELLERIA.Tests.Negociacoes
             // No screen records the vehicle's reception: the deal's status is set in the database.
             using (var banco = new DataBase())
                 banco.ExecuteNonQuery("UPDATE fdiNegociacao SET NegStaCod = 7 WHERE AgeCod = 1 AND CliCod = " + cliente);
-            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
-            Controle<SimpleButton>(compra, "sbt_2").PerformClick();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
-            string texto = previa.Controls.OfType<TextBox>().Single().Text;
-            previa.Dispose();
+            string texto = Previa(Controle<SimpleButton>(compra, "sbt_2").PerformClick);
 
             Assert.Contains("Gol City", texto);
             Assert.Contains("ABC1D23", texto);
@@ -126,12 +123,7 @@ namespace BELLERIA.Tests.Negociacoes
                         banco.CreateParameter("neg", codigo), banco.CreateParameter("item", item), banco.CreateParameter("num", numero), banco.CreateParameter("bai", baixado));
             }
 
-            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Relatórios").MenuItems.Cast<MenuItem>().Single(m => m.Text == "Financeiro")
-                .MenuItems.Cast<MenuItem>().Single(m => m.Text == "Notas promissórias").PerformClick();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
-            string texto = previa.Controls.OfType<TextBox>().Single().Text;
-            previa.Dispose();
+            string texto = Previa(Entrada(janela.Menu, "Relatórios", "Financeiro", "Notas promissórias").PerformClick);
 
             Assert.Contains("771", texto);
             Assert.Contains(4321.5m.ToString(), texto);
@@ -139,9 +131,7 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.DoesNotContain("772", texto);
 
             // With its entries, the deal's cheque and transfer contract prints from its screen.
-            janelas = Application.OpenForms.Cast<Form>().ToArray();
-            Controle<SimpleButton>(venda, "sbt_3").PerformClick();
-            Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas)).Dispose();
+            Previa(Controle<SimpleButton>(venda, "sbt_3").PerformClick);
         }
 
         [Fact]
@@ -168,7 +158,7 @@ namespace BELLERIA.Tests.Negociacoes
         /// the register, and opens the main window. A negotiation window ends its program when it
         /// closes, so each begins in a program with no negotiation loaded yet.
         /// </summary>
-        private static frm_principal_mdi Entrar()
+        internal static frm_principal_mdi Entrar()
         {
             Apoio.Entrar();
             Negociacao.CarregaNegociacao = 0;
@@ -178,18 +168,12 @@ namespace BELLERIA.Tests.Negociacoes
                     banco.ExecuteNonQuery("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @cod, 1, @nome, 'N', @ger WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @cod)",
                         banco.CreateParameter("cod", codigo), banco.CreateParameter("nome", "Vendedor " + codigo), banco.CreateParameter("ger", gerente));
             }
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
+            return Principal();
         }
 
-        private static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
+        internal static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
         {
-            Form[] filhos = janela.MdiChildren;
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Negociações")
-                .MenuItems.Cast<MenuItem>().Single(m => m.Text == entrada).PerformClick();
-            Application.DoEvents();
-            return (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
+            return (frm_negociacao)Apoio.Abrir(janela, "Negociações", entrada);
         }
 
         private static void Preencher(frm_negociacao negociacao, int cliente, string valor_venda, string valor_entrada)
@@ -199,11 +183,6 @@ namespace BELLERIA.Tests.Negociacoes
             Controle<TextBox>(negociacao, "txt_9").Text = valor_entrada;
             Controle<CheckBox>(negociacao, "chk_1").Checked = true;
             Controle<TextBox>(negociacao, "txt_15").Text = "1500";
-        }
-
-        private static T Controle<T>(Form formulario, string nome) where T : Control
-        {
-            return (T)Assert.Single(formulario.Controls.Find(nome, true));
         }
 
         private static DataRow Linha(int cliente)

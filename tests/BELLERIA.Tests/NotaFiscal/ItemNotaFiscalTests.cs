@@ -8,6 +8,7 @@ using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using DevExpress.XtraEditors;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.NotaFiscal
@@ -30,11 +31,8 @@ namespace BELLERIA.Tests.NotaFiscal
             Entrar();
             Global.bln_par_mod_nfe = true;
             byte parametro = NovoParametro();
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            Entrada(janela.Menu, "NF-e", "Item de nota fiscal eletrônica").PerformClick();
-            Application.DoEvents();
-            var item = Assert.IsType<frm_nota_fiscal_eletronica_item>(Assert.Single(janela.MdiChildren));
+            var janela = Apoio.Principal();
+            var item = Assert.IsType<frm_nota_fiscal_eletronica_item>(Apoio.Abrir(janela, "NF-e", "Item de nota fiscal eletrônica"));
 
             Campo<LookUpEdit>(item, "lke01").EditValue = parametro;
             Campo<SimpleButton>(item, "btn03").PerformClick();
@@ -143,14 +141,6 @@ namespace BELLERIA.Tests.NotaFiscal
             Assert.Null(Campo<LookUpEdit>(item, "lke04").EditValue);
         }
 
-        private static void Entrar()
-        {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
-        }
-
         /// <summary>A sale's tax parameter set of the company (no screen of the program enters one); gives its code.</summary>
         private static byte NovoParametro()
         {
@@ -198,18 +188,6 @@ namespace BELLERIA.Tests.NotaFiscal
             item.Show();
             Application.DoEvents();
             return item;
-        }
-
-        private static T Campo<T>(Form form, string nome) where T : class
-        {
-            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(entrada => entrada.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
         }
     }
 }

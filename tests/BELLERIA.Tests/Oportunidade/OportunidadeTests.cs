@@ -82,13 +82,9 @@ namespace BELLERIA.Tests.Oportunidade
                 string arquivo = Assert.Single(mensagens.Textos).Replace("Arquivo exportado: ", "");
                 Assert.Contains("MT-07", File.ReadAllText(arquivo));
 
-                int janelas = Application.OpenForms.Count;
-                Botao(reaberta, "btn_acao8").PerformClick();
-                Application.DoEvents();
-                Form previa = Application.OpenForms.Cast<Form>().Last();
-                Assert.Equal(janelas + 1, Application.OpenForms.Count);
-                Assert.Contains("CB 500", previa.Controls[0].Text);
-                Assert.Contains("MT-07", previa.Controls[0].Text);
+                string previa = Apoio.Previa(Botao(reaberta, "btn_acao8").PerformClick);
+                Assert.Contains("CB 500", previa);
+                Assert.Contains("MT-07", previa);
 
                 // Saved again with other makes: they replace the former ones, and the history grows.
                 Marcar(reaberta, "ccb_filtro1", "Suzuki");
@@ -129,17 +125,12 @@ namespace BELLERIA.Tests.Oportunidade
         {
             Apoio.Entrar();
             Global.bln_par_mod_opo = true;
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
+            return Apoio.Principal();
         }
 
         private static frm_oportunidade Abrir(frm_principal_mdi janela)
         {
-            Form[] antes = janela.MdiChildren;
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Oportunidades").MenuItems[0].PerformClick();
-            Application.DoEvents();
-            return (frm_oportunidade)janela.MdiChildren.Except(antes).Single();
+            return (frm_oportunidade)Apoio.Abrir(janela, "Oportunidades", "Oportunidade");
         }
 
         private static TextBox Texto(Form tela, string nome)

@@ -6,6 +6,7 @@ using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Pedido
@@ -23,33 +24,15 @@ namespace BELLERIA.Tests.Pedido
             Apoio.FecharJanelas();
         }
 
-        private static void Executar(string sql, params object[] valores)
-        {
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery(sql, valores.Select((v, i) => banco.CreateParameter("p" + i, v)).ToArray());
-        }
-
-        private static T Controle<T>(Form janela, string nome) where T : Control
-        {
-            return (T)janela.Controls.Find(nome, true).Single();
-        }
-
         /// <summary>The text of the preview that pressing the button opens.</summary>
         private static string Visualizar(Form janela, string botao)
         {
-            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
-            Controle<Button>(janela, botao).PerformClick();
-            Application.DoEvents();
-            Form visualizacao = Application.OpenForms.Cast<Form>().Except(antes).Single();
-            return visualizacao.Controls.OfType<TextBox>().Single().Text;
+            return Previa(Controle<Button>(janela, botao).PerformClick);
         }
 
         private static frm_pedido AbrirPeloMenu(frm_principal_mdi principal)
         {
-            MenuItem negociacoes = principal.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text.Replace("&", "") == "Negociações");
-            negociacoes.MenuItems.Cast<MenuItem>().Single(m => m.Text == "Pedido").PerformClick();
-            Application.DoEvents();
-            return principal.MdiChildren.OfType<frm_pedido>().Last();
+            return (frm_pedido)Abrir(principal, "Negociações", "Pedido");
         }
 
         [Fact]
@@ -62,8 +45,7 @@ namespace BELLERIA.Tests.Pedido
             Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, CliCod, AgeCliCod, VenCod, AgeVenCod, NegVal, VeiCodSai, AgeVeiCodSai, NegObs) " +
                      "VALUES (1, @p0, 1, 1, @p1, 1, 7, 1, 45000.5, @p2, 1, 'Entrega em 10 dias')", negociacao, cliente, veiculo);
 
-            var principal = new frm_principal_mdi(new string[0]);
-            principal.Show();
+            var principal = Principal();
             frm_pedido pedido = AbrirPeloMenu(principal);
             Controle<TextBox>(pedido, "txt_neg_tip_cod").Text = "1";
             Controle<TextBox>(pedido, "txt_neg_cod").Text = negociacao.ToString();
@@ -99,8 +81,7 @@ namespace BELLERIA.Tests.Pedido
         public void Pedido_sem_cliente_pedido_ou_negociacao_desconhecidos_e_contrato_nao_gravado_avisam()
         {
             Apoio.Entrar();
-            var principal = new frm_principal_mdi(new string[0]);
-            principal.Show();
+            var principal = Principal();
             using (var mensagens = new Mensagens())
             {
                 frm_pedido pedido = AbrirPeloMenu(principal);
@@ -120,13 +101,7 @@ namespace BELLERIA.Tests.Pedido
         /// <summary>The text of the preview that a Relatórios entry opens.</summary>
         private static string Relatorio(frm_principal_mdi principal, params string[] caminho)
         {
-            Menu menu = principal.Menu;
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(m => m.Text.Replace("&", "") == texto);
-            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
-            ((MenuItem)menu).PerformClick();
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Except(antes).Single().Controls.OfType<TextBox>().Single().Text;
+            return Previa(Entrada(principal.Menu, caminho).PerformClick);
         }
 
         [Fact]
@@ -136,8 +111,7 @@ namespace BELLERIA.Tests.Pedido
             int cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Joao', 'Prado')", cliente);
             Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiPlaCod) VALUES (1, @p0, 'XYZ9K88')", veiculo);
-            var principal = new frm_principal_mdi(new string[0]);
-            principal.Show();
+            var principal = Principal();
             frm_pedido pedido = AbrirPeloMenu(principal);
             Controle<ComboBox>(pedido, "cbo_ped_tip_cod").SelectedItem = enmPedidoTipo.Refinanciamento;
             Controle<ComboBox>(pedido, "cbo_ped_sta_cod").SelectedItem = enmPedidoStatus.Concretizado;
@@ -162,8 +136,7 @@ namespace BELLERIA.Tests.Pedido
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Ana', 'Lima')", cliente);
             Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatCon, CliCod, AgeCliCod, VenCod, AgeVenCod, VenComValBas, VenComPer, VenComVal) " +
                      "VALUES (1, @p0, 1, 2, @p1, @p2, 1, 7, 1, 2000, 5, 100)", negociacao, DateTime.Today.AddHours(10), cliente);
-            var principal = new frm_principal_mdi(new string[0]);
-            principal.Show();
+            var principal = Principal();
 
             // The program runs in Brazilian Portuguese: the report's SQL writes its dates in that culture.
             var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;

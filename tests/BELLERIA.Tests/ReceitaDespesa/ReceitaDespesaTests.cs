@@ -10,6 +10,7 @@ using BELLERIA.Framework;
 using BELLERIA.Interface.WindowsForms;
 using BELLERIA.Tests.Janela;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.ReceitaDespesa
@@ -33,14 +34,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         private void Entrar()
         {
             Apoio.Entrar();
-            this.janela = new frm_principal_mdi(new string[0]);
-            this.janela.Show();
-        }
-
-        private static void Executar(string sql, params object[] valores)
-        {
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery(sql, valores.Select((v, i) => banco.CreateParameter("p" + i, v)).ToArray());
+            this.janela = Principal();
         }
 
         private static int NovoCodigo()
@@ -51,41 +45,15 @@ namespace BELLERIA.Tests.ReceitaDespesa
         /// <summary>Clicks the menu entry (by its path) and gives the window or preview it opened.</summary>
         private Form Clicar(params string[] caminho)
         {
-            Menu menu = this.janela.Menu;
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
             Form[] antes = Application.OpenForms.Cast<Form>().Concat(this.janela.MdiChildren).ToArray();
-            ((MenuItem)menu).PerformClick();
+            Entrada(this.janela.Menu, caminho).PerformClick();
             Application.DoEvents();
             return Application.OpenForms.Cast<Form>().Concat(this.janela.MdiChildren).Except(antes).Last();
         }
 
-        private static T Controle<T>(Control pai, string nome = null) where T : Control
-        {
-            foreach (Control filho in pai.Controls)
-            {
-                if (filho is T && (nome == null || filho.Name == nome))
-                    return (T)filho;
-                T achado = Controle<T>(filho, nome);
-                if (achado != null)
-                    return achado;
-            }
-            return null;
-        }
-
-        /// <summary>What the preview opened by the action shows (its lines).</summary>
-        private static string Previa(Action acao)
-        {
-            Form[] antes = Application.OpenForms.Cast<Form>().ToArray();
-            acao();
-            Application.DoEvents();
-            Form previa = Application.OpenForms.Cast<Form>().Except(antes).Last();
-            return Controle<TextBox>(previa).Text;
-        }
-
         private static DataGridView Grade(Control janela)
         {
-            return (DataGridView)Controle<JanusGridPadrao>(janela).Controls[0];
+            return (DataGridView)Inicio.Janelas.Controles(janela).OfType<JanusGridPadrao>().First().Controls[0];
         }
 
         /// <summary>Clicks the button column of the grid's row, as the user would.</summary>
@@ -93,27 +61,6 @@ namespace BELLERIA.Tests.ReceitaDespesa
         {
             typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grade, new object[] { new DataGridViewCellEventArgs(grade.Columns[coluna].Index, linha) });
-        }
-
-        /// <summary>While it lives, does the action on each modal dialog of type T the code shows.</summary>
-        private sealed class Dialogo<T> : IDisposable where T : Form
-        {
-            private readonly Timer timer = new Timer { Interval = 100 };
-
-            public Dialogo(Action<T> acao)
-            {
-                this.timer.Tick += (sender, e) =>
-                {
-                    foreach (T dialogo in Application.OpenForms.OfType<T>().Where(f => f.Modal).ToList())
-                        acao(dialogo);
-                };
-                this.timer.Start();
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
         }
 
         private static int NovaReceita(DateTime data, string descricao, decimal valor, bool recebida)

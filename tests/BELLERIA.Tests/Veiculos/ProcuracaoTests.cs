@@ -31,25 +31,17 @@ namespace BELLERIA.Tests.Veiculos
                     "VALUES (1, 81301, 2, 1, @abe, 1, 81301, 1, 81301)", banco.CreateParameter("abe", DateTime.Now.AddMinutes(1).ToString("yyyy-MM-dd HH:mm:ss")));
             }
 
+            string texto;
             using (var mensagens = new Mensagens())
             {
-                var janela = new frm_principal_mdi(new string[0]);
-                janela.Show();
-                Folhas(janela.Menu).Single(item => item.Text.Replace("&", "") == "Procuração").PerformClick();
-                Application.DoEvents();
+                texto = Apoio.Previa(Apoio.Entrada(Apoio.Principal().Menu, "Relatórios", "Veículos", "Procuração").PerformClick);
                 Assert.Empty(mensagens.Textos);
             }
-            string texto = Application.OpenForms.Cast<Form>().Single(f => f.Text == "rpt_procuracao").Controls.OfType<TextBox>().Single().Text;
             Assert.Contains("MARIA OUTORGANTE", texto);
             Assert.Contains("123.456.789-09", texto);
             Assert.Contains("RUA DAS FLORES, 10", texto);
             Assert.Contains("CAMPINAS - SP", texto);
             Assert.Contains("Bélleria Veículos Ltda", texto);
-        }
-
-        private static System.Collections.Generic.IEnumerable<MenuItem> Folhas(Menu menu)
-        {
-            return menu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Count == 0 ? new[] { m } : Folhas(m));
         }
     }
 }

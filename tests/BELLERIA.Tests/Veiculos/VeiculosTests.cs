@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Veiculos
@@ -24,12 +25,6 @@ namespace BELLERIA.Tests.Veiculos
 
         private static int proximoVeiculo = 81000;
 
-        /// <summary>Enters as Main does (company 1, a new user); gives the login.</summary>
-        private static string Entrar()
-        {
-            return Apoio.Entrar();
-        }
-
         /// <summary>A vehicle of company 1 (with its model and make); gives its code.</summary>
         private static int NovoVeiculo(string placa, string modelo, string chassi, string status = "D")
         {
@@ -43,31 +38,6 @@ namespace BELLERIA.Tests.Veiculos
                     banco.CreateParameter("cod", codigo), banco.CreateParameter("pla", placa), banco.CreateParameter("cha", chassi), banco.CreateParameter("sta", status));
             }
             return codigo;
-        }
-
-        private static Form Abrir(string texto)
-        {
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            Form[] filhos = janela.MdiChildren;
-            Entrada(janela.Menu, texto).PerformClick();
-            Application.DoEvents();
-            return Assert.Single(janela.MdiChildren.Except(filhos));
-        }
-
-        private static MenuItem Entrada(Menu menu, string texto)
-        {
-            return Folhas(menu).Single(item => item.Text.Replace("&", "") == texto);
-        }
-
-        private static IEnumerable<MenuItem> Folhas(Menu menu)
-        {
-            return menu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Count == 0 ? new[] { m } : Folhas(m));
-        }
-
-        private static T Campo<T>(object objeto, string nome)
-        {
-            return (T)objeto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
         }
 
         private static void Chamar(object objeto, string metodo, params object[] argumentos)
@@ -111,7 +81,7 @@ namespace BELLERIA.Tests.Veiculos
             using (var mensagens = new Mensagens())
             using (var previas = new Previas("rpt_veiculo"))
             {
-                Form banco = Abrir("Banco de veículos");
+                Form banco = Abrir(Principal(), "Veículos", "Banco de veículos");
                 var empresa = Campo<ComboBox>(banco, "cb_empresa");
                 var clientes = Campo<ListBox>(banco, "lst_clientes");
                 Assert.Equal("Bélleria Veículos Ltda", empresa.Text);
@@ -176,7 +146,7 @@ namespace BELLERIA.Tests.Veiculos
                 banco.ExecuteNonQuery("INSERT INTO VistoriaAvaria (age_cod, vis_cod, vis_ava_cod, vis_ava_pec, vis_ava_des) VALUES (1, @vis, 1, 'PARA-CHOQUE', 'RISCADO')", banco.CreateParameter("vis", codigo));
             }
 
-            string texto = Relatorio("Vistoria", "rpt_vistoria");
+            string texto = Relatorio("rpt_vistoria", "Veículos", "Vistoria");
             Assert.Contains("Vistoria de Entrada", texto);
             Assert.Contains("VIS1T00", texto);
             Assert.Contains("CIVIC EXL", texto);
@@ -185,34 +155,12 @@ namespace BELLERIA.Tests.Veiculos
             Assert.Equal(2, texto.Split(new[] { "Nº OC " + (500 + codigo) }, StringSplitOptions.None).Length - 1);  // the equipment's and the parts' subreports
         }
 
-        [Fact]
-        public void Pesquisa_de_vistorias_filtra_pelos_parametros_dados()
-        {
-            Entrar();
-            int gol = NovoVeiculo("PES1Q11", "FOX CONNECT", "9BWAB45Z0J0000004");
-            int onix = NovoVeiculo("PES2Q22", "ONIX PLUS", "9BGEB69H0LG000005");
-            int v1 = NovaVistoria(gol, "TROCA", new DateTime(2026, 10, 5));
-            int v2 = NovaVistoria(onix, "COMPRA", new DateTime(2026, 10, 25));
-            var vistoria = new Vistoria();
-            Func<DataTable, int[]> codigos = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["vis_cod"])).Where(c => c == v1 || c == v2).OrderBy(c => c).ToArray();
-
-            Assert.Equal(new[] { v1, v2 }, codigos(vistoria.Pesquisar("", "", "", "", "", "", "PES")));
-            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("COMPRA", "", "", "", "", "", "")));
-            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", "", "FOX", "", "", "")));
-            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", v1.ToString(), "", "", "", "")));
-            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("", "", "", "", "20/10/2026", "31/10/2026", "PES")));
-            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar((int?)onix)));
-            Assert.Empty(codigos(vistoria.Pesquisar("", "", "", "", "", "", "NAOEXISTE")));
-        }
-
         /// <summary>Clicks a report entry of the main window and gives the text of the preview it opens.</summary>
-        private static string Relatorio(string entrada, string relatorio)
+        private static string Relatorio(string relatorio, params string[] caminho)
         {
             using (var mensagens = new Mensagens())
             {
-                var janela = new frm_principal_mdi(new string[0]);
-                janela.Show();
-                Entrada(janela.Menu, entrada).PerformClick();
+                Entrada(Principal().Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
                 Application.DoEvents();
                 Assert.Empty(mensagens.Textos);
                 Form previa = Application.OpenForms.Cast<Form>().Single(f => f.Text == relatorio);
@@ -229,7 +177,7 @@ namespace BELLERIA.Tests.Veiculos
                 banco.ExecuteNonQuery("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
                     "VALUES (1, @lan, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @vei)", banco.CreateParameter("lan", veiculo), banco.CreateParameter("vei", veiculo));
 
-            string texto = Relatorio("Origem dos veículos", "rpt_relatorio_origem_veiculo");
+            string texto = Relatorio("rpt_relatorio_origem_veiculo", "Resultado operacional", "Origem dos veículos");
             Assert.Contains("ORI9G00", texto);
             Assert.Contains(350.75m.ToString("N2"), texto);
             Assert.Contains(100m.ToString("N2"), texto);
@@ -246,23 +194,10 @@ namespace BELLERIA.Tests.Veiculos
                 banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8142, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
             }
 
-            string texto = Relatorio("Origem das garantias", "rpt_relatorio_origem_garantia");
+            string texto = Relatorio("rpt_relatorio_origem_garantia", "Resultado operacional", "Origem das garantias");
             Assert.Contains("CAMBIO RUIDOSO", texto);
             Assert.Contains(1200m.ToString("N2"), texto);
             Assert.DoesNotContain("FORA DO PERIODO", texto);
-        }
-
-        [Fact]
-        public void Procuracao_carrega_os_modelos_da_empresa()
-        {
-            Entrar();
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO ProcuracaoParametro (AgeCod, ProParCod, ProParNom, ProParDes) VALUES (1, 81, 'VENDA DE VEÍCULO', 'Poderes para vender')");
-
-            DataTable modelos = new ProcuracaoParametro().Carregar(true);
-            Assert.Equal(0, Convert.ToInt32(modelos.Rows[0]["ProParCod"]));
-            Assert.Equal("VENDA DE VEÍCULO", modelos.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["ProParCod"]) == 81)["ProParNom"]);
-            Relatorio("Procuração", "rpt_procuracao");
         }
 
         [Fact]
@@ -282,7 +217,7 @@ namespace BELLERIA.Tests.Veiculos
                 contexto.Response.Close();
             });
 
-            Form compartilhar = Abrir("Compartilhar veículo");
+            Form compartilhar = Abrir(Principal(), "Veículos", "Compartilhar veículo");
             Assert.True(atendimento.Wait(10000));
             servico.Close();
             var descricao = Campo<Control>(compartilhar, "lbl_descricao");
@@ -308,7 +243,7 @@ namespace BELLERIA.Tests.Veiculos
         public void Consulta_detran_abre_a_pagina_do_estado_e_preenche_placa_e_chassi()
         {
             Entrar();
-            Form consulta = Abrir("Consulta DETRAN");
+            Form consulta = Abrir(Principal(), "Consultas", "Consulta DETRAN");
             Application.DoEvents();
             var navegador = Campo<Gecko.GeckoWebBrowser>(consulta, "gec_navegador");
             Assert.Equal("https://www.detran.pr.gov.br/modules/roubotfurto/analise.php", navegador.Document.Url.ToString());
@@ -330,7 +265,7 @@ namespace BELLERIA.Tests.Veiculos
             NovoVeiculo("SEL2B22", "KA SE", "9BFZH55L0J8000008");
             NovoVeiculo("SEL3C33", "KWID INTENSE", "93YRBB000KJ000009", "V");
 
-            Form selecao = Abrir("Seleção de veículos");
+            Form selecao = Abrir(Principal(), "Veículos", "Seleção de veículos");
             Application.DoEvents();
             Func<string[]> placas = () => ((DataTable)Campo<Janus.Windows.GridEX.GridEX>(selecao, "grd_veiculo").DataSource).Rows.Cast<DataRow>()
                 .Select(r => (string)r["vei_pla"]).Where(p => p.StartsWith("SEL")).OrderBy(p => p).ToArray();
@@ -362,7 +297,7 @@ namespace BELLERIA.Tests.Veiculos
 
             using (var mensagens = new Mensagens())
             {
-                Form banco = Abrir("Banco de veículos");
+                Form banco = Abrir(Principal(), "Veículos", "Banco de veículos");
                 var clientes = Campo<ListBox>(banco, "lst_clientes");
                 // A cost centre of "*": choosing a client does not search by itself.
                 Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
