@@ -68,8 +68,7 @@ namespace BELLERIA.Tests.Contas
 
             Assert.Equal(0, conta.cls_conta.sht_pla_con_cod);
             Assert.Equal(contas, Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta")));
-            object validacao = typeof(frm_conta).GetField("vldDescricao", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(conta);
-            var erros = (ErrorProvider)validacao.GetType().GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(validacao);
+            var erros = Campo<ErrorProvider>(Campo<object>(conta, "vldDescricao"), "errorProvider");
             Assert.Equal("Informe a descrição da conta", erros.GetError(descricao));
         }
 
@@ -79,11 +78,11 @@ namespace BELLERIA.Tests.Contas
             Apoio.Entrar();
             short caixa = NovoCaixa();
             Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val, cai_doc_nom, cai_doc)"
-                + " VALUES (1, @cod, @caixa, @dat, 1, @des, 10.5, 'doc.txt', @doc)",
-                ("cod", caixa * 10 + 1), ("caixa", caixa), ("dat", new DateTime(2026, 3, 10)), ("des", "Sangria de março"), ("doc", Encoding.UTF8.GetBytes("Comprovante da sangria")));
+                + " VALUES (1, @p0, @p1, @p2, 1, @p3, 10.5, 'doc.txt', @p4)",
+                caixa * 10 + 1, caixa, new DateTime(2026, 3, 10), "Sangria de março", Encoding.UTF8.GetBytes("Comprovante da sangria"));
             Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val)"
-                + " VALUES (1, @cod, @caixa, @dat, 2, @des, 20)",
-                ("cod", caixa * 10 + 2), ("caixa", caixa), ("dat", new DateTime(2026, 4, 2)), ("des", "Cheque de abril"));
+                + " VALUES (1, @p0, @p1, @p2, 2, @p3, 20)",
+                caixa * 10 + 2, caixa, new DateTime(2026, 4, 2), "Cheque de abril");
 
             var documentos = (frm_caixa_transferencia_doc)Abrir(Principal(), "Financeiro", "Documentos do caixa");
             DataGridView grade = Controle<DataGridView>(documentos, "grd_documentos");
@@ -143,10 +142,10 @@ namespace BELLERIA.Tests.Contas
             string marca = "R" + Global.sht_usu_cod;
             short plano = NovaConta("Serviços " + marca);
             int baixa = NovoLancamento('R', plano, "Revisão " + marca, 85m, DateTime.Today, DateTime.Today, 7);
-            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @cod, @dat, @des, 33, 'P', 1)",
-                ("cod", Global.sht_usu_cod + 700), ("dat", DateTime.Today), ("des", "Conta de luz " + marca));
-            Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@cod, @nom, 1, 1)",
-                ("cod", Global.sht_usu_cod % 200 + 50), ("nom", "Bandeira " + marca));
+            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 33, 'P', 1)",
+                Global.sht_usu_cod + 700, DateTime.Today, "Conta de luz " + marca);
+            Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@p0, @p1, 1, 1)",
+                Global.sht_usu_cod % 200 + 50, "Bandeira " + marca);
             frm_principal_mdi janela = Principal();
 
             List<string> recibo = Relatorio(janela, "Financeiro", "Recibos");
@@ -182,10 +181,10 @@ namespace BELLERIA.Tests.Contas
         {
             Apoio.Entrar();
             short caixa = NovoCaixa();
-            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 1, @dat, 1, @des, 120)",
-                ("caixa", caixa), ("dat", DateTime.Now), ("des", "Venda à vista " + caixa));
-            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 2, @dat, 2, @des, -30)",
-                ("caixa", caixa), ("dat", DateTime.Now), ("des", "Cheque devolvido " + caixa));
+            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @p0, 1, @p1, 1, @p2, 120)",
+                caixa, DateTime.Now, "Venda à vista " + caixa);
+            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @p0, 2, @p1, 2, @p2, -30)",
+                caixa, DateTime.Now, "Cheque devolvido " + caixa);
             frm_principal_mdi janela = Principal();
 
             List<string> abertura = Relatorio(janela, "Caixa", "Abertura e fechamento");
@@ -216,15 +215,15 @@ namespace BELLERIA.Tests.Contas
         private static short NovoCaixa()
         {
             short caixa = (short)(Global.sht_usu_cod + 200);
-            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @caixa, @usu, @dat, @usu_cod, @dat)",
-                ("caixa", caixa), ("usu", Global.str_usu_log), ("dat", DateTime.Now), ("usu_cod", Global.sht_usu_cod.ToString()));
+            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @p0, @p1, @p2, @p3, @p2)",
+                caixa, Global.str_usu_log, DateTime.Now, Global.sht_usu_cod.ToString());
             return caixa;
         }
 
         private static short NovaConta(string descricao)
         {
             short codigo = (short)(Global.sht_usu_cod + 500);
-            Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc, sin_ati) VALUES (1, @cod, @dsc, 'S')", ("cod", codigo), ("dsc", descricao));
+            Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc, sin_ati) VALUES (1, @p0, @p1, 'S')", codigo, descricao);
             return codigo;
         }
 
@@ -233,17 +232,11 @@ namespace BELLERIA.Tests.Contas
         {
             int codigo = proximoLancamento++;
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_mes_ano_ref, lan_emi_dat, lan_ven_dat, lan_sta_cod, lan_des, lan_fis, pes_tip_cod, pes_cod, pla_con_cod, lan_tip, lan_val, lan_bai_cod, lan_bai_dat, lan_bai_val)"
-                + " VALUES (1, @cod, @ref, @ven, @ven, 1, @des, @fis, 1, @pes, @pla, @tip, @val, @bai_cod, @bai, @bai_val)",
-                ("cod", codigo), ("ref", vencimento.ToString("MM/yyyy")), ("ven", vencimento), ("des", descricao), ("fis", "NF" + codigo), ("pes", pessoa), ("pla", plano),
-                ("tip", tipo.ToString()), ("val", valor), ("bai_cod", baixa == null ? (object)DBNull.Value : codigo), ("bai", baixa == null ? (object)DBNull.Value : baixa.Value),
-                ("bai_val", baixa == null ? (object)DBNull.Value : valor));
+                + " VALUES (1, @p0, @p1, @p2, @p2, 1, @p3, @p4, 1, @p5, @p6, @p7, @p8, @p9, @p10, @p11)",
+                codigo, vencimento.ToString("MM/yyyy"), vencimento, descricao, "NF" + codigo, pessoa, plano,
+                tipo.ToString(), valor, baixa == null ? (object)DBNull.Value : codigo, baixa == null ? (object)DBNull.Value : baixa.Value,
+                baixa == null ? (object)DBNull.Value : valor);
             return baixa == null ? 0 : codigo;
-        }
-
-        private static void Executar(string sql, params (string nome, object valor)[] parametros)
-        {
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery(sql, parametros.Select(p => banco.CreateParameter(p.nome, p.valor)).ToArray());
         }
 
         private static object Valor(string sql)

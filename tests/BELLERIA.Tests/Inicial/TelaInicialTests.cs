@@ -170,8 +170,7 @@ namespace BELLERIA.Tests.Inicial
         private static void Clicar(Form form, string nome)
         {
             LinkLabel link = Controle<LinkLabel>(form, nome);
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            Chamar(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
             Application.DoEvents();
         }
     }

@@ -130,6 +130,12 @@ namespace BELLERIA.Tests.Janela
             return (T)objeto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(objeto);
         }
 
+        /// <summary>Calls the object's own non-public method (an event handler, a control's On... method) as its event would.</summary>
+        public static void Chamar(object objeto, string metodo, params object[] argumentos)
+        {
+            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
+        }
+
         /// <summary>Runs the SQL with the values as its parameters @p0, @p1, ...</summary>
         public static void Executar(string sql, params object[] valores)
         {

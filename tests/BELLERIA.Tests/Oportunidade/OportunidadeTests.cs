@@ -68,7 +68,7 @@ namespace BELLERIA.Tests.Oportunidade
                 // Opened again from the menu, by its code: the same values, the history, the items.
                 frm_oportunidade reaberta = Abrir(janela);
                 Texto(reaberta, "txt_opo_cod").Text = codigo;
-                typeof(frm_oportunidade).GetMethod("txt_opo_cod_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reaberta, new object[] { null, EventArgs.Empty });
+                Apoio.Chamar(reaberta, "txt_opo_cod_Validated", null, EventArgs.Empty);
                 Assert.Equal("Cliente quer um utilitário", Texto(reaberta, "txt_descricao").Text);
                 Assert.Equal(1, Situacao(reaberta).SelectedIndex);
                 Assert.Equal("2", Texto(reaberta, "txt_prioridade").Text);

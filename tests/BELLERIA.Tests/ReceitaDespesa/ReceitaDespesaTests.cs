@@ -59,8 +59,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         /// <summary>Clicks the button column of the grid's row, as the user would.</summary>
         private static void ClicarBotao(DataGridView grade, string coluna, int linha)
         {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grade, new object[] { new DataGridViewCellEventArgs(grade.Columns[coluna].Index, linha) });
+            Chamar(grade, "OnCellContentClick", new DataGridViewCellEventArgs(grade.Columns[coluna].Index, linha));
         }
 
         private static int NovaReceita(DateTime data, string descricao, decimal valor, bool recebida)
@@ -177,10 +176,9 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Assert.Equal("Energia", Convert.ToString(Assert.Single(grade.Rows.Cast<DataGridViewRow>()).Cells["GruDesRecNom"].Value));
 
             // The space bar ticks the current group and unticks it again.
-            MethodInfo teclar = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
-            teclar.Invoke(grade, new object[] { new KeyEventArgs(Keys.Space) });
+            Chamar(grade, "OnKeyDown", new KeyEventArgs(Keys.Space));
             Assert.True((bool)grade.Rows[0].Cells["MCG_FGDESPESARECEITADIVERSA"].Value);
-            teclar.Invoke(grade, new object[] { new KeyEventArgs(Keys.Space) });
+            Chamar(grade, "OnKeyDown", new KeyEventArgs(Keys.Space));
             Assert.False((bool)grade.Rows[0].Cells["MCG_FGDESPESARECEITADIVERSA"].Value);
         }
 

@@ -40,11 +40,6 @@ namespace BELLERIA.Tests.Veiculos
             return codigo;
         }
 
-        private static void Chamar(object objeto, string metodo, params object[] argumentos)
-        {
-            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
-        }
-
         /// <summary>While it lives, closes each report preview shown as a dialog and keeps its text.</summary>
         private sealed class Previas : IDisposable
         {
