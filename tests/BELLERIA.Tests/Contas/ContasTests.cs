@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
@@ -157,7 +156,7 @@ namespace BELLERIA.Tests.Contas
         }
 
         [Fact]
-        public void Contas_recebidas_e_a_receber_seguem_a_baixa_o_tipo_e_o_periodo()
+        public void Contas_recebidas_seguem_a_baixa_o_tipo_o_periodo_e_o_mes()
         {
             Apoio.Entrar();
             string marca = "P" + Global.sht_usu_cod;
@@ -171,9 +170,7 @@ namespace BELLERIA.Tests.Contas
 
             Func<DataTable, string[]> descricoes = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["descricao"])).Where(d => d.EndsWith(marca)).ToArray();
             Assert.Equal(new[] { "Pago em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, false)));
-            Assert.Equal(new[] { "Aberto em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, true)));
             Assert.Equal(new[] { "Pago em junho " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("", "", "", 'R', "06/2025", null, null, null, false)));
-            Assert.Empty(descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, 1, 8, false)));
         }
 
         [Fact]

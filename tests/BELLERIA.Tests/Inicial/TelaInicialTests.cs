@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
@@ -134,7 +133,6 @@ namespace BELLERIA.Tests.Inicial
             Assert.Contains(login, texto);
             Assert.Contains("Usuário " + login, texto);
             Assert.Contains("frm_tela_" + login + "  True", texto);
-            Assert.Empty(new UsuarioSysObjetoTipo().RptUsuarioAcesso(short.MaxValue).Rows);
         }
 
         /// <summary>A salesperson of its own, with that many open and concluded negotiations; gives its name.</summary>

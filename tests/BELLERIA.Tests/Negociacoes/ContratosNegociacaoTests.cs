@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;

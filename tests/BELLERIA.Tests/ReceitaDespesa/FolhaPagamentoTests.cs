@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
-using BELLERIA.Desktop;
-using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using Xunit;
 

@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
-using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using Xunit;
