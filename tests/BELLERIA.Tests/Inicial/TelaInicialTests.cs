@@ -104,8 +104,8 @@ namespace BELLERIA.Tests.Inicial
             {
                 Assert.Equal(1, Convert.ToInt32(((IDataBase)banco).ExecScalar("SELECT age_cod FROM protocolo WHERE pro_ass = @p0", assunto)));
                 foreach (var (codigo, descricao) in new[] { (1, "CRV original"), (2, "Manual do proprietário") })
-                    banco.ExecuteNonQuery("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (1, @pro, @ite, @des, 0)",
-                        banco.CreateParameter("pro", short.MaxValue), banco.CreateParameter("ite", codigo), banco.CreateParameter("des", descricao));
+                    Executar("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (1, @p0, @p1, @p2, 0)",
+                        short.MaxValue, codigo, descricao);
             }
 
             string texto = Relatorio(janela, "Veículos", "Protocolo de documentos");
@@ -123,11 +123,8 @@ namespace BELLERIA.Tests.Inicial
             frm_principal_mdi janela = Entrar(out short usuario);
             string login = Global.str_usu_log;
             short objeto = (short)(900 + usuario);
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO SysObjetoTipo (SysObjTipCod, SysObjNom) VALUES (@cod, @nom)", banco.CreateParameter("cod", objeto), banco.CreateParameter("nom", "frm_tela_" + login));
-                banco.ExecuteNonQuery("INSERT INTO UsuarioSysObjetoTipo (AgeCod, UsuCod, SysObjTipCod, PerMan) VALUES (1, @usu, @cod, 1)", banco.CreateParameter("usu", usuario), banco.CreateParameter("cod", objeto));
-            }
+            Executar("INSERT INTO SysObjetoTipo (SysObjTipCod, SysObjNom) VALUES (@p0, @p1)", objeto, "frm_tela_" + login);
+            Executar("INSERT INTO UsuarioSysObjetoTipo (AgeCod, UsuCod, SysObjTipCod, PerMan) VALUES (1, @p0, @p1, 1)", usuario, objeto);
             string texto = Relatorio(janela, "Usuários", "Acessos do usuário");
 
             Assert.Contains(login, texto);
@@ -140,14 +137,11 @@ namespace BELLERIA.Tests.Inicial
         {
             string vendedor = "V" + Guid.NewGuid().ToString("N").Substring(0, 12);
             int codigo = proximaNegociacao;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @cod, @ape)", banco.CreateParameter("cod", codigo), banco.CreateParameter("ape", vendedor));
-                for (int i = 0; i < abertas + encerradas; i++)
-                    banco.ExecuteNonQuery("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod) VALUES (1, @neg, 1, 1, @abe, @con, 1, @ven)",
-                        banco.CreateParameter("neg", proximaNegociacao++), banco.CreateParameter("abe", DateTime.Today),
-                        banco.CreateParameter("con", i < abertas ? (object)DBNull.Value : DateTime.Today), banco.CreateParameter("ven", codigo));
-            }
+            Executar("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @p0, @p1)", codigo, vendedor);
+            for (int i = 0; i < abertas + encerradas; i++)
+                Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod) VALUES (1, @p0, 1, 1, @p1, @p2, 1, @p3)",
+                    proximaNegociacao++, DateTime.Today,
+                    i < abertas ? (object)DBNull.Value : DateTime.Today, codigo);
             return vendedor;
         }
 

@@ -28,13 +28,10 @@ namespace BELLERIA.Tests.Negociacoes
         {
             frm_principal_mdi janela = NegociacaoTests.Entrar();
             int cliente = proximoCliente++;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (910, 'Uno Mille', 'XYZ9K87', '9BD15802AB6123456')");
-                banco.ExecuteNonQuery("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (910, 'Fiat Uno Way', 910, 910)");
-                banco.ExecuteNonQuery("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (910, 'Utilitário')");
-                banco.ExecuteNonQuery("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, VeiPlaCod, VeiChaCod, VeiAnoFab, VeiAnoMod) VALUES (1, 910, 910, 'XYZ9K87', '9BD15802AB6123456', 2011, 2012)");
-            }
+            Executar("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (910, 'Uno Mille', 'XYZ9K87', '9BD15802AB6123456')");
+            Executar("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (910, 'Fiat Uno Way', 910, 910)");
+            Executar("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (910, 'Utilitário')");
+            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, VeiPlaCod, VeiChaCod, VeiAnoFab, VeiAnoMod) VALUES (1, 910, 910, 'XYZ9K87', '9BD15802AB6123456', 2011, 2012)");
 
             frm_negociacao compra = NegociacaoTests.Abrir(janela, "Compra");
             Controle<TextBox>(compra, "txt_1").Text = cliente.ToString();
@@ -49,10 +46,9 @@ namespace BELLERIA.Tests.Negociacoes
             }
 
             // No screen enters the client register: it is put in the database.
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt, CliPesTip, CliCnpjCpf, CliIeRg, CliEnd, CliResEndCmp, CliBai, CliCep, CliCid, CliUf, " +
-                    "CliComEnd, CliComEndCmp, CliComBai, CliComCep, CliComCid, CliComUf) VALUES (1, @cli, 'Joana', 'Lima', 'F', '12345678909', 'MG1234567', 'Rua das Flores', 'casa 2', 'Centro', " +
-                    "'30110000', 'Belo Horizonte', 'MG', 'Av. Afonso Pena', 'sala 5', 'Funcionários', '30130000', 'Contagem', 'SP')", banco.CreateParameter("cli", cliente));
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt, CliPesTip, CliCnpjCpf, CliIeRg, CliEnd, CliResEndCmp, CliBai, CliCep, CliCid, CliUf, " +
+                "CliComEnd, CliComEndCmp, CliComBai, CliComCep, CliComCid, CliComUf) VALUES (1, @p0, 'Joana', 'Lima', 'F', '12345678909', 'MG1234567', 'Rua das Flores', 'casa 2', 'Centro', " +
+                "'30110000', 'Belo Horizonte', 'MG', 'Av. Afonso Pena', 'sala 5', 'Funcionários', '30130000', 'Contagem', 'SP')", cliente);
 
             string texto = Imprimir(compra, "sbt_4");
             foreach (string valor in new[] { "1 - Bélleria Veículos", "Joana", "12345678909", "MG1234567", "Av. Afonso Pena/sala 5", "Rua das Flores/casa 2",
@@ -91,9 +87,8 @@ namespace BELLERIA.Tests.Negociacoes
             }
 
             // No screen enters a finance company's terms: they are put in the database.
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT INTO financeira_condicao (CDG_FINANCEIRA, CDG_FORMA_PAGTO, NRO_PARCELA, NRO_DIAS, TRSP, PCT_JUROS_ATRASO, PCT_MULTA_ATRASO, PCT_PARCELA, PCT_DESCONTO) " +
-                    "VALUES (4321, 3, 36, 30, 'BOLETO', 0.33, 2, 3.125, 1.5)");
+            Executar("INSERT INTO financeira_condicao (CDG_FINANCEIRA, CDG_FORMA_PAGTO, NRO_PARCELA, NRO_DIAS, TRSP, PCT_JUROS_ATRASO, PCT_MULTA_ATRASO, PCT_PARCELA, PCT_DESCONTO) " +
+                "VALUES (4321, 3, 36, 30, 'BOLETO', 0.33, 2, 3.125, 1.5)");
 
             string condicoes = Imprimir(venda, "sbt_6");
             Assert.Contains("BOLETO", condicoes);

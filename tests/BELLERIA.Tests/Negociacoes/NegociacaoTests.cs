@@ -71,14 +71,11 @@ namespace BELLERIA.Tests.Negociacoes
         {
             frm_principal_mdi janela = Entrar();
             int cliente = proximoCliente++;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (900, 'Gol 1.0', 'ABC1D23', '9BWZZZ377VT004251')");
-                banco.ExecuteNonQuery("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (900, 'Gol City', 900, 900)");
-                banco.ExecuteNonQuery("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (900, 'Automóvel')");
-                banco.ExecuteNonQuery("INSERT INTO fdiCor (CorCod, CorNom) VALUES (900, 'Prata')");
-                banco.ExecuteNonQuery("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, CorCod) VALUES (1, 900, 900, 900)");
-            }
+            Executar("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (900, 'Gol 1.0', 'ABC1D23', '9BWZZZ377VT004251')");
+            Executar("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (900, 'Gol City', 900, 900)");
+            Executar("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (900, 'Automóvel')");
+            Executar("INSERT INTO fdiCor (CorCod, CorNom) VALUES (900, 'Prata')");
+            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, CorCod) VALUES (1, 900, 900, 900)");
 
             frm_negociacao compra = Abrir(janela, "Compra");
             Preencher(compra, cliente, "0", "18000");
@@ -93,8 +90,7 @@ namespace BELLERIA.Tests.Negociacoes
             }
 
             // No screen records the vehicle's reception: the deal's status is set in the database.
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("UPDATE fdiNegociacao SET NegStaCod = 7 WHERE AgeCod = 1 AND CliCod = " + cliente);
+            Executar("UPDATE fdiNegociacao SET NegStaCod = 7 WHERE AgeCod = 1 AND CliCod = " + cliente);
             string texto = Previa(Controle<SimpleButton>(compra, "sbt_2").PerformClick);
 
             Assert.Contains("Gol City", texto);
@@ -114,14 +110,11 @@ namespace BELLERIA.Tests.Negociacoes
             int codigo = Convert.ToInt32(Linha(cliente)["NegCod"]);
 
             // No screen enters the client register or the cheque entries: they are put in the database.
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @cli, 'Maria', 'Prado')", banco.CreateParameter("cli", cliente));
-                foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1) })
-                    banco.ExecuteNonQuery("INSERT INTO fdiNegociacaoChequeTed (AgeCod, NegCod, NegTipCod, NegCheTedCod, NegCheTedTip, NegCheTedDat, NegCheTedNum, NegCheTedVal, NegCheTedBai) " +
-                        "VALUES (1, @neg, 1, @item, 'C', '2026-12-20', @num, " + valor + ", @bai)",
-                        banco.CreateParameter("neg", codigo), banco.CreateParameter("item", item), banco.CreateParameter("num", numero), banco.CreateParameter("bai", baixado));
-            }
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Prado')", cliente);
+            foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1) })
+                Executar("INSERT INTO fdiNegociacaoChequeTed (AgeCod, NegCod, NegTipCod, NegCheTedCod, NegCheTedTip, NegCheTedDat, NegCheTedNum, NegCheTedVal, NegCheTedBai) " +
+                    "VALUES (1, @p0, 1, @p1, 'C', '2026-12-20', @p2, " + valor + ", @p3)",
+                    codigo, item, numero, baixado);
 
             string texto = Previa(Entrada(janela.Menu, "Relatórios", "Financeiro", "Notas promissórias").PerformClick);
 
@@ -162,12 +155,9 @@ namespace BELLERIA.Tests.Negociacoes
         {
             Apoio.Entrar();
             Negociacao.CarregaNegociacao = 0;
-            using (var banco = new DataBase())
-            {
-                foreach (var (codigo, gerente) in new[] { (7, "N"), (8, "S") })
-                    banco.ExecuteNonQuery("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @cod, 1, @nome, 'N', @ger WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @cod)",
-                        banco.CreateParameter("cod", codigo), banco.CreateParameter("nome", "Vendedor " + codigo), banco.CreateParameter("ger", gerente));
-            }
+            foreach (var (codigo, gerente) in new[] { (7, "N"), (8, "S") })
+                Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @p0, 1, @p1, 'N', @p2 WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @p0)",
+                    codigo, "Vendedor " + codigo, gerente);
             return Principal();
         }
 

@@ -94,8 +94,7 @@ namespace BELLERIA.Tests.NotaFiscal
         public void Secoes_seguem_o_emitente_a_nota_e_o_item()
         {
             Entrar();
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT INTO NfeEmitente (AgeCod, NfeEmiCod, NfeEmiRazSoc, NfeEmiRegTri, CidCod, NfeEmiAti) VALUES (1, 3, 'Loja Simples', 1, 0, 1)");
+            Executar("INSERT INTO NfeEmitente (AgeCod, NfeEmiCod, NfeEmiRazSoc, NfeEmiRegTri, CidCod, NfeEmiAti) VALUES (1, 3, 'Loja Simples', 1, 0, 1)");
 
             // The Simples Nacional issuer: the ICMS as CSOSN, with its credit; no return, no IPI returned.
             var simples = Aberto(new frm_nota_fiscal_eletronica_item(0, 'S', 3, DateTime.Today, false, null, 1));
@@ -127,8 +126,7 @@ namespace BELLERIA.Tests.NotaFiscal
             Entrar();
             var item = Aberto(new frm_nota_fiscal_eletronica_item(0, 'S', 0, DateTime.Today, false, null, 1));
             byte parametro = NovoParametro(item);
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("DELETE FROM NfeParametro WHERE AgeCod = 1 AND NfeParTipCod = @cod", banco.CreateParameter("cod", parametro));
+            Executar("DELETE FROM NfeParametro WHERE AgeCod = 1 AND NfeParTipCod = @p0", parametro);
             Campo<LookUpEdit>(item, "lke01").EditValue = parametro;
 
             using (var mensagens = new Mensagens())

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
+using static BELLERIA.Tests.Janela.Apoio;
 using Global = BELLERIA.Framework.Global;
 using Xunit;
 
@@ -27,16 +28,15 @@ namespace BELLERIA.Tests.Oportunidade
         [Fact]
         public void Oportunidade_salva_reabre_com_os_mesmos_valores_exporta_e_imprime_os_itens()
         {
-            using (var banco = new DataBase())
-                foreach (string str_sql in new[] {
-                    "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3)",
-                    "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO')",
-                    "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07')",
-                    "INSERT OR IGNORE INTO cor (cor_cod, cor_des) VALUES (17, 'Preta'), (18, 'Vermelha')",
-                    "INSERT OR IGNORE INTO combustivel (com_sig, com_nom) VALUES ('G', 'Gasolina'), ('F', 'Flex')",
-                    "INSERT OR IGNORE INTO cambio_tipo (cam_tip_cod, cam_tip_nom) VALUES (1, 'Manual'), (2, 'Automático')",
-                    "INSERT OR IGNORE INTO opcional (opc_sig, opc_nom) VALUES ('ABS', 'Freio ABS'), ('BAU', 'Baú')" })
-                    banco.ExecuteNonQuery(str_sql);
+            foreach (string str_sql in new[] {
+                "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3)",
+                "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO')",
+                "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07')",
+                "INSERT OR IGNORE INTO cor (cor_cod, cor_des) VALUES (17, 'Preta'), (18, 'Vermelha')",
+                "INSERT OR IGNORE INTO combustivel (com_sig, com_nom) VALUES ('G', 'Gasolina'), ('F', 'Flex')",
+                "INSERT OR IGNORE INTO cambio_tipo (cam_tip_cod, cam_tip_nom) VALUES (1, 'Manual'), (2, 'Automático')",
+                "INSERT OR IGNORE INTO opcional (opc_sig, opc_nom) VALUES ('ABS', 'Freio ABS'), ('BAU', 'Baú')" })
+                Executar(str_sql);
             frm_principal_mdi janela = Entrar();
             // A new opportunity's window closes before its first save.
             frm_oportunidade vazia = Abrir(janela);

@@ -1,6 +1,6 @@
 using System;
-using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Veiculos
@@ -20,18 +20,15 @@ namespace BELLERIA.Tests.Veiculos
         public void Procuracao_imprime_o_cliente_da_ultima_compra_e_a_empresa()
         {
             Apoio.Entrar();
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt, CliCnpjCpf, CliEnd, CliCid, CliUf) " +
-                    "VALUES (1, 81301, 'MARIA', 'OUTORGANTE', '123.456.789-09', 'RUA DAS FLORES, 10', 'CAMPINAS', 'SP')");
-                banco.ExecuteNonQuery("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, AgeCliCod, CliCod, AgeVeiCodEnt, VeiCodEnt) " +
-                    "VALUES (1, 81301, 2, 1, @abe, 1, 81301, 1, 81301)", banco.CreateParameter("abe", DateTime.Now.AddMinutes(1).ToString("yyyy-MM-dd HH:mm:ss")));
-            }
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt, CliCnpjCpf, CliEnd, CliCid, CliUf) " +
+                "VALUES (1, 81301, 'MARIA', 'OUTORGANTE', '123.456.789-09', 'RUA DAS FLORES, 10', 'CAMPINAS', 'SP')");
+            Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, AgeCliCod, CliCod, AgeVeiCodEnt, VeiCodEnt) " +
+                "VALUES (1, 81301, 2, 1, @p0, 1, 81301, 1, 81301)", DateTime.Now.AddMinutes(1).ToString("yyyy-MM-dd HH:mm:ss"));
 
             string texto;
             using (var mensagens = new Mensagens())
             {
-                texto = Apoio.Previa(Apoio.Entrada(Apoio.Principal().Menu, "Relatórios", "Veículos", "Procuração").PerformClick);
+                texto = Previa(Entrada(Principal().Menu, "Relatórios", "Veículos", "Procuração").PerformClick);
                 Assert.Empty(mensagens.Textos);
             }
             Assert.Contains("MARIA OUTORGANTE", texto);

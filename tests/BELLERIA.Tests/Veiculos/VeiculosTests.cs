@@ -28,14 +28,11 @@ namespace BELLERIA.Tests.Veiculos
         private static int NovoVeiculo(string placa, string modelo, string chassi, string status = "D")
         {
             int codigo = proximoVeiculo++;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (81, 'MARCA EXEMPLO')");
-                banco.ExecuteNonQuery("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@cod, 81, @nom)", banco.CreateParameter("cod", codigo), banco.CreateParameter("nom", modelo));
-                banco.ExecuteNonQuery("INSERT INTO veiculo (age_cod, vei_cod, vei_pla, mod_cod, vei_cha, vei_ano_fab, vei_ano_mod, vei_val_par, vei_sta, vei_opc_sig, vei_obs) " +
-                    "VALUES (1, @cod, @pla, @cod, @cha, '2019', '2020', 45990.5, @sta, 'AR DIREÇÃO', 'Único dono')",
-                    banco.CreateParameter("cod", codigo), banco.CreateParameter("pla", placa), banco.CreateParameter("cha", chassi), banco.CreateParameter("sta", status));
-            }
+            Executar("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (81, 'MARCA EXEMPLO')");
+            Executar("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@p0, 81, @p1)", codigo, modelo);
+            Executar("INSERT INTO veiculo (age_cod, vei_cod, vei_pla, mod_cod, vei_cha, vei_ano_fab, vei_ano_mod, vei_val_par, vei_sta, vei_opc_sig, vei_obs) " +
+                "VALUES (1, @p0, @p1, @p0, @p2, '2019', '2020', 45990.5, @p3, 'AR DIREÇÃO', 'Único dono')",
+                codigo, placa, chassi, status);
             return codigo;
         }
 
@@ -132,13 +129,10 @@ namespace BELLERIA.Tests.Veiculos
             Entrar();
             int veiculo = NovoVeiculo("VIS1T00", "CIVIC EXL", "93HFC1650GZ000003");
             int codigo = NovaVistoria(veiculo, "ENTRADA NO ESTOQUE", new DateTime(2026, 11, 20, 10, 30, 0));
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (8177, 1, 'VENDEDOR DA VISTORIA')");
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (8103, 'ESTEPE')");
-                banco.ExecuteNonQuery("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @vis, 8103)", banco.CreateParameter("vis", codigo));
-                banco.ExecuteNonQuery("INSERT INTO VistoriaAvaria (age_cod, vis_cod, vis_ava_cod, vis_ava_pec, vis_ava_des) VALUES (1, @vis, 1, 'PARA-CHOQUE', 'RISCADO')", banco.CreateParameter("vis", codigo));
-            }
+            Executar("INSERT OR IGNORE INTO vendedor (ven_cod, age_cod, ven_nom) VALUES (8177, 1, 'VENDEDOR DA VISTORIA')");
+            Executar("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (8103, 'ESTEPE')");
+            Executar("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @p0, 8103)", codigo);
+            Executar("INSERT INTO VistoriaAvaria (age_cod, vis_cod, vis_ava_cod, vis_ava_pec, vis_ava_des) VALUES (1, @p0, 1, 'PARA-CHOQUE', 'RISCADO')", codigo);
 
             string texto = Relatorio("rpt_vistoria", "Veículos", "Vistoria");
             Assert.Contains("Vistoria de Entrada", texto);
@@ -167,9 +161,8 @@ namespace BELLERIA.Tests.Veiculos
         {
             Entrar();
             int veiculo = NovoVeiculo("ORI9G00", "HB20 SENSE", "9BHBG51CAKP000006");
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
-                    "VALUES (1, @lan, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @vei)", banco.CreateParameter("lan", veiculo), banco.CreateParameter("vei", veiculo));
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
+                "VALUES (1, @p0, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @p1)", veiculo, veiculo);
 
             string texto = Relatorio("rpt_relatorio_origem_veiculo", "Resultado operacional", "Origem dos veículos");
             Assert.Contains("ORI9G00", texto);
@@ -181,12 +174,9 @@ namespace BELLERIA.Tests.Veiculos
         public void Origem_das_garantias_mostra_as_garantias_do_periodo()
         {
             Entrar();
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8141, @hoje, 77, 'CAMBIO RUIDOSO', 1200)",
-                    banco.CreateParameter("hoje", DateTime.Today.ToString("yyyy-MM-dd")));
-                banco.ExecuteNonQuery("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8142, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
-            }
+            Executar("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8141, @p0, 77, 'CAMBIO RUIDOSO', 1200)",
+                DateTime.Today.ToString("yyyy-MM-dd"));
+            Executar("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8142, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
 
             string texto = Relatorio("rpt_relatorio_origem_garantia", "Resultado operacional", "Origem das garantias");
             Assert.Contains("CAMBIO RUIDOSO", texto);
@@ -282,12 +272,9 @@ namespace BELLERIA.Tests.Veiculos
         {
             string login = Entrar();
             NovoVeiculo("CCU1X00", "UP TAKE", "9BWAG4120GT000010");
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO usuario_acesso (usu_log, cen_cus_cod, uac_apr_cli_pro) VALUES (@log, '*', 0)", banco.CreateParameter("log", login));
-                banco.ExecuteNonQuery("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 8131, 'CLIENTE DO USUARIO')");
-                banco.ExecuteNonQuery("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@log, 1, 8131, 0)", banco.CreateParameter("log", login));
-            }
+            Executar("INSERT INTO usuario_acesso (usu_log, cen_cus_cod, uac_apr_cli_pro) VALUES (@p0, '*', 0)", login);
+            Executar("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 8131, 'CLIENTE DO USUARIO')");
+            Executar("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@p0, 1, 8131, 0)", login);
 
             using (var mensagens = new Mensagens())
             {
