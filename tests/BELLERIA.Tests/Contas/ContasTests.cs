@@ -204,7 +204,7 @@ namespace BELLERIA.Tests.Contas
         private List<string> Relatorio(frm_principal_mdi janela, params string[] caminho)
         {
             int textos = this.mensagens.Textos.Count;
-            string texto = Previa(() => Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick());
+            string texto = Apoio.Relatorio(janela, caminho);
             Assert.Equal(textos, this.mensagens.Textos.Count);
             return texto.Split('\n').Select(linha => linha.TrimEnd('\r')).ToList();
         }

@@ -152,12 +152,6 @@ namespace BELLERIA.Tests.Inicial
             return Principal();
         }
 
-        /// <summary>Clicks a Relatórios entry and gives the text of the preview it opens.</summary>
-        private static string Relatorio(frm_principal_mdi janela, params string[] caminho)
-        {
-            return Previa(Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick);
-        }
-
         /// <summary>Clicks a link label as the user would (its LinkClicked event).</summary>
         private static void Clicar(Form form, string nome)
         {

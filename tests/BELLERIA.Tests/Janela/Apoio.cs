@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BELLERIA.Tests.Janela
 {
-    /// <summary>What the window tests share: the database made anew once a run, the users they log in as.</summary>
+    /// <summary>What the window tests share: the database made anew once a run, the users they log in as, the user's steps on the windows (menu entries, controls, previews) and the rows they put in the database.</summary>
     internal static class Apoio
     {
         /// <summary>
@@ -116,6 +116,12 @@ namespace BELLERIA.Tests.Janela
             string texto = previa.Controls.OfType<TextBox>().Single().Text;
             previa.Close();
             return texto;
+        }
+
+        /// <summary>Clicks the entry of the main window's Relatórios menu and gives the text of the preview it opens.</summary>
+        public static string Relatorio(Form janela, params string[] caminho)
+        {
+            return Previa(Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick);
         }
 
         /// <summary>The form's control of that name, at any depth.</summary>

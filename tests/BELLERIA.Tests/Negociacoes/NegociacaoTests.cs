@@ -116,7 +116,7 @@ namespace BELLERIA.Tests.Negociacoes
                     "VALUES (1, @p0, 1, @p1, 'C', '2026-12-20', @p2, " + valor + ", @p3)",
                     codigo, item, numero, baixado);
 
-            string texto = Previa(Entrada(janela.Menu, "Relatórios", "Financeiro", "Notas promissórias").PerformClick);
+            string texto = Relatorio(janela, "Financeiro", "Notas promissórias");
 
             Assert.Contains("771", texto);
             Assert.Contains(4321.5m.ToString(), texto);

@@ -98,12 +98,6 @@ namespace BELLERIA.Tests.Pedido
                 Assert.Equal(string.Empty, Controle<TextBox>(pedido, "txt_ped_cod").Text);
             }
         }
-        /// <summary>The text of the preview that a Relatórios entry opens.</summary>
-        private static string Relatorio(frm_principal_mdi principal, params string[] caminho)
-        {
-            return Previa(Entrada(principal.Menu, caminho).PerformClick);
-        }
-
         [Fact]
         public void Pedido_de_refinanciamento_concluido_sai_nos_relatorios_de_refinanciamento_consignacao_e_financiamento()
         {
@@ -122,9 +116,9 @@ namespace BELLERIA.Tests.Pedido
             int codigo = int.Parse(Controle<TextBox>(pedido, "txt_ped_cod").Text);
             Executar("INSERT INTO pedido_financiamento (age_cod, ped_fin_cod, ped_cod, fin_cod, fin_val, fin_pre_num, fin_pre_val) VALUES (1, @p0, @p0, 3, 10000, 24, 555.25)", codigo);
 
-            Assert.Contains(veiculo.ToString(), Relatorio(principal, "Relatórios", "Resultado operacional", "Refinanciamentos"));
-            Assert.Contains("Joao Prado", Relatorio(principal, "Relatórios", "Resultado operacional", "Consignações fechadas, por veículo"));
-            string financiamentos = Relatorio(principal, "Relatórios", "Financeiro", "Financiamentos");
+            Assert.Contains(veiculo.ToString(), Relatorio(principal, "Resultado operacional", "Refinanciamentos"));
+            Assert.Contains("Joao Prado", Relatorio(principal, "Resultado operacional", "Consignações fechadas, por veículo"));
+            string financiamentos = Relatorio(principal, "Financeiro", "Financiamentos");
             Assert.Contains("Joao", financiamentos);
             Assert.Contains(555.25m.ToString("n2"), financiamentos);
         }
@@ -144,7 +138,7 @@ namespace BELLERIA.Tests.Pedido
             string comissoes;
             try
             {
-                comissoes = Relatorio(principal, "Relatórios", "Vendedores", "Comissões");
+                comissoes = Relatorio(principal, "Vendedores", "Comissões");
             }
             finally
             {

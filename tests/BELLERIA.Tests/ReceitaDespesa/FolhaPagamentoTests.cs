@@ -26,8 +26,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Apoio.Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod, VenComVal) VALUES (1, @p0, 1, 3, @p1, @p1, 1, @p2, 345.67)",
                 negociacao, DateTime.Today, vendedor);
 
-            var janela = Apoio.Principal();
-            string recibos = Apoio.Previa(() => Apoio.Entrada(janela.Menu, "Relatórios", "Vendedores", "Recibos da folha de pagamento").PerformClick());
+            string recibos = Apoio.Relatorio(Apoio.Principal(), "Vendedores", "Recibos da folha de pagamento");
 
             string linha = recibos.Split('\n').Single(l => l.Contains(negociacao.ToString()));
             Assert.Contains(345.67m.ToString("n2"), linha);

@@ -40,15 +40,6 @@ namespace BELLERIA.Tests.ReceitaDespesa
             return proximoCodigo++;
         }
 
-        /// <summary>Clicks the menu entry (by its path) and gives the window or preview it opened.</summary>
-        private Form Clicar(params string[] caminho)
-        {
-            Form[] antes = Application.OpenForms.Cast<Form>().Concat(this.janela.MdiChildren).ToArray();
-            Entrada(this.janela.Menu, caminho).PerformClick();
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Concat(this.janela.MdiChildren).Except(antes).Last();
-        }
-
         private static DataGridView Grade(Control janela)
         {
             return (DataGridView)Inicio.Janelas.Controles(janela).OfType<JanusGridPadrao>().First().Controls[0];
@@ -82,7 +73,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             NovaReceita(DateTime.Today.AddDays(-1), "Comissão " + marca, 99m, true);
             NovaReceita(DateTime.Today.AddYears(-1), "Antiga " + marca, 10m, false);
 
-            Form tela = this.Clicar("Financeiro", "Receitas diversas");
+            Form tela = Abrir(this.janela, "Financeiro", "Receitas diversas");
             Controle<DevExpress.XtraEditors.DateEdit>(tela, "dtInicial").EditValue = DateTime.Today.AddDays(-10);
             Controle<TextBox>(tela, "cboFiltro").Text = marca;
             Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btn_consultar").PerformClick();
@@ -106,7 +97,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
             int codigo = NovaReceita(DateTime.Today, "Serviço " + marca, 50m, false);
             int outra = NovaReceita(DateTime.Today, "Outro serviço " + marca, 10m, false);
-            Form tela = this.Clicar("Financeiro", "Receitas diversas");
+            Form tela = Abrir(this.janela, "Financeiro", "Receitas diversas");
             Controle<TextBox>(tela, "cboFiltro").Text = marca;
             Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btn_consultar").PerformClick();
             DataGridView grade = Grade(tela);
@@ -167,7 +158,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         {
             this.Entrar();
             Executar("INSERT INTO GrupoDespesaReceitaDiversa (AgeCod, GruDesRecCod, GruDesRecNom, GruDesRecTip) VALUES (1, 41, 'Aluguéis', '1'), (1, 42, 'Energia', '2')");
-            Form tela = this.Clicar("Cadastros", "Grupos de despesa e receita");
+            Form tela = Abrir(this.janela, "Cadastros", "Grupos de despesa e receita");
             Controle<TextBox>(tela, "txtInicio").Text = "42";
             Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnBuscar").PerformClick();
             DataGridView grade = Grade(tela);
@@ -191,7 +182,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("INSERT INTO AGENCIA (AGE_COD, AGE_NOM_FAN) VALUES (2, 'Filial')");
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (2, @p0, @p1, 'R', 999, 901)", NovoCodigo(), DateTime.Today);
 
-            Form tela = this.Clicar("Financeiro", "DRE");
+            Form tela = Abrir(this.janela, "Financeiro", "DRE");
             var empresa = Controle<DevExpress.XtraEditors.GridLookUpEdit>(tela, "lkpEmpresa");
             empresa.EditValue = 1;
             Assert.Equal("Bélleria Veículos", empresa.Text);
@@ -216,7 +207,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("INSERT INTO vendedor_vale (age_cod, ven_val_cod, ven_cod, ven_val_dat, ven_val_des, ven_val_val) VALUES (1, @p0, @p2, @p3, 'Adiantamento', 250), (1, @p1, @p2, @p4, 'Antigo', 10)",
                 NovoCodigo(), NovoCodigo(), vendedor, DateTime.Today, DateTime.Today.AddYears(-2));
 
-            Form tela = this.Clicar("Financeiro", "Vales de vendedores");
+            Form tela = Abrir(this.janela, "Financeiro", "Vales de vendedores");
             Controle<TextBox>(tela, "txtCondicao").Text = "Vendedor Vale";
             Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnFiltrar").PerformClick();
             DataGridView grade = Grade(tela);
@@ -240,15 +231,15 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_ven_dat, lan_tip, lan_val, pes_tip_cod, pes_cod, lan_des) VALUES (1, @p0, @p1, @p1, 'P', 777, 1, 4242, @p2)",
                 NovoCodigo(), DateTime.Today, "Peças " + marca);
 
-            Assert.Contains("Energia " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas diversas")));
-            Assert.Contains("Energia " + marca, Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Despesas")));
-            string fechamento = Previa(() => this.Clicar("Relatórios", "Financeiro", "Fechamento (gráfico)"));
+            Assert.Contains("Energia " + marca, Relatorio(this.janela, "Financeiro", "Despesas diversas"));
+            Assert.Contains("Energia " + marca, Relatorio(this.janela, "Resultado operacional", "Despesas"));
+            string fechamento = Relatorio(this.janela, "Financeiro", "Fechamento (gráfico)");
             DataTable debito = null;
             using (var banco = new DataBase())
                 banco.SelectByCommand("SELECT SUM(lan_val) AS total FROM lancamento WHERE age_cod = 1 AND lan_tip = 'P' AND lan_emi_dat >= @p0", ref debito, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1));
             Assert.Contains(Convert.ToDecimal(debito.Rows[0]["total"]).ToString(CultureInfo.InvariantCulture), fechamento);
-            Assert.Contains("Peças " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas por fornecedor")));
-            Assert.Contains("Peças " + marca, Previa(() => this.Clicar("Relatórios", "Financeiro", "Despesas por fornecedor, mês a mês")));
+            Assert.Contains("Peças " + marca, Relatorio(this.janela, "Financeiro", "Despesas por fornecedor"));
+            Assert.Contains("Peças " + marca, Relatorio(this.janela, "Financeiro", "Despesas por fornecedor, mês a mês"));
 
             // The month's concluded sale and brokerage orders, the salespeople's payroll.
             int venda = NovoCodigo(), intermediacao = NovoCodigo(), vendedor = NovoCodigo();
@@ -256,17 +247,17 @@ namespace BELLERIA.Tests.ReceitaDespesa
                 Executar("INSERT INTO pedido (age_cod, ped_cod, ped_dat_abe, ped_dat_con, ped_tip_cod, ped_sta_cod, cli_pes_tip_cod, cli_pes_cod, ven_pes_tip_cod, ven_pes_cod, ped_val,"
                     + " ped_usu_inc, ped_dat_inc, ped_usu_atu, age_vei_pes_tip_cod, age_vei_pes_cod, est_cod) VALUES (1, @p0, @p1, @p1, @p2, 2, 1, 77, 1, 7, @p3, 'teste', @p1, 'teste', 1, 1, 1)",
                     pedido.Item1, DateTime.Today, pedido.Item2, pedido.Item3);
-            string vendas = Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Vendas"));
+            string vendas = Relatorio(this.janela, "Resultado operacional", "Vendas");
             Assert.Contains(venda + Environment.NewLine, vendas);
             Assert.Contains(4321.5m.ToString(CultureInfo.CurrentCulture), vendas);
-            Assert.Contains(9876.5m.ToString(CultureInfo.CurrentCulture), Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Intermediação")));
+            Assert.Contains(9876.5m.ToString(CultureInfo.CurrentCulture), Relatorio(this.janela, "Resultado operacional", "Intermediação"));
             int conta = NovoCodigo();
             Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc) VALUES (1, @p0, @p1)", conta, "Receita " + marca);
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p1, 'R', 55.5, @p2)", NovoCodigo(), DateTime.Today, conta);
-            string receitas = Previa(() => this.Clicar("Relatórios", "Resultado operacional", "Receitas"));
+            string receitas = Relatorio(this.janela, "Resultado operacional", "Receitas");
             Assert.Contains(conta + "  Receita " + marca + "  " + 55.5m.ToString("n2"), receitas);
             Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_fix) VALUES (@p0, 1, 'Vendedor Folha', 1500)", vendedor);
-            Assert.Contains(vendedor.ToString(), Previa(() => this.Clicar("Relatórios", "Vendedores", "Folha de pagamento")));
+            Assert.Contains(vendedor.ToString(), Relatorio(this.janela, "Vendedores", "Folha de pagamento"));
         }
 
         [Fact]
@@ -276,23 +267,23 @@ namespace BELLERIA.Tests.ReceitaDespesa
             int codigo = NovaReceita(DateTime.Today, "Valor errado", 20m, false);
             using (var mensagens = new Mensagens())
             {
-                Form dre = this.Clicar("Financeiro", "DRE");
+                Form dre = Abrir(this.janela, "Financeiro", "DRE");
                 Controle<DevExpress.XtraEditors.DateEdit>(dre, "dtInicio").EditValue = new DateTime(1990, 1, 1);
                 Controle<DevExpress.XtraEditors.DateEdit>(dre, "dtFim").EditValue = new DateTime(1990, 1, 31);
                 Controle<DevExpress.XtraEditors.SimpleButton>(dre, "btnPesquisar").PerformClick();
 
-                Form vales = this.Clicar("Financeiro", "Vales de vendedores");
+                Form vales = Abrir(this.janela, "Financeiro", "Vales de vendedores");
                 Controle<TextBox>(vales, "txtCondicao").Text = Guid.NewGuid().ToString("N");
                 Controle<DevExpress.XtraEditors.SimpleButton>(vales, "btnAbrir").PerformClick();
                 Assert.Equal(new[] { "Nenhum registro encontrado para o relatório.", "Nenhum registro encontrado para o relatório." }, mensagens.Textos);
 
-                Form grupos = this.Clicar("Cadastros", "Grupos de despesa e receita");
+                Form grupos = Abrir(this.janela, "Cadastros", "Grupos de despesa e receita");
                 Controle<TextBox>(grupos, "txtInicio").Text = "ab";
                 Controle<DevExpress.XtraEditors.SimpleButton>(grupos, "btnBuscar").PerformClick();
                 Assert.Contains("O campo fornecido deve ser numérico", mensagens.Textos.Last());
                 Assert.Null(Grade(grupos).DataSource);
 
-                Form receitas = this.Clicar("Financeiro", "Receitas diversas");
+                Form receitas = Abrir(this.janela, "Financeiro", "Receitas diversas");
                 DataGridView grade = Grade(receitas);
                 using (new Dialogo<frm_receita_diversa_cadastro>(d =>
                 {

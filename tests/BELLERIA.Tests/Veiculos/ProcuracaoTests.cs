@@ -28,7 +28,7 @@ namespace BELLERIA.Tests.Veiculos
             string texto;
             using (var mensagens = new Mensagens())
             {
-                texto = Previa(Entrada(Principal().Menu, "Relatórios", "Veículos", "Procuração").PerformClick);
+                texto = Relatorio(Principal(), "Veículos", "Procuração");
                 Assert.Empty(mensagens.Textos);
             }
             Assert.Contains("MARIA OUTORGANTE", texto);
