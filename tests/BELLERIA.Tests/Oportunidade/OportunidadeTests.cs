@@ -74,7 +74,7 @@ namespace BELLERIA.Tests.Oportunidade
                 Assert.Equal("Ligar na sexta", Texto(reaberta, "mem_observacao").Text);
                 Assert.Equal(new[] { "Honda, Yamaha", "CB 500, MT-07", "Vermelha", "Flex", "Manual", "Baú, Freio ABS" },
                     new[] { "ccb_filtro1", "txt_campo4", "ccb_filtro2", "ccb_filtro3", "ccb_filtro4", "ccb_filtro5" }.Select(n => Texto(reaberta, n).Text));
-                DataTable historico = (DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource;
+                DataTable historico = (DataTable)Controle<DataGridView>(reaberta, "grd_historico").DataSource;
                 Assert.Equal("Em negociação", Assert.Single(historico.Rows.Cast<DataRow>())["OPO_HIS_Des"]);
 
                 Botao(reaberta, "btn_exportar").PerformClick();
@@ -95,7 +95,7 @@ namespace BELLERIA.Tests.Oportunidade
                     Assert.Equal("173", Convert.ToString(banco.ExecuteDataTable("SELECT MAR_Cod FROM TB_OPO_Oportunidade_Marca WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo).Rows.Cast<DataRow>().Single()[0]));
                     Assert.Equal(3, banco.LoadInt32("SELECT SIT_Cod FROM TB_OPO_Oportunidade WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo));
                 }
-                Assert.Equal(2, ((DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource).Rows.Count);
+                Assert.Equal(2, ((DataTable)Controle<DataGridView>(reaberta, "grd_historico").DataSource).Rows.Count);
             }
         }
 
@@ -134,7 +134,7 @@ namespace BELLERIA.Tests.Oportunidade
 
         private static TextBox Texto(Form tela, string nome)
         {
-            return (TextBox)tela.Controls.Find(nome, true)[0];
+            return Controle<TextBox>(tela, nome);
         }
 
         /// <summary>Ticks, in a list of the screen, the items with these texts (and only them).</summary>
@@ -146,12 +146,12 @@ namespace BELLERIA.Tests.Oportunidade
 
         private static Button Botao(Form tela, string nome)
         {
-            return (Button)tela.Controls.Find(nome, true)[0];
+            return Controle<Button>(tela, nome);
         }
 
         private static DevExpress.XtraEditors.RadioGroup Situacao(Form tela)
         {
-            return (DevExpress.XtraEditors.RadioGroup)tela.Controls.Find("rdg_situacao", true)[0];
+            return Controle<DevExpress.XtraEditors.RadioGroup>(tela, "rdg_situacao");
         }
     }
 }
