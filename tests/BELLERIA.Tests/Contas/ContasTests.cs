@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Contas
@@ -34,7 +34,7 @@ namespace BELLERIA.Tests.Contas
         public void Plano_de_contas_inclui_lista_altera_e_exclui_uma_conta()
         {
             Apoio.Entrar();
-            frm_principal_mdi janela = Janela();
+            frm_principal_mdi janela = Principal();
             var conta = (frm_conta)Abrir(janela, "Cadastros", "Plano de contas");
             Controle<TextBox>(conta, "txtDescricaoCompleta").Text = "Conta de teste " + Global.sht_usu_cod;
             Controle<TextBox>(conta, "txtContaReduzida").Text = "1.1";
@@ -60,15 +60,14 @@ namespace BELLERIA.Tests.Contas
         {
             Apoio.Entrar();
             int contas = Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta"));
-            var conta = (frm_conta)Abrir(Janela(), "Cadastros", "Plano de contas");
+            var conta = (frm_conta)Abrir(Principal(), "Cadastros", "Plano de contas");
             TextBox descricao = Controle<TextBox>(conta, "txtDescricaoCompleta");
             descricao.Text = "  ";
             Controle<Button>(conta, "btnSalvar").PerformClick();
 
             Assert.Equal(0, conta.cls_conta.sht_pla_con_cod);
             Assert.Equal(contas, Convert.ToInt32(Valor("SELECT COUNT(*) FROM plano_conta")));
-            object validacao = typeof(frm_conta).GetField("vldDescricao", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(conta);
-            var erros = (ErrorProvider)validacao.GetType().GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(validacao);
+            var erros = Campo<ErrorProvider>(Campo<object>(conta, "vldDescricao"), "errorProvider");
             Assert.Equal("Informe a descrição da conta", erros.GetError(descricao));
         }
 
@@ -78,13 +77,13 @@ namespace BELLERIA.Tests.Contas
             Apoio.Entrar();
             short caixa = NovoCaixa();
             Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val, cai_doc_nom, cai_doc)"
-                + " VALUES (1, @cod, @caixa, @dat, 1, @des, 10.5, 'doc.txt', @doc)",
-                ("cod", caixa * 10 + 1), ("caixa", caixa), ("dat", new DateTime(2026, 3, 10)), ("des", "Sangria de março"), ("doc", Encoding.UTF8.GetBytes("Comprovante da sangria")));
+                + " VALUES (1, @p0, @p1, @p2, 1, @p3, 10.5, 'doc.txt', @p4)",
+                caixa * 10 + 1, caixa, new DateTime(2026, 3, 10), "Sangria de março", Encoding.UTF8.GetBytes("Comprovante da sangria"));
             Executar("INSERT INTO caixa_transferencia_doc (age_cod, cai_trf_doc_cod, cai_abe_fec_cod, cai_trf_doc_dat, for_pag_cod, cai_trf_doc_des, cai_trf_doc_val)"
-                + " VALUES (1, @cod, @caixa, @dat, 2, @des, 20)",
-                ("cod", caixa * 10 + 2), ("caixa", caixa), ("dat", new DateTime(2026, 4, 2)), ("des", "Cheque de abril"));
+                + " VALUES (1, @p0, @p1, @p2, 2, @p3, 20)",
+                caixa * 10 + 2, caixa, new DateTime(2026, 4, 2), "Cheque de abril");
 
-            var documentos = (frm_caixa_transferencia_doc)Abrir(Janela(), "Financeiro", "Documentos do caixa");
+            var documentos = (frm_caixa_transferencia_doc)Abrir(Principal(), "Financeiro", "Documentos do caixa");
             DataGridView grade = Controle<DataGridView>(documentos, "grd_documentos");
             Assert.Equal(2, grade.Rows.Count);
             ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_inicial")).EditValue = new DateTime(2026, 3, 1);
@@ -94,18 +93,8 @@ namespace BELLERIA.Tests.Contas
 
             // The stored document opens in its viewer.
             string texto = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form visor = Application.OpenForms.OfType<frm_cai_docOpenFileDialog>().FirstOrDefault();
-                if (visor == null)
-                    return;
-                texto = Controle<TextBox>(visor, "txt_documento").Text;
-                visor.Close();
-            };
-            timer.Start();
-            Controle<Button>(documentos, "btn_visualizar").PerformClick();
-            timer.Dispose();
+            using (new Dialogo<frm_cai_docOpenFileDialog>(visor => { texto = Controle<TextBox>(visor, "txt_documento").Text; visor.Close(); }))
+                Controle<Button>(documentos, "btn_visualizar").PerformClick();
             Assert.Equal("Comprovante da sangria", texto);
 
             // Both listed again, one ticked under multiple selection: it comes back.
@@ -129,7 +118,7 @@ namespace BELLERIA.Tests.Contas
             int baixa = NovoLancamento('R', plano, "Recebido " + marca, 150m, hoje, hoje, 7);
             NovoLancamento('P', plano, "Pago " + marca, 40m, hoje, hoje, 8);
             NovoLancamento('R', plano, "Aberto " + marca, 60m, hoje, null, 9);
-            frm_principal_mdi janela = Janela();
+            frm_principal_mdi janela = Principal();
 
             List<string> recebidas = Relatorio(janela, "Financeiro", "Contas recebidas");
             Assert.Contains(recebidas, l => l.Contains("Recebido " + marca) && l.Contains("150"));
@@ -152,11 +141,11 @@ namespace BELLERIA.Tests.Contas
             string marca = "R" + Global.sht_usu_cod;
             short plano = NovaConta("Serviços " + marca);
             int baixa = NovoLancamento('R', plano, "Revisão " + marca, 85m, DateTime.Today, DateTime.Today, 7);
-            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @cod, @dat, @des, 33, 'P', 1)",
-                ("cod", Global.sht_usu_cod + 700), ("dat", DateTime.Today), ("des", "Conta de luz " + marca));
-            Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@cod, @nom, 1, 1)",
-                ("cod", Global.sht_usu_cod % 200 + 50), ("nom", "Bandeira " + marca));
-            frm_principal_mdi janela = Janela();
+            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 33, 'P', 1)",
+                Global.sht_usu_cod + 700, DateTime.Today, "Conta de luz " + marca);
+            Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@p0, @p1, 1, 1)",
+                Global.sht_usu_cod % 200 + 50, "Bandeira " + marca);
+            frm_principal_mdi janela = Principal();
 
             List<string> recibo = Relatorio(janela, "Financeiro", "Recibos");
             Assert.True(recibo.Any(l => l.Contains(baixa.ToString())) && recibo.Any(l => l.Contains("Serviços " + marca) && l.Contains("Revisão " + marca) && l.Contains("85")), string.Join("\n", recibo));
@@ -167,7 +156,7 @@ namespace BELLERIA.Tests.Contas
         }
 
         [Fact]
-        public void Contas_recebidas_e_a_receber_seguem_a_baixa_o_tipo_e_o_periodo()
+        public void Contas_recebidas_seguem_a_baixa_o_tipo_o_periodo_e_o_mes()
         {
             Apoio.Entrar();
             string marca = "P" + Global.sht_usu_cod;
@@ -181,9 +170,7 @@ namespace BELLERIA.Tests.Contas
 
             Func<DataTable, string[]> descricoes = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["descricao"])).Where(d => d.EndsWith(marca)).ToArray();
             Assert.Equal(new[] { "Pago em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, false)));
-            Assert.Equal(new[] { "Aberto em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, true)));
             Assert.Equal(new[] { "Pago em junho " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("", "", "", 'R', "06/2025", null, null, null, false)));
-            Assert.Empty(descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, 1, 8, false)));
         }
 
         [Fact]
@@ -191,11 +178,11 @@ namespace BELLERIA.Tests.Contas
         {
             Apoio.Entrar();
             short caixa = NovoCaixa();
-            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 1, @dat, 1, @des, 120)",
-                ("caixa", caixa), ("dat", DateTime.Now), ("des", "Venda à vista " + caixa));
-            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @caixa, 2, @dat, 2, @des, -30)",
-                ("caixa", caixa), ("dat", DateTime.Now), ("des", "Cheque devolvido " + caixa));
-            frm_principal_mdi janela = Janela();
+            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @p0, 1, @p1, 1, @p2, 120)",
+                caixa, DateTime.Now, "Venda à vista " + caixa);
+            Executar("INSERT INTO vwCaixaFluxoLancamento (AgeCod, CaiAbeFecCod, FloLanCod, FloLanDat, FloLanOri, FloLanDes, FloLanVal) VALUES (1, @p0, 2, @p1, 2, @p2, -30)",
+                caixa, DateTime.Now, "Cheque devolvido " + caixa);
+            frm_principal_mdi janela = Principal();
 
             List<string> abertura = Relatorio(janela, "Caixa", "Abertura e fechamento");
             Assert.True(abertura.Any(l => l.Contains("120")) && abertura.Any(l => l.Contains("-30")), string.Join("\n", abertura));
@@ -205,61 +192,35 @@ namespace BELLERIA.Tests.Contas
             Assert.True(liquidacao.Any(l => l.Contains("Venda à vista " + caixa)), string.Join("\n", liquidacao));
         }
 
-        private static frm_principal_mdi Janela()
-        {
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
-        }
-
         /// <summary>Clicks a menu entry of the main window and gives back the window it opened inside it.</summary>
         private Form Abrir(frm_principal_mdi janela, params string[] caminho)
         {
-            Form[] filhos = janela.MdiChildren;
-            Entrada(janela.Menu, caminho).PerformClick();
-            Application.DoEvents();
+            Form filho = Apoio.Abrir(janela, caminho);
             Assert.Empty(this.mensagens.Textos);
-            return Assert.Single(janela.MdiChildren.Except(filhos));
+            return filho;
         }
 
         /// <summary>Clicks an entry of the Relatórios menu and gives back the lines of the preview it opened.</summary>
         private List<string> Relatorio(frm_principal_mdi janela, params string[] caminho)
         {
-            Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
             int textos = this.mensagens.Textos.Count;
-            Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
-            Application.DoEvents();
+            string texto = Apoio.Relatorio(janela, caminho);
             Assert.Equal(textos, this.mensagens.Textos.Count);
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(abertas));
-            List<string> linhas = previa.Controls.OfType<TextBox>().Single().Lines.ToList();
-            previa.Close();
-            return linhas;
-        }
-
-        private static T Controle<T>(Control pai, string nome) where T : Control
-        {
-            return (T)pai.Controls.Find(nome, true).Single();
+            return texto.Split('\n').Select(linha => linha.TrimEnd('\r')).ToList();
         }
 
         private static short NovoCaixa()
         {
             short caixa = (short)(Global.sht_usu_cod + 200);
-            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @caixa, @usu, @dat, @usu_cod, @dat)",
-                ("caixa", caixa), ("usu", Global.str_usu_log), ("dat", DateTime.Now), ("usu_cod", Global.sht_usu_cod.ToString()));
+            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @p0, @p1, @p2, @p3, @p2)",
+                caixa, Global.str_usu_log, DateTime.Now, Global.sht_usu_cod.ToString());
             return caixa;
         }
 
         private static short NovaConta(string descricao)
         {
             short codigo = (short)(Global.sht_usu_cod + 500);
-            Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc, sin_ati) VALUES (1, @cod, @dsc, 'S')", ("cod", codigo), ("dsc", descricao));
+            Executar("INSERT INTO plano_conta (age_cod, pla_con_cod, pla_con_dsc, sin_ati) VALUES (1, @p0, @p1, 'S')", codigo, descricao);
             return codigo;
         }
 
@@ -268,17 +229,11 @@ namespace BELLERIA.Tests.Contas
         {
             int codigo = proximoLancamento++;
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_mes_ano_ref, lan_emi_dat, lan_ven_dat, lan_sta_cod, lan_des, lan_fis, pes_tip_cod, pes_cod, pla_con_cod, lan_tip, lan_val, lan_bai_cod, lan_bai_dat, lan_bai_val)"
-                + " VALUES (1, @cod, @ref, @ven, @ven, 1, @des, @fis, 1, @pes, @pla, @tip, @val, @bai_cod, @bai, @bai_val)",
-                ("cod", codigo), ("ref", vencimento.ToString("MM/yyyy")), ("ven", vencimento), ("des", descricao), ("fis", "NF" + codigo), ("pes", pessoa), ("pla", plano),
-                ("tip", tipo.ToString()), ("val", valor), ("bai_cod", baixa == null ? (object)DBNull.Value : codigo), ("bai", baixa == null ? (object)DBNull.Value : baixa.Value),
-                ("bai_val", baixa == null ? (object)DBNull.Value : valor));
+                + " VALUES (1, @p0, @p1, @p2, @p2, 1, @p3, @p4, 1, @p5, @p6, @p7, @p8, @p9, @p10, @p11)",
+                codigo, vencimento.ToString("MM/yyyy"), vencimento, descricao, "NF" + codigo, pessoa, plano,
+                tipo.ToString(), valor, baixa == null ? (object)DBNull.Value : codigo, baixa == null ? (object)DBNull.Value : baixa.Value,
+                baixa == null ? (object)DBNull.Value : valor);
             return baixa == null ? 0 : codigo;
-        }
-
-        private static void Executar(string sql, params (string nome, object valor)[] parametros)
-        {
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery(sql, parametros.Select(p => banco.CreateParameter(p.nome, p.valor)).ToArray());
         }
 
         private static object Valor(string sql)

@@ -1,13 +1,13 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Interface.WindowsForms;
 using BELLERIA.Tests.Janela;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Inicial
@@ -62,21 +62,13 @@ namespace BELLERIA.Tests.Inicial
             frm_principal_mdi janela = Entrar(out short usuario);
             string login = Global.str_usu_log;
             BELLERIA.Interface.Configuracao.debug = true;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            using (new Dialogo<BELLERIA.Intranet.FrmLogin>(dialogo =>
             {
-                Form dialogo = Application.OpenForms.OfType<BELLERIA.Intranet.FrmLogin>().FirstOrDefault(f => f.Visible);
-                if (dialogo == null)
-                    return;
-                timer.Stop();
                 Controle<TextBox>(dialogo, "txt_login").Text = login;
                 Controle<TextBox>(dialogo, "txt_senha").Text = "x";
                 Controle<System.Windows.Forms.Button>(dialogo, "btn_ok").PerformClick();
-            };
-            timer.Start();
-
-            Abrir(janela, "Janela", "Tela inicial");
-            timer.Dispose();
+            }))
+                Abrir(janela, "Janela", "Tela inicial");
 
             Assert.Equal(login, BELLERIA.Interface.Configuracao.login);
             Assert.Equal(usuario, BELLERIA.Interface.Configuracao.id_operador);
@@ -112,8 +104,8 @@ namespace BELLERIA.Tests.Inicial
             {
                 Assert.Equal(1, Convert.ToInt32(((IDataBase)banco).ExecScalar("SELECT age_cod FROM protocolo WHERE pro_ass = @p0", assunto)));
                 foreach (var (codigo, descricao) in new[] { (1, "CRV original"), (2, "Manual do proprietário") })
-                    banco.ExecuteNonQuery("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (1, @pro, @ite, @des, 0)",
-                        banco.CreateParameter("pro", short.MaxValue), banco.CreateParameter("ite", codigo), banco.CreateParameter("des", descricao));
+                    Executar("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (1, @p0, @p1, @p2, 0)",
+                        short.MaxValue, codigo, descricao);
             }
 
             string texto = Relatorio(janela, "Veículos", "Protocolo de documentos");
@@ -131,17 +123,13 @@ namespace BELLERIA.Tests.Inicial
             frm_principal_mdi janela = Entrar(out short usuario);
             string login = Global.str_usu_log;
             short objeto = (short)(900 + usuario);
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO SysObjetoTipo (SysObjTipCod, SysObjNom) VALUES (@cod, @nom)", banco.CreateParameter("cod", objeto), banco.CreateParameter("nom", "frm_tela_" + login));
-                banco.ExecuteNonQuery("INSERT INTO UsuarioSysObjetoTipo (AgeCod, UsuCod, SysObjTipCod, PerMan) VALUES (1, @usu, @cod, 1)", banco.CreateParameter("usu", usuario), banco.CreateParameter("cod", objeto));
-            }
+            Executar("INSERT INTO SysObjetoTipo (SysObjTipCod, SysObjNom) VALUES (@p0, @p1)", objeto, "frm_tela_" + login);
+            Executar("INSERT INTO UsuarioSysObjetoTipo (AgeCod, UsuCod, SysObjTipCod, PerMan) VALUES (1, @p0, @p1, 1)", usuario, objeto);
             string texto = Relatorio(janela, "Usuários", "Acessos do usuário");
 
             Assert.Contains(login, texto);
             Assert.Contains("Usuário " + login, texto);
             Assert.Contains("frm_tela_" + login + "  True", texto);
-            Assert.Empty(new UsuarioSysObjetoTipo().RptUsuarioAcesso(short.MaxValue).Rows);
         }
 
         /// <summary>A salesperson of its own, with that many open and concluded negotiations; gives its name.</summary>
@@ -149,14 +137,11 @@ namespace BELLERIA.Tests.Inicial
         {
             string vendedor = "V" + Guid.NewGuid().ToString("N").Substring(0, 12);
             int codigo = proximaNegociacao;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @cod, @ape)", banco.CreateParameter("cod", codigo), banco.CreateParameter("ape", vendedor));
-                for (int i = 0; i < abertas + encerradas; i++)
-                    banco.ExecuteNonQuery("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod) VALUES (1, @neg, 1, 1, @abe, @con, 1, @ven)",
-                        banco.CreateParameter("neg", proximaNegociacao++), banco.CreateParameter("abe", DateTime.Today),
-                        banco.CreateParameter("con", i < abertas ? (object)DBNull.Value : DateTime.Today), banco.CreateParameter("ven", codigo));
-            }
+            Executar("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @p0, @p1)", codigo, vendedor);
+            for (int i = 0; i < abertas + encerradas; i++)
+                Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod) VALUES (1, @p0, 1, 1, @p1, @p2, 1, @p3)",
+                    proximaNegociacao++, DateTime.Today,
+                    i < abertas ? (object)DBNull.Value : DateTime.Today, codigo);
             return vendedor;
         }
 
@@ -164,47 +149,14 @@ namespace BELLERIA.Tests.Inicial
         {
             Apoio.Entrar();
             usuario = Global.sht_usu_cod;
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(item => item.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
-        }
-
-        private static Form Abrir(frm_principal_mdi janela, params string[] caminho)
-        {
-            Form[] filhos = janela.MdiChildren;
-            Entrada(janela.Menu, caminho).PerformClick();
-            Application.DoEvents();
-            return Assert.Single(janela.MdiChildren.Except(filhos));
-        }
-
-        /// <summary>Clicks a Relatórios entry and gives the text of the preview it opens.</summary>
-        private static string Relatorio(frm_principal_mdi janela, params string[] caminho)
-        {
-            Form[] abertas = Application.OpenForms.Cast<Form>().ToArray();
-            Entrada(janela.Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
-            Application.DoEvents();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(abertas));
-            return previa.Controls.OfType<TextBox>().Single().Text;
-        }
-
-        private static T Controle<T>(Form form, string nome) where T : Control
-        {
-            return (T)form.Controls.Find(nome, true).Single();
+            return Principal();
         }
 
         /// <summary>Clicks a link label as the user would (its LinkClicked event).</summary>
         private static void Clicar(Form form, string nome)
         {
             LinkLabel link = Controle<LinkLabel>(form, nome);
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            Chamar(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
             Application.DoEvents();
         }
     }

@@ -7,6 +7,7 @@ using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using DevExpress.XtraEditors;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.Negociacoes
@@ -70,14 +71,11 @@ namespace BELLERIA.Tests.Negociacoes
         {
             frm_principal_mdi janela = Entrar();
             int cliente = proximoCliente++;
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (900, 'Gol 1.0', 'ABC1D23', '9BWZZZ377VT004251')");
-                banco.ExecuteNonQuery("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (900, 'Gol City', 900, 900)");
-                banco.ExecuteNonQuery("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (900, 'Automóvel')");
-                banco.ExecuteNonQuery("INSERT INTO fdiCor (CorCod, CorNom) VALUES (900, 'Prata')");
-                banco.ExecuteNonQuery("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, CorCod) VALUES (1, 900, 900, 900)");
-            }
+            Executar("INSERT INTO fdiVeiculoBasico (VeiNum, VeiNom, VeiPlaCod, VeiChaCod) VALUES (900, 'Gol 1.0', 'ABC1D23', '9BWZZZ377VT004251')");
+            Executar("INSERT INTO fdiModelo (ModCod, ModNom, VeiNum, CatCod) VALUES (900, 'Gol City', 900, 900)");
+            Executar("INSERT INTO fdiCategoria (CatCod, CatNom) VALUES (900, 'Automóvel')");
+            Executar("INSERT INTO fdiCor (CorCod, CorNom) VALUES (900, 'Prata')");
+            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, ModCod, CorCod) VALUES (1, 900, 900, 900)");
 
             frm_negociacao compra = Abrir(janela, "Compra");
             Preencher(compra, cliente, "0", "18000");
@@ -92,13 +90,8 @@ namespace BELLERIA.Tests.Negociacoes
             }
 
             // No screen records the vehicle's reception: the deal's status is set in the database.
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("UPDATE fdiNegociacao SET NegStaCod = 7 WHERE AgeCod = 1 AND CliCod = " + cliente);
-            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
-            Controle<SimpleButton>(compra, "sbt_2").PerformClick();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
-            string texto = previa.Controls.OfType<TextBox>().Single().Text;
-            previa.Dispose();
+            Executar("UPDATE fdiNegociacao SET NegStaCod = 7 WHERE AgeCod = 1 AND CliCod = " + cliente);
+            string texto = Previa(Controle<SimpleButton>(compra, "sbt_2").PerformClick);
 
             Assert.Contains("Gol City", texto);
             Assert.Contains("ABC1D23", texto);
@@ -117,21 +110,13 @@ namespace BELLERIA.Tests.Negociacoes
             int codigo = Convert.ToInt32(Linha(cliente)["NegCod"]);
 
             // No screen enters the client register or the cheque entries: they are put in the database.
-            using (var banco = new DataBase())
-            {
-                banco.ExecuteNonQuery("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @cli, 'Maria', 'Prado')", banco.CreateParameter("cli", cliente));
-                foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1) })
-                    banco.ExecuteNonQuery("INSERT INTO fdiNegociacaoChequeTed (AgeCod, NegCod, NegTipCod, NegCheTedCod, NegCheTedTip, NegCheTedDat, NegCheTedNum, NegCheTedVal, NegCheTedBai) " +
-                        "VALUES (1, @neg, 1, @item, 'C', '2026-12-20', @num, " + valor + ", @bai)",
-                        banco.CreateParameter("neg", codigo), banco.CreateParameter("item", item), banco.CreateParameter("num", numero), banco.CreateParameter("bai", baixado));
-            }
+            Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Prado')", cliente);
+            foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1) })
+                Executar("INSERT INTO fdiNegociacaoChequeTed (AgeCod, NegCod, NegTipCod, NegCheTedCod, NegCheTedTip, NegCheTedDat, NegCheTedNum, NegCheTedVal, NegCheTedBai) " +
+                    "VALUES (1, @p0, 1, @p1, 'C', '2026-12-20', @p2, " + valor + ", @p3)",
+                    codigo, item, numero, baixado);
 
-            Form[] janelas = Application.OpenForms.Cast<Form>().ToArray();
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Relatórios").MenuItems.Cast<MenuItem>().Single(m => m.Text == "Financeiro")
-                .MenuItems.Cast<MenuItem>().Single(m => m.Text == "Notas promissórias").PerformClick();
-            Form previa = Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas));
-            string texto = previa.Controls.OfType<TextBox>().Single().Text;
-            previa.Dispose();
+            string texto = Relatorio(janela, "Financeiro", "Notas promissórias");
 
             Assert.Contains("771", texto);
             Assert.Contains(4321.5m.ToString(), texto);
@@ -139,9 +124,7 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.DoesNotContain("772", texto);
 
             // With its entries, the deal's cheque and transfer contract prints from its screen.
-            janelas = Application.OpenForms.Cast<Form>().ToArray();
-            Controle<SimpleButton>(venda, "sbt_3").PerformClick();
-            Assert.Single(Application.OpenForms.Cast<Form>().Except(janelas)).Dispose();
+            Previa(Controle<SimpleButton>(venda, "sbt_3").PerformClick);
         }
 
         [Fact]
@@ -168,28 +151,19 @@ namespace BELLERIA.Tests.Negociacoes
         /// the register, and opens the main window. A negotiation window ends its program when it
         /// closes, so each begins in a program with no negotiation loaded yet.
         /// </summary>
-        private static frm_principal_mdi Entrar()
+        internal static frm_principal_mdi Entrar()
         {
             Apoio.Entrar();
             Negociacao.CarregaNegociacao = 0;
-            using (var banco = new DataBase())
-            {
-                foreach (var (codigo, gerente) in new[] { (7, "N"), (8, "S") })
-                    banco.ExecuteNonQuery("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @cod, 1, @nome, 'N', @ger WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @cod)",
-                        banco.CreateParameter("cod", codigo), banco.CreateParameter("nome", "Vendedor " + codigo), banco.CreateParameter("ger", gerente));
-            }
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
+            foreach (var (codigo, gerente) in new[] { (7, "N"), (8, "S") })
+                Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_ina, ven_ger) SELECT @p0, 1, @p1, 'N', @p2 WHERE NOT EXISTS (SELECT 1 FROM vendedor WHERE ven_cod = @p0)",
+                    codigo, "Vendedor " + codigo, gerente);
+            return Principal();
         }
 
-        private static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
+        internal static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
         {
-            Form[] filhos = janela.MdiChildren;
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Negociações")
-                .MenuItems.Cast<MenuItem>().Single(m => m.Text == entrada).PerformClick();
-            Application.DoEvents();
-            return (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
+            return (frm_negociacao)Apoio.Abrir(janela, "Negociações", entrada);
         }
 
         private static void Preencher(frm_negociacao negociacao, int cliente, string valor_venda, string valor_entrada)
@@ -199,11 +173,6 @@ namespace BELLERIA.Tests.Negociacoes
             Controle<TextBox>(negociacao, "txt_9").Text = valor_entrada;
             Controle<CheckBox>(negociacao, "chk_1").Checked = true;
             Controle<TextBox>(negociacao, "txt_15").Text = "1500";
-        }
-
-        private static T Controle<T>(Form formulario, string nome) where T : Control
-        {
-            return (T)Assert.Single(formulario.Controls.Find(nome, true));
         }
 
         private static DataRow Linha(int cliente)

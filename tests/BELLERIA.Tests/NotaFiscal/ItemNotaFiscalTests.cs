@@ -1,13 +1,13 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
 using DevExpress.XtraEditors;
 using Global = BELLERIA.Framework.Global;
+using static BELLERIA.Tests.Janela.Apoio;
 using Xunit;
 
 namespace BELLERIA.Tests.NotaFiscal
@@ -30,11 +30,8 @@ namespace BELLERIA.Tests.NotaFiscal
             Entrar();
             Global.bln_par_mod_nfe = true;
             byte parametro = NovoParametro();
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            Entrada(janela.Menu, "NF-e", "Item de nota fiscal eletrônica").PerformClick();
-            Application.DoEvents();
-            var item = Assert.IsType<frm_nota_fiscal_eletronica_item>(Assert.Single(janela.MdiChildren));
+            var janela = Apoio.Principal();
+            var item = Assert.IsType<frm_nota_fiscal_eletronica_item>(Apoio.Abrir(janela, "NF-e", "Item de nota fiscal eletrônica"));
 
             Campo<LookUpEdit>(item, "lke01").EditValue = parametro;
             Campo<SimpleButton>(item, "btn03").PerformClick();
@@ -96,8 +93,7 @@ namespace BELLERIA.Tests.NotaFiscal
         public void Secoes_seguem_o_emitente_a_nota_e_o_item()
         {
             Entrar();
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("INSERT INTO NfeEmitente (AgeCod, NfeEmiCod, NfeEmiRazSoc, NfeEmiRegTri, CidCod, NfeEmiAti) VALUES (1, 3, 'Loja Simples', 1, 0, 1)");
+            Executar("INSERT INTO NfeEmitente (AgeCod, NfeEmiCod, NfeEmiRazSoc, NfeEmiRegTri, CidCod, NfeEmiAti) VALUES (1, 3, 'Loja Simples', 1, 0, 1)");
 
             // The Simples Nacional issuer: the ICMS as CSOSN, with its credit; no return, no IPI returned.
             var simples = Aberto(new frm_nota_fiscal_eletronica_item(0, 'S', 3, DateTime.Today, false, null, 1));
@@ -129,8 +125,7 @@ namespace BELLERIA.Tests.NotaFiscal
             Entrar();
             var item = Aberto(new frm_nota_fiscal_eletronica_item(0, 'S', 0, DateTime.Today, false, null, 1));
             byte parametro = NovoParametro(item);
-            using (var banco = new DataBase())
-                banco.ExecuteNonQuery("DELETE FROM NfeParametro WHERE AgeCod = 1 AND NfeParTipCod = @cod", banco.CreateParameter("cod", parametro));
+            Executar("DELETE FROM NfeParametro WHERE AgeCod = 1 AND NfeParTipCod = @p0", parametro);
             Campo<LookUpEdit>(item, "lke01").EditValue = parametro;
 
             using (var mensagens = new Mensagens())
@@ -140,14 +135,6 @@ namespace BELLERIA.Tests.NotaFiscal
                 Assert.Equal(new[] { "O parâmetro fiscal não foi encontrado." }, mensagens.Textos);
             }
             Assert.Null(Campo<LookUpEdit>(item, "lke04").EditValue);
-        }
-
-        private static void Entrar()
-        {
-            string login = Apoio.NovoLogin();
-            Apoio.NovoUsuario(login, "x");
-            Assert.True(new Global().EfetuarLogin(login, "x"));
-            Global.int_age_cod = 1;
         }
 
         /// <summary>A sale's tax parameter set of the company (no screen of the program enters one); gives its code.</summary>
@@ -197,18 +184,6 @@ namespace BELLERIA.Tests.NotaFiscal
             item.Show();
             Application.DoEvents();
             return item;
-        }
-
-        private static T Campo<T>(Form form, string nome) where T : class
-        {
-            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static MenuItem Entrada(Menu menu, params string[] caminho)
-        {
-            foreach (string texto in caminho)
-                menu = menu.MenuItems.Cast<MenuItem>().Single(entrada => entrada.Text.Replace("&", "") == texto);
-            return (MenuItem)menu;
         }
     }
 }

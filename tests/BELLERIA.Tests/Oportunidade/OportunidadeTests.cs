@@ -2,11 +2,11 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
 using BELLERIA.Tests.Janela;
+using static BELLERIA.Tests.Janela.Apoio;
 using Global = BELLERIA.Framework.Global;
 using Xunit;
 
@@ -28,16 +28,15 @@ namespace BELLERIA.Tests.Oportunidade
         [Fact]
         public void Oportunidade_salva_reabre_com_os_mesmos_valores_exporta_e_imprime_os_itens()
         {
-            using (var banco = new DataBase())
-                foreach (string str_sql in new[] {
-                    "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3)",
-                    "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO')",
-                    "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07')",
-                    "INSERT OR IGNORE INTO cor (cor_cod, cor_des) VALUES (17, 'Preta'), (18, 'Vermelha')",
-                    "INSERT OR IGNORE INTO combustivel (com_sig, com_nom) VALUES ('G', 'Gasolina'), ('F', 'Flex')",
-                    "INSERT OR IGNORE INTO cambio_tipo (cam_tip_cod, cam_tip_nom) VALUES (1, 'Manual'), (2, 'Automático')",
-                    "INSERT OR IGNORE INTO opcional (opc_sig, opc_nom) VALUES ('ABS', 'Freio ABS'), ('BAU', 'Baú')" })
-                    banco.ExecuteNonQuery(str_sql);
+            foreach (string str_sql in new[] {
+                "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3)",
+                "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO')",
+                "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07')",
+                "INSERT OR IGNORE INTO cor (cor_cod, cor_des) VALUES (17, 'Preta'), (18, 'Vermelha')",
+                "INSERT OR IGNORE INTO combustivel (com_sig, com_nom) VALUES ('G', 'Gasolina'), ('F', 'Flex')",
+                "INSERT OR IGNORE INTO cambio_tipo (cam_tip_cod, cam_tip_nom) VALUES (1, 'Manual'), (2, 'Automático')",
+                "INSERT OR IGNORE INTO opcional (opc_sig, opc_nom) VALUES ('ABS', 'Freio ABS'), ('BAU', 'Baú')" })
+                Executar(str_sql);
             frm_principal_mdi janela = Entrar();
             // A new opportunity's window closes before its first save.
             frm_oportunidade vazia = Abrir(janela);
@@ -68,27 +67,23 @@ namespace BELLERIA.Tests.Oportunidade
                 // Opened again from the menu, by its code: the same values, the history, the items.
                 frm_oportunidade reaberta = Abrir(janela);
                 Texto(reaberta, "txt_opo_cod").Text = codigo;
-                typeof(frm_oportunidade).GetMethod("txt_opo_cod_Validated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reaberta, new object[] { null, EventArgs.Empty });
+                Apoio.Chamar(reaberta, "txt_opo_cod_Validated", null, EventArgs.Empty);
                 Assert.Equal("Cliente quer um utilitário", Texto(reaberta, "txt_descricao").Text);
                 Assert.Equal(1, Situacao(reaberta).SelectedIndex);
                 Assert.Equal("2", Texto(reaberta, "txt_prioridade").Text);
                 Assert.Equal("Ligar na sexta", Texto(reaberta, "mem_observacao").Text);
                 Assert.Equal(new[] { "Honda, Yamaha", "CB 500, MT-07", "Vermelha", "Flex", "Manual", "Baú, Freio ABS" },
                     new[] { "ccb_filtro1", "txt_campo4", "ccb_filtro2", "ccb_filtro3", "ccb_filtro4", "ccb_filtro5" }.Select(n => Texto(reaberta, n).Text));
-                DataTable historico = (DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource;
+                DataTable historico = (DataTable)Controle<DataGridView>(reaberta, "grd_historico").DataSource;
                 Assert.Equal("Em negociação", Assert.Single(historico.Rows.Cast<DataRow>())["OPO_HIS_Des"]);
 
                 Botao(reaberta, "btn_exportar").PerformClick();
                 string arquivo = Assert.Single(mensagens.Textos).Replace("Arquivo exportado: ", "");
                 Assert.Contains("MT-07", File.ReadAllText(arquivo));
 
-                int janelas = Application.OpenForms.Count;
-                Botao(reaberta, "btn_acao8").PerformClick();
-                Application.DoEvents();
-                Form previa = Application.OpenForms.Cast<Form>().Last();
-                Assert.Equal(janelas + 1, Application.OpenForms.Count);
-                Assert.Contains("CB 500", previa.Controls[0].Text);
-                Assert.Contains("MT-07", previa.Controls[0].Text);
+                string previa = Apoio.Previa(Botao(reaberta, "btn_acao8").PerformClick);
+                Assert.Contains("CB 500", previa);
+                Assert.Contains("MT-07", previa);
 
                 // Saved again with other makes: they replace the former ones, and the history grows.
                 Marcar(reaberta, "ccb_filtro1", "Suzuki");
@@ -100,7 +95,7 @@ namespace BELLERIA.Tests.Oportunidade
                     Assert.Equal("173", Convert.ToString(banco.ExecuteDataTable("SELECT MAR_Cod FROM TB_OPO_Oportunidade_Marca WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo).Rows.Cast<DataRow>().Single()[0]));
                     Assert.Equal(3, banco.LoadInt32("SELECT SIT_Cod FROM TB_OPO_Oportunidade WHERE AGE_Cod = 1 AND OPO_Cod = " + codigo));
                 }
-                Assert.Equal(2, ((DataTable)((DataGridView)reaberta.Controls.Find("grd_historico", true)[0]).DataSource).Rows.Count);
+                Assert.Equal(2, ((DataTable)Controle<DataGridView>(reaberta, "grd_historico").DataSource).Rows.Count);
             }
         }
 
@@ -129,22 +124,17 @@ namespace BELLERIA.Tests.Oportunidade
         {
             Apoio.Entrar();
             Global.bln_par_mod_opo = true;
-            var janela = new frm_principal_mdi(new string[0]);
-            janela.Show();
-            return janela;
+            return Apoio.Principal();
         }
 
         private static frm_oportunidade Abrir(frm_principal_mdi janela)
         {
-            Form[] antes = janela.MdiChildren;
-            janela.Menu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "&Oportunidades").MenuItems[0].PerformClick();
-            Application.DoEvents();
-            return (frm_oportunidade)janela.MdiChildren.Except(antes).Single();
+            return (frm_oportunidade)Apoio.Abrir(janela, "Oportunidades", "Oportunidade");
         }
 
         private static TextBox Texto(Form tela, string nome)
         {
-            return (TextBox)tela.Controls.Find(nome, true)[0];
+            return Controle<TextBox>(tela, nome);
         }
 
         /// <summary>Ticks, in a list of the screen, the items with these texts (and only them).</summary>
@@ -156,12 +146,12 @@ namespace BELLERIA.Tests.Oportunidade
 
         private static Button Botao(Form tela, string nome)
         {
-            return (Button)tela.Controls.Find(nome, true)[0];
+            return Controle<Button>(tela, nome);
         }
 
         private static DevExpress.XtraEditors.RadioGroup Situacao(Form tela)
         {
-            return (DevExpress.XtraEditors.RadioGroup)tela.Controls.Find("rdg_situacao", true)[0];
+            return Controle<DevExpress.XtraEditors.RadioGroup>(tela, "rdg_situacao");
         }
     }
 }
