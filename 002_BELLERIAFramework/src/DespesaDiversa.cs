@@ -127,7 +127,7 @@ namespace BELLERIA.Framework
             return this.NoBanco(db =>
             {
                 db.CommandText("SELECT des_div_des AS ntitulo,"
-                    + " SUM(CASE WHEN des_div_dat >= @dat_mes THEN des_div_val ELSE 0 END) * 1.0 AS mtitulo, SUM(des_div_val) * 1.0 AS atitulo"
+                    + " SUM(CASE WHEN des_div_dat >= @dat_mes THEN des_div_val ELSE 0 END) AS mtitulo, SUM(des_div_val) AS atitulo"
                     + " FROM despesa_diversa WHERE age_cod = @age_cod AND des_div_ati = 1 AND des_div_dat BETWEEN @dat_ano AND @dat_fim"
                     + " GROUP BY des_div_des ORDER BY des_div_des");
                 db.AddInParameter("@dat_mes", DbType.DateTime, dat_mes);

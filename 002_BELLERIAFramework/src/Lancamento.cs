@@ -284,16 +284,15 @@ namespace BELLERIA.Framework
             IDataBase itf_banco = _itf_data_base;
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
             string str_condicao = FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, null, null, str_pla_con_cod, bln_somente_baixado);
-            itf_banco.CommandText("SELECT ISNULL(SUM(CASE WHEN L.lan_tip = 'P' THEN L.lan_val ELSE 0 END), 0) * 1.0 AS total_debito,"
-                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE 0 END), 0) * 1.0 AS total_credito,"
-                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END), 0) * 1.0 AS total_saldo,"
+            itf_banco.CommandText("SELECT ISNULL(SUM(CASE WHEN L.lan_tip = 'P' THEN L.lan_val ELSE 0 END), 0) AS total_debito,"
+                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE 0 END), 0) AS total_credito,"
+                + " ISNULL(SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END), 0) AS total_saldo,"
                 + " COUNT(*) AS total_qtd FROM lancamento L WHERE " + str_condicao);
             return ConsultarRelatorio(itf_banco, lst_parametros);
         }
 
         /// <summary>
-        /// Runs the report's query set in itf_banco with its parameters. (The reports' computed
-        /// amounts are multiplied by 1.0, so that whole and broken amounts come back as one type.)
+        /// Runs the report's query set in itf_banco with its parameters.
         /// </summary>
         private static DataTable ConsultarRelatorio(IDataBase itf_banco, System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros)
         {
@@ -526,8 +525,8 @@ namespace BELLERIA.Framework
                 ? (int)enmPedidoTipo.Venda + "," + (int)enmPedidoTipo.venda_veiculo : str_ped_tip_cod;
             return ResultadoPedido(byt_est_cod, str_mes_ano_ref, str_data_inicial, str_data_final, str_tipos,
                 "P.est_cod, P.ped_cod, P.ped_dat_con, P.ped_tip_cod, P.cli_pes_cod, P.ven_pes_cod, P.ped_val,"
-                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) * 1.0 AS vlr_receita,"
-                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'P'), 0) * 1.0 AS vlr_despesa");
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) AS vlr_receita,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'P'), 0) AS vlr_despesa");
         }
 
         /// <summary>
@@ -619,7 +618,7 @@ namespace BELLERIA.Framework
             return ResultadoPedido(byt_est_cod, str_mes_ano_ref, str_data_inicial, str_data_final, ((int)enmPedidoTipo.Comercial).ToString(),
                 "CAST(P.ped_cod AS VARCHAR(10)) AS Intermediacao, CAST(P.ped_tip_cod AS VARCHAR(3)) AS Tipo, P.cli_pes_cod AS Nr_Cliente, P.ped_val AS Passagem_Bruta,"
                 + " 0 AS Passagem_Irrf, 0 AS Passagem_Rgr, 0 AS Passagem_Outras,"
-                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) * 1.0 AS Comissao_Embarcador_Bruta,"
+                + " ISNULL((SELECT SUM(L.lan_val) FROM lancamento L WHERE L.age_cod = P.age_cod AND L.lan_ori_cod = P.ped_cod AND L.lan_tip = 'R'), 0) AS Comissao_Embarcador_Bruta,"
                 + " 0 AS Comissao_Embarcador_Irrf, 0 AS Comissao_Embarcador_Rgr, 0 AS Comissao_Embarcador_Outras, 0 AS Comissao_Embarcador_Taxa, P.ped_val AS Valor_Nf");
         }
         #endregion
@@ -637,7 +636,7 @@ namespace BELLERIA.Framework
             System.Collections.Generic.List<Tuple<string, DbType, object>> lst_parametros = new System.Collections.Generic.List<Tuple<string, DbType, object>>();
             string str_condicao = FiltroLancamento(lst_parametros, byt_est_cod, str_filtro_por, str_mes_ano_ref, str_data_inicial, str_data_final, null, null, null, !bln_considerar_nao_baixada);
             itf_banco.CommandText("SELECT CAST(L.pla_con_cod AS VARCHAR(10)) AS cod_receita, ISNULL(PC.pla_con_dsc, '') AS nom_receita,"
-                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) * 1.0 AS vlr_resultado"
+                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) AS vlr_resultado"
                 + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
                 + " WHERE " + str_condicao + " GROUP BY L.pla_con_cod, PC.pla_con_dsc ORDER BY L.pla_con_cod");
             return ConsultarRelatorio(itf_banco, lst_parametros);
@@ -665,7 +664,7 @@ namespace BELLERIA.Framework
                 lst_parametros[0] = Tuple.Create("@age_cod", DbType.Int32, (object)_int_AgeCod);
             itf_banco.CommandText("SELECT ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))) AS Campo1,"
                 + " CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END AS Campo2,"
-                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) * 1.0 AS Campo3"
+                + " SUM(CASE WHEN L.lan_tip = 'R' THEN L.lan_val ELSE -L.lan_val END) AS Campo3"
                 + " FROM lancamento L LEFT JOIN plano_conta PC ON PC.age_cod = L.age_cod AND PC.pla_con_cod = L.pla_con_cod"
                 + " WHERE " + str_condicao
                 + " GROUP BY ISNULL(PC.pla_con_dsc, CAST(L.pla_con_cod AS VARCHAR(10))), CASE WHEN L.lan_tip = 'R' THEN 'Receita' ELSE 'Despesa' END"

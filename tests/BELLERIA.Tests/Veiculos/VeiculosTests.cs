@@ -157,6 +157,26 @@ namespace BELLERIA.Tests.Veiculos
         }
 
         [Fact]
+        public void Pesquisa_de_vistorias_filtra_pelos_parametros_dados()
+        {
+            Entrar();
+            int gol = NovoVeiculo("PES1Q11", "FOX CONNECT", "9BWAB45Z0J0000004");
+            int onix = NovoVeiculo("PES2Q22", "ONIX PLUS", "9BGEB69H0LG000005");
+            int v1 = NovaVistoria(gol, "TROCA", new DateTime(2026, 10, 5));
+            int v2 = NovaVistoria(onix, "COMPRA", new DateTime(2026, 10, 25));
+            var vistoria = new Vistoria();
+            Func<DataTable, int[]> codigos = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["vis_cod"])).Where(c => c == v1 || c == v2).OrderBy(c => c).ToArray();
+
+            Assert.Equal(new[] { v1, v2 }, codigos(vistoria.Pesquisar("", "", "", "", "", "", "PES")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("COMPRA", "", "", "", "", "", "")));
+            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", "", "FOX", "", "", "")));
+            Assert.Equal(new[] { v1 }, codigos(vistoria.Pesquisar("", "", v1.ToString(), "", "", "", "")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar("", "", "", "", "20/10/2026", "31/10/2026", "PES")));
+            Assert.Equal(new[] { v2 }, codigos(vistoria.Pesquisar((int?)onix)));
+            Assert.Empty(codigos(vistoria.Pesquisar("", "", "", "", "", "", "NAOEXISTE")));
+        }
+
+        [Fact]
         public void Origem_dos_veiculos_mostra_os_lancamentos_de_cada_veiculo()
         {
             Entrar();
