@@ -60,7 +60,7 @@ namespace BELLERIA.Desktop
 
         /// <summary>
         /// Fills a grid with the vehicle bank: the vehicles (in stock or not) whose model has the
-        /// text typed in the model box; all of them when the box is empty.
+        /// text typed in the model box (or in the find window); all of them when none is typed.
         /// </summary>
         private void gridVeiculoConsulta(JanusGridPadrao grade)
         {
@@ -68,7 +68,10 @@ namespace BELLERIA.Desktop
             int int_age_cod;
             if (this.cb_empresa.SelectedValue != null && int.TryParse(Convert.ToString(this.cb_empresa.SelectedValue), out int_age_cod))
                 this.veiculo._int_age_cod = int_age_cod;
-            DataTable dtb_veiculos = this.veiculo.Pesquisar(false, this.txt_modelo.Text.Trim(), 0, null, 0, 0, 0, null, 0, null, 0m, 0, null, false, null, 0, null, true);
+            // The find window (Ctrl+F), while open, adds its model and plate.
+            bool bln_filtro = this.formFiltros != null && !this.formFiltros.IsDisposed && this.formFiltros.Visible;
+            string str_modelo = this.txt_modelo.Text.Trim() != "" || !bln_filtro ? this.txt_modelo.Text.Trim() : this.formFiltros.Modelo;
+            DataTable dtb_veiculos = this.veiculo.Pesquisar(false, str_modelo, 0, null, 0, 0, 0, null, 0, null, 0m, 0, null, false, bln_filtro ? this.formFiltros.Placa : null, 0, null, true);
             grade.DataSource = dtb_veiculos;
             grade.RetrieveStructure(true);
             this.primeira_atualizacao = false;

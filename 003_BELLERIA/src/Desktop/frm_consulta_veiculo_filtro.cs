@@ -7,7 +7,7 @@ namespace BELLERIA.Desktop
 {
     /// <summary>
     /// The vehicle filter window that the vehicle screens open beside them (not modal): the model
-    /// and plate to look for. Filtrar has the screen that owns it search again (its Atualizar).
+    /// and plate to look for. Filtrar has the screen that owns it search again.
     /// </summary>
     public partial class frm_consulta_veiculo_filtro : XtraForm
     {
@@ -79,7 +79,8 @@ namespace BELLERIA.Desktop
 
         private void btn_filtrar_Click(object sender, EventArgs e)
         {
-            Control atualizar = this.Owner == null ? null : this.Owner.Controls.Find("btn_atualizar", true).FirstOrDefault();
+            // The owner's search: Atualizar on the vehicle picker, Consultar on the vehicle bank.
+            Control atualizar = this.Owner == null ? null : this.Owner.Controls.Find("btn_atualizar", true).Concat(this.Owner.Controls.Find("btn_consulta", true)).FirstOrDefault();
             if (atualizar is Button)
                 ((Button)atualizar).PerformClick();
         }

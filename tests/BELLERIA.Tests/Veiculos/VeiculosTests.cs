@@ -84,6 +84,17 @@ namespace BELLERIA.Tests.Veiculos
                 Assert.Equal(1, grade.RowCount);
                 Assert.Equal("ABC1D23", grade.GetValue("vei_pla"));
 
+                // The find window (Ctrl+F): its plate narrows the search.
+                Campo<TextBox>(banco, "txt_modelo").Text = "";
+                Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.Control | Keys.F));
+                Form filtro = Application.OpenForms.OfType<frm_consulta_veiculo_filtro>().Single();
+                Campo<TextBox>(filtro, "txt_placa").Text = "XYZ9K87";
+                Campo<DevExpress.XtraEditors.SimpleButton>(filtro, "btn_filtrar").PerformClick();
+                Assert.Equal("XYZ9K87", Assert.Single(grade.GetRows()).Cells["vei_pla"].Value);
+                filtro.Close();
+                Campo<TextBox>(banco, "txt_modelo").Text = "GOL";
+                Campo<Button>(banco, "btn_consulta").PerformClick();
+
                 Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.F6));
                 string ficha = Assert.Single(previas.Textos);
                 Assert.StartsWith("Bélleria Veículos", ficha);
