@@ -318,7 +318,7 @@ namespace BELLERIA.Desktop
 
         /// <summary>
         /// The report prints the rows of the table: the order's number, the buyer's name, the
-        /// vehicle (code, chassis, plate, km, colour) and the notes as its optional equipment.
+        /// vehicle (code, chassis, model, years, km, colour) and the notes as its optional equipment.
         /// </summary>
         public void DataBinding(System.Data.DataTable dtb_binding)
         {
@@ -330,7 +330,8 @@ namespace BELLERIA.Desktop
             this.lblNome3.DataBindings.Add("Text", dtb_binding, "cli_nom");
             this.lblId.DataBindings.Add("Text", dtb_binding, "vei_cod");
             this.lblChassi.DataBindings.Add("Text", dtb_binding, "vei_chs_num");
-            this.lblModelo.DataBindings.Add("Text", dtb_binding, "vei_pla");
+            this.lblModelo.DataBindings.Add("Text", dtb_binding, "vei_mod_nom");
+            this.lblAnoFabricacaoModelo.DataBindings.Add("Text", dtb_binding, "vei_ano");
             this.lblKm.DataBindings.Add("Text", dtb_binding, "vei_km");
             this.lblCor.DataBindings.Add("Text", dtb_binding, "vei_cor");
             this.lblOpcionais.DataBindings.Add("Text", dtb_binding, "ped_obs_ext");

@@ -41,7 +41,8 @@ namespace BELLERIA.Tests.Pedido
             Apoio.Entrar();
             int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Souza')", cliente);
-            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiChaCod, VeiPlaCod, VeiKmt) VALUES (1, @p0, '9BWZZZ377VT004251', 'ABC1D23', 15000)", veiculo);
+            Executar("INSERT OR IGNORE INTO fdiModelo (ModCod, ModNom) VALUES (9301, 'GOL 1.6 POWER')");
+            Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiChaCod, VeiPlaCod, VeiKmt, ModCod, VeiAnoFab, VeiAnoMod) VALUES (1, @p0, '9BWZZZ377VT004251', 'ABC1D23', 15000, 9301, 2019, 2020)", veiculo);
             Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, CliCod, AgeCliCod, VenCod, AgeVenCod, NegVal, VeiCodSai, AgeVeiCodSai, NegObs) " +
                      "VALUES (1, @p0, 1, 1, @p1, 1, 7, 1, 45000.5, @p2, 1, 'Entrega em 10 dias')", negociacao, cliente, veiculo);
 
@@ -71,7 +72,10 @@ namespace BELLERIA.Tests.Pedido
             Assert.Equal(45000.5m, decimal.Parse(Controle<TextBox>(aberto, "txt_ped_val").Text));
 
             Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_veiculo_saida"));
-            Assert.Contains("9BWZZZ377VT004251", Visualizar(aberto, "btn_contrato_veiculo_saida"));
+            string saida = Visualizar(aberto, "btn_contrato_veiculo_saida");
+            Assert.Contains("9BWZZZ377VT004251", saida);
+            Assert.Contains("GOL 1.6 POWER", saida);
+            Assert.Contains("2019/2020", saida);
             Assert.Contains(codigo.ToString(), Visualizar(aberto, "btn_contrato_cliente"));
             Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_acerto_financeiro"));
             Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_avalista"));
