@@ -60,7 +60,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_codigo.Location = new System.Drawing.Point(12, 15);
             this.lbl_codigo.Name = "lbl_codigo";
-            this.lbl_codigo.Size = new System.Drawing.Size(55, 13);
+            this.lbl_codigo.Size = new System.Drawing.Size(55, 17);
             this.lbl_codigo.Text = "Código";
             // 
             // txt_opo_cod
@@ -74,7 +74,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_descricao.Location = new System.Drawing.Point(160, 15);
             this.lbl_descricao.Name = "lbl_descricao";
-            this.lbl_descricao.Size = new System.Drawing.Size(65, 13);
+            this.lbl_descricao.Size = new System.Drawing.Size(65, 17);
             this.lbl_descricao.Text = "Descrição";
             // 
             // txt_descricao
@@ -88,7 +88,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_campo1.Location = new System.Drawing.Point(12, 46);
             this.lbl_campo1.Name = "lbl_campo1";
-            this.lbl_campo1.Size = new System.Drawing.Size(55, 13);
+            this.lbl_campo1.Size = new System.Drawing.Size(55, 17);
             this.lbl_campo1.Text = "Situação";
             // 
             // rdg_situacao
@@ -105,7 +105,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_dt_emissao.Location = new System.Drawing.Point(12, 79);
             this.lbl_dt_emissao.Name = "lbl_dt_emissao";
-            this.lbl_dt_emissao.Size = new System.Drawing.Size(55, 13);
+            this.lbl_dt_emissao.Size = new System.Drawing.Size(55, 17);
             this.lbl_dt_emissao.Text = "Abertura";
             // 
             // txt_dt_emissao
@@ -120,7 +120,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_usuario.Location = new System.Drawing.Point(210, 79);
             this.lbl_usuario.Name = "lbl_usuario";
-            this.lbl_usuario.Size = new System.Drawing.Size(50, 13);
+            this.lbl_usuario.Size = new System.Drawing.Size(50, 17);
             this.lbl_usuario.Text = "Usuário";
             // 
             // txt_usuario
@@ -135,7 +135,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_prioridade.Location = new System.Drawing.Point(430, 79);
             this.lbl_prioridade.Name = "lbl_prioridade";
-            this.lbl_prioridade.Size = new System.Drawing.Size(60, 13);
+            this.lbl_prioridade.Size = new System.Drawing.Size(60, 17);
             this.lbl_prioridade.Text = "Prioridade";
             // 
             // txt_prioridade
@@ -149,7 +149,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_observacao.Location = new System.Drawing.Point(12, 104);
             this.lbl_observacao.Name = "lbl_observacao";
-            this.lbl_observacao.Size = new System.Drawing.Size(80, 13);
+            this.lbl_observacao.Size = new System.Drawing.Size(80, 17);
             this.lbl_observacao.Text = "Observação";
             // 
             // mem_observacao
@@ -163,14 +163,14 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_titulo.Location = new System.Drawing.Point(12, 184);
             this.lbl_titulo.Name = "lbl_titulo";
-            this.lbl_titulo.Size = new System.Drawing.Size(200, 13);
+            this.lbl_titulo.Size = new System.Drawing.Size(200, 17);
             this.lbl_titulo.Text = "Veículos desejados";
             // 
             // lbl_filtro1
             // 
             this.lbl_filtro1.Location = new System.Drawing.Point(12, 205);
             this.lbl_filtro1.Name = "lbl_filtro1";
-            this.lbl_filtro1.Size = new System.Drawing.Size(80, 13);
+            this.lbl_filtro1.Size = new System.Drawing.Size(80, 17);
             this.lbl_filtro1.Text = "Marcas";
             // 
             // ccb_filtro1
@@ -184,7 +184,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_filtro2.Location = new System.Drawing.Point(310, 205);
             this.lbl_filtro2.Name = "lbl_filtro2";
-            this.lbl_filtro2.Size = new System.Drawing.Size(80, 13);
+            this.lbl_filtro2.Size = new System.Drawing.Size(80, 17);
             this.lbl_filtro2.Text = "Modelos";
             // 
             // txt_campo4
@@ -198,7 +198,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_filtro3.Location = new System.Drawing.Point(12, 231);
             this.lbl_filtro3.Name = "lbl_filtro3";
-            this.lbl_filtro3.Size = new System.Drawing.Size(80, 13);
+            this.lbl_filtro3.Size = new System.Drawing.Size(80, 17);
             this.lbl_filtro3.Text = "Cores";
             // 
             // ccb_filtro2
@@ -212,7 +212,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_filtro4.Location = new System.Drawing.Point(310, 231);
             this.lbl_filtro4.Name = "lbl_filtro4";
-            this.lbl_filtro4.Size = new System.Drawing.Size(80, 13);
+            this.lbl_filtro4.Size = new System.Drawing.Size(80, 17);
             this.lbl_filtro4.Text = "Combustíveis";
             // 
             // ccb_filtro3
@@ -226,7 +226,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_filtro5.Location = new System.Drawing.Point(12, 257);
             this.lbl_filtro5.Name = "lbl_filtro5";
-            this.lbl_filtro5.Size = new System.Drawing.Size(80, 13);
+            this.lbl_filtro5.Size = new System.Drawing.Size(80, 17);
             this.lbl_filtro5.Text = "Câmbios";
             // 
             // ccb_filtro4
@@ -240,7 +240,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_filtro6.Location = new System.Drawing.Point(310, 257);
             this.lbl_filtro6.Name = "lbl_filtro6";
-            this.lbl_filtro6.Size = new System.Drawing.Size(80, 13);
+            this.lbl_filtro6.Size = new System.Drawing.Size(80, 17);
             this.lbl_filtro6.Text = "Opcionais";
             // 
             // ccb_filtro5
@@ -254,7 +254,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_campo3.Location = new System.Drawing.Point(12, 285);
             this.lbl_campo3.Name = "lbl_campo3";
-            this.lbl_campo3.Size = new System.Drawing.Size(80, 13);
+            this.lbl_campo3.Size = new System.Drawing.Size(80, 17);
             this.lbl_campo3.Text = "Quantidade";
             // 
             // txt_campo3
@@ -269,7 +269,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_campo2.Location = new System.Drawing.Point(165, 285);
             this.lbl_campo2.Name = "lbl_campo2";
-            this.lbl_campo2.Size = new System.Drawing.Size(80, 13);
+            this.lbl_campo2.Size = new System.Drawing.Size(80, 17);
             this.lbl_campo2.Text = "Valor unitário";
             // 
             // txt_campo2
@@ -283,7 +283,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_campo4.Location = new System.Drawing.Point(360, 285);
             this.lbl_campo4.Name = "lbl_campo4";
-            this.lbl_campo4.Size = new System.Drawing.Size(80, 13);
+            this.lbl_campo4.Size = new System.Drawing.Size(80, 17);
             this.lbl_campo4.Text = "Valor total";
             // 
             // txt_campo7
@@ -298,7 +298,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_subtitulo.Location = new System.Drawing.Point(12, 310);
             this.lbl_subtitulo.Name = "lbl_subtitulo";
-            this.lbl_subtitulo.Size = new System.Drawing.Size(200, 13);
+            this.lbl_subtitulo.Size = new System.Drawing.Size(200, 17);
             this.lbl_subtitulo.Text = "Itens";
             // 
             // grd_janus
@@ -312,7 +312,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_campo5.Location = new System.Drawing.Point(12, 432);
             this.lbl_campo5.Name = "lbl_campo5";
-            this.lbl_campo5.Size = new System.Drawing.Size(200, 13);
+            this.lbl_campo5.Size = new System.Drawing.Size(200, 17);
             this.lbl_campo5.Text = "Veículos oferecidos";
             // 
             // grd_itens
@@ -326,7 +326,7 @@ namespace BELLERIA.Desktop
             // 
             this.lbl_campo6.Location = new System.Drawing.Point(12, 514);
             this.lbl_campo6.Name = "lbl_campo6";
-            this.lbl_campo6.Size = new System.Drawing.Size(200, 13);
+            this.lbl_campo6.Size = new System.Drawing.Size(200, 17);
             this.lbl_campo6.Text = "Histórico";
             // 
             // grd_historico

@@ -43,6 +43,8 @@ namespace BELLERIA.Tests.Oportunidade
             vazia.Close();
             Assert.True(vazia.IsDisposed);
             frm_oportunidade tela = Abrir(janela);
+            // Every caption as high as its font needs.
+            Assert.All(tela.Controls.OfType<Label>(), l => Assert.True(l.Height >= l.PreferredHeight, l.Name));
             Texto(tela, "txt_descricao").Text = "Cliente quer um utilitário";
             Situacao(tela).SelectedIndex = 1;
             Texto(tela, "txt_prioridade").Text = "2";
