@@ -7,12 +7,13 @@ namespace BELLERIA.Framework
     /// </summary>
     public class Modelo
     {
-        /// <summary>Todos os modelos, pelo nome, com a marca de cada um.</summary>
-        public DataTable Carregar()
+        /// <summary>Os modelos das marcas de um tipo de veículo (marca_tipo), pelo nome, com a marca de cada um.</summary>
+        public DataTable Carregar(string str_tip_vei_sig)
         {
             using (DataBase banco = new DataBase())
             {
-                banco.CommandText(" SELECT mod_cod, mod_nom, mar_cod FROM modelo ORDER BY mod_nom ");
+                banco.CommandText(" SELECT mod_cod, mod_nom, modelo.mar_cod FROM modelo JOIN marca_tipo ON marca_tipo.mar_cod = modelo.mar_cod WHERE tip_vei_sig = @tip_vei_sig ORDER BY mod_nom ");
+                banco.AddInParameter("@tip_vei_sig", DbType.String, str_tip_vei_sig);
                 return banco.SelectCommand();
             }
         }

@@ -75,7 +75,7 @@ namespace BELLERIA.Desktop
         private void CarregarListas()
         {
             Preencher(this.ccb_filtro1, new Marca().Pesquisar("MO"), "mar_cod", "mar_nom");
-            Preencher(this.ccb_modelo, new Modelo().Carregar(), "mod_nom", "mod_nom");
+            Preencher(this.ccb_modelo, new Modelo().Carregar("MO"), "mod_nom", "mod_nom");
             Preencher(this.ccb_filtro2, new Cor().Carregar(), "cor_cod", "cor_des");
             Preencher(this.ccb_filtro3, new Combustivel().Carregar(), "com_sig", "com_nom");
             Preencher(this.ccb_filtro4, new CambioTipo().Carregar(), "cam_tip_cod", "cam_tip_nom");

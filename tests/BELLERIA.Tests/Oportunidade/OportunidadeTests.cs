@@ -29,9 +29,9 @@ namespace BELLERIA.Tests.Oportunidade
         public void Oportunidade_salva_reabre_com_os_mesmos_valores_exporta_e_imprime_os_itens()
         {
             foreach (string str_sql in new[] {
-                "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3)",
-                "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO')",
-                "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07')",
+                "INSERT OR IGNORE INTO marca (mar_cod, mar_nom, mar_ord_exi) VALUES (171, 'Honda', 1), (172, 'Yamaha', 2), (173, 'Suzuki', 3), (174, 'Fiat', 4)",
+                "INSERT OR IGNORE INTO marca_tipo (mar_cod, tip_vei_sig) VALUES (171, 'MO'), (172, 'MO'), (173, 'MO'), (174, 'CA')",
+                "INSERT OR IGNORE INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (1701, 171, 'CB 500'), (1702, 172, 'MT-07'), (1703, 174, 'Uno')",
                 "INSERT OR IGNORE INTO cor (cor_cod, cor_des) VALUES (17, 'Preta'), (18, 'Vermelha')",
                 "INSERT OR IGNORE INTO combustivel (com_sig, com_nom) VALUES ('G', 'Gasolina'), ('F', 'Flex')",
                 "INSERT OR IGNORE INTO cambio_tipo (cam_tip_cod, cam_tip_nom) VALUES (1, 'Manual'), (2, 'Automático')",
@@ -43,8 +43,9 @@ namespace BELLERIA.Tests.Oportunidade
             vazia.Close();
             Assert.True(vazia.IsDisposed);
             frm_oportunidade tela = Abrir(janela);
-            // Every caption as high as its font needs.
+            // Every caption as high as its font needs; the models of the makes listed (the motorcycles') only.
             Assert.All(tela.Controls.OfType<Label>(), l => Assert.True(l.Height >= l.PreferredHeight, l.Name));
+            Assert.Equal(new[] { "CB 500", "MT-07" }, ((DevExpress.XtraEditors.CheckedComboBoxEdit)Texto(tela, "txt_campo4")).Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Select(i => i.Description));
             Texto(tela, "txt_descricao").Text = "Cliente quer um utilitário";
             Situacao(tela).SelectedIndex = 1;
             Texto(tela, "txt_prioridade").Text = "2";
