@@ -2197,14 +2197,14 @@ namespace BELLERIA.Desktop
                 dvw_parametro.RowFilter = "AgeCod = " + Global.int_age_cod;
                 this.Vincular(this.lke01, dvw_parametro, "NfeParTipCod", "NfeParTipNom");
 
-                // The issuer's tax regime (CRT): Simples Nacional (1) gives the ICMS as CSOSN, the others as CST.
+                // The issuer's tax regime (CRT): Simples Nacional (1) and MEI (4) give the ICMS as CSOSN, the others as CST.
                 NfeEmitente emitente = new NfeEmitente();
                 emitente._int_AgeCod = Global.int_age_cod;
                 emitente._sht_NfeEmiCod = this.m_sht_nfe_emi_cod;
                 this.m_byt_codigo_3 = emitente.Detalhe() ? emitente._byt_NfeEmiRegTri : (byte)3;
 
                 this.Vincular(this.lke02, this.Lista(Origens), "Codigo", "Descricao");
-                this.Vincular(this.lke04, this.ListaIcms(this.m_byt_codigo_3 == 1 ? Csosn : CstIcms), "Codigo", "Descricao");
+                this.Vincular(this.lke04, this.ListaIcms(this.m_byt_codigo_3 == 1 || this.m_byt_codigo_3 == 4 ? Csosn : CstIcms), "Codigo", "Descricao");
                 this.Vincular(this.lke05, this.Lista(ModalidadesBc), "Codigo", "Descricao");
                 this.Vincular(this.lke06, this.Lista(ModalidadesBcSt), "Codigo", "Descricao");
                 this.Vincular(this.lke07, this.Lista(CstPisCofins), "Codigo", "Descricao");

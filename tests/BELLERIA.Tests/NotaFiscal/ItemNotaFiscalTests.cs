@@ -93,7 +93,12 @@ namespace BELLERIA.Tests.NotaFiscal
         public void Secoes_seguem_o_emitente_a_nota_e_o_item()
         {
             Entrar();
-            Executar("INSERT INTO NfeEmitente (AgeCod, NfeEmiCod, NfeEmiRazSoc, NfeEmiRegTri, CidCod, NfeEmiAti) VALUES (1, 3, 'Loja Simples', 1, 0, 1)");
+            Executar("INSERT INTO NfeEmitente (AgeCod, NfeEmiCod, NfeEmiRazSoc, NfeEmiRegTri, CidCod, NfeEmiAti) VALUES (1, 3, 'Loja Simples', 1, 0, 1), (1, 4, 'Loja MEI', 4, 0, 1)");
+
+            // The MEI issuer, as the Simples Nacional one: the ICMS as CSOSN.
+            var mei = Campo<LookUpEdit>(Aberto(new frm_nota_fiscal_eletronica_item(0, 'S', 4, DateTime.Today, false, null, 1)), "lke04");
+            mei.EditValue = 101;
+            Assert.Equal(101, Convert.ToInt32(mei.EditValue));
 
             // The Simples Nacional issuer: the ICMS as CSOSN, with its credit; no return, no IPI returned.
             var simples = Aberto(new frm_nota_fiscal_eletronica_item(0, 'S', 3, DateTime.Today, false, null, 1));
