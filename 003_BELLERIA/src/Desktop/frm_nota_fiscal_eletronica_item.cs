@@ -2136,6 +2136,7 @@ namespace BELLERIA.Desktop
             // 
             // lbc01
             // 
+            this.lbc01.AutoSize = true;
             this.lbc01.Location = new System.Drawing.Point(8, 14);
             this.lbc01.Name = "lbc01";
             this.lbc01.Text = "Valor total do item:";

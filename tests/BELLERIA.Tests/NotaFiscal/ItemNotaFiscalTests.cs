@@ -32,6 +32,8 @@ namespace BELLERIA.Tests.NotaFiscal
             byte parametro = NovoParametro();
             var janela = Apoio.Principal();
             var item = Assert.IsType<frm_nota_fiscal_eletronica_item>(Apoio.Abrir(janela, "NF-e", "Item de nota fiscal eletrônica"));
+            var total = Campo<LabelControl>(item, "lbc01");
+            Assert.True(total.Width >= total.PreferredWidth);
 
             Campo<LookUpEdit>(item, "lke01").EditValue = parametro;
             Campo<SimpleButton>(item, "btn03").PerformClick();
