@@ -24,15 +24,15 @@ namespace BELLERIA.Tests.Veiculos
 
         private static int proximoVeiculo = 81000;
 
-        /// <summary>A vehicle of company 1 (with its model and make); gives its code.</summary>
-        private static int NovoVeiculo(string placa, string modelo, string chassi, string status = "D")
+        /// <summary>A vehicle of the company (1 unless given; with its model and make); gives its code.</summary>
+        private static int NovoVeiculo(string placa, string modelo, string chassi, string status = "D", int empresa = 1)
         {
             int codigo = proximoVeiculo++;
             Executar("INSERT OR IGNORE INTO marca (mar_cod, mar_nom) VALUES (81, 'MARCA EXEMPLO')");
             Executar("INSERT INTO modelo (mod_cod, mar_cod, mod_nom) VALUES (@p0, 81, @p1)", codigo, modelo);
             Executar("INSERT INTO veiculo (age_cod, vei_cod, vei_pla, mod_cod, vei_cha, vei_ano_fab, vei_ano_mod, vei_val_par, vei_sta, vei_opc_sig, vei_obs) " +
-                "VALUES (1, @p0, @p1, @p0, @p2, '2019', '2020', 45990.5, @p3, 'AR DIREÇÃO', 'Único dono')",
-                codigo, placa, chassi, status);
+                "VALUES (@p4, @p0, @p1, @p0, @p2, '2019', '2020', 45990.5, @p3, 'AR DIREÇÃO', 'Único dono')",
+                codigo, placa, chassi, status, empresa);
             return codigo;
         }
 
@@ -65,14 +65,19 @@ namespace BELLERIA.Tests.Veiculos
         [Fact]
         public void Banco_de_veiculos_lista_os_veiculos_do_modelo_e_imprime_a_ficha()
         {
-            Entrar();
+            string login = Entrar();
             NovoVeiculo("ABC1D23", "GOL 1.0 TREND", "9BWAA05U0EP000001");
             NovoVeiculo("XYZ9K87", "ONIX LT", "9BGKS48U0FG000002");
+            // A second company of the user's, with a vehicle of its own.
+            Executar("INSERT INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN) VALUES (2, 'Filial Ltda', 'Filial')");
+            Executar("UPDATE Usuario SET INT_AGE_COD = 2 WHERE UsuLog = @p0", login);
+            NovoVeiculo("FIL2A22", "SANDERO", "93Y5SRD04DJ000011", "D", 2);
 
             using (var mensagens = new Mensagens())
             using (var previas = new Previas("rpt_veiculo"))
             {
-                Form banco = Abrir(Principal(), "Veículos", "Banco de veículos");
+                Form principal = Principal();
+                Form banco = Abrir(principal, "Veículos", "Banco de veículos");
                 var empresa = Campo<ComboBox>(banco, "cb_empresa");
                 var clientes = Campo<ListBox>(banco, "lst_clientes");
                 Assert.Equal("Bélleria Veículos Ltda", empresa.Text);
@@ -102,6 +107,11 @@ namespace BELLERIA.Tests.Veiculos
                 Assert.Contains("GOL 1.0 TREND", ficha);
                 Assert.Contains(45990.5m.ToString("N2"), ficha);
                 Assert.Contains("Único dono", ficha);
+
+                // The other company picked in the list: its vehicle alone.
+                Campo<TextBox>(banco, "txt_modelo").Text = "";
+                clientes.SelectedIndex = 1;
+                Assert.Equal("FIL2A22", Assert.Single(grade.GetRows()).Cells["vei_pla"].Value);
                 Assert.Empty(mensagens.Textos);
             }
         }
