@@ -7,7 +7,7 @@ namespace BELLERIA.Desktop
 {
     /// <summary>
     /// The vehicle filter window that the vehicle screens open beside them (not modal): the model
-    /// and plate to look for. Filtrar has the screen that owns it search again.
+    /// and plate to look for. Filtrar has the screen that opened it search again.
     /// </summary>
     public partial class frm_consulta_veiculo_filtro : XtraForm
     {
@@ -16,6 +16,7 @@ namespace BELLERIA.Desktop
         private Label lbl_placa;
         private TextBox txt_placa;
         private SimpleButton btn_filtrar;
+        private Control tela;
 
         public frm_consulta_veiculo_filtro()
         {
@@ -34,6 +35,13 @@ namespace BELLERIA.Desktop
         {
             get { return this.txt_placa.Text.Trim(); }
             set { this.txt_placa.Text = value; }
+        }
+
+        /// <summary>Shows the window beside the screen that opens it, whose search Filtrar runs (its owner is the main window around that screen).</summary>
+        public new void Show(IWin32Window owner)
+        {
+            this.tela = owner as Control;
+            base.Show(owner);
         }
 
         private void InitializeComponent()
@@ -79,8 +87,8 @@ namespace BELLERIA.Desktop
 
         private void btn_filtrar_Click(object sender, EventArgs e)
         {
-            // The owner's search: Atualizar on the vehicle picker, Consultar on the vehicle bank.
-            Control atualizar = this.Owner == null ? null : this.Owner.Controls.Find("btn_atualizar", true).Concat(this.Owner.Controls.Find("btn_consulta", true)).FirstOrDefault();
+            // The search of the screen that opened it: Atualizar on the vehicle picker, Consultar on the vehicle bank.
+            Control atualizar = this.tela == null ? null : this.tela.Controls.Find("btn_atualizar", true).Concat(this.tela.Controls.Find("btn_consulta", true)).FirstOrDefault();
             if (atualizar is Button)
                 ((Button)atualizar).PerformClick();
         }

@@ -89,8 +89,9 @@ namespace BELLERIA.Tests.Veiculos
                 Assert.Equal(1, grade.RowCount);
                 Assert.Equal("ABC1D23", grade.GetValue("vei_pla"));
 
-                // The find window (Ctrl+F): its plate narrows the search.
+                // The find window (Ctrl+F): its plate narrows the bank's search, with the vehicle picker open too.
                 Campo<TextBox>(banco, "txt_modelo").Text = "";
+                Abrir(principal, "Veículos", "Seleção de veículos");
                 Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.Control | Keys.F));
                 Form filtro = Application.OpenForms.OfType<frm_consulta_veiculo_filtro>().Single();
                 Campo<TextBox>(filtro, "txt_placa").Text = "XYZ9K87";
