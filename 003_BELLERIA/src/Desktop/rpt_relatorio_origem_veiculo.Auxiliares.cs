@@ -11,13 +11,19 @@ namespace BELLERIA.Desktop
         /// <summary>
         /// Faz da tabela a fonte de dados do relatório e liga os rótulos de valor às colunas pela
         /// posição, na ordem dos títulos: placa, comprimento, volume, preço unitário, poda e venda
-        /// m³ (colunas 0 a 5). Rótulos além das colunas da tabela ficam sem ligação.
+        /// m³ (colunas 0 a 5). Rótulos além das colunas da tabela ficam sem ligação. Os rótulos vão
+        /// para o detalhe, impresso uma vez por lançamento, e os totais 1 a 3 somam as colunas 1 a 3.
         /// </summary>
         public void DataBinding(DataTable dtb_binding)
         {
             XRLabel[] lbl_valores = { this.lbl_placa, this.lbl_comprimento, this.lbl_volume, this.lbl_preco_unitario, this.lbl_poda, this.lbl_venda_m3 };
+            XRLabel[] lbl_totais = { this.lbl_total_1, this.lbl_total_2, this.lbl_total_3 };
 
             this.DataSource = dtb_binding;
+            foreach (XRLabel lbl_valor in lbl_valores)
+                if (lbl_valor.Parent != null)
+                    lbl_valor.Parent.Controls.Remove(lbl_valor);
+            this.Detail.Controls.AddRange(lbl_valores);
 
             if (dtb_binding == null)
                 return;
@@ -26,6 +32,8 @@ namespace BELLERIA.Desktop
             {
                 if (lbl_valores[int_coluna].DataBindings["Text"] == null)
                     lbl_valores[int_coluna].DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
+                if (int_coluna >= 1 && int_coluna <= lbl_totais.Length)
+                    lbl_totais[int_coluna - 1].Text = string.Format("{0:N2}", dtb_binding.Compute("Sum(" + dtb_binding.Columns[int_coluna].ColumnName + ")", ""));
             }
         }
 

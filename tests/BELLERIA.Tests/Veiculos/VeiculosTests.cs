@@ -203,13 +203,16 @@ namespace BELLERIA.Tests.Veiculos
         {
             Entrar();
             int veiculo = NovoVeiculo("ORI9G00", "HB20 SENSE", "9BHBG51CAKP000006");
-            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_emi_dat, vei_cod) " +
-                "VALUES (1, @p0, 'DESPACHANTE', 'P', 350.75, 100, '2026-11-02', @p1)", veiculo, veiculo);
+            int outro = NovoVeiculo("ORI8H11", "KA SE", "9BFZH55L0J8000012");
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_des, lan_tip, lan_val, lan_bai_val, lan_bai_val_des, lan_emi_dat, vei_cod) " +
+                "VALUES (1, @p0, 'DESPACHANTE', 'P', 350.75, 100, 0, '2026-11-02', @p0), (1, @p1, 'FUNILARIA', 'P', 1200, 1190, 10, '2026-11-03', @p1), " +
+                "(1, @p2, 'LAVAGEM', 'P', 49.25, 0, 0, '2026-11-04', @p1)", veiculo, outro, outro + 500);
 
             string texto = Relatorio("rpt_relatorio_origem_veiculo", "Resultado operacional", "Origem dos veículos");
-            Assert.Contains("ORI9G00", texto);
-            Assert.Contains(350.75m.ToString("N2"), texto);
-            Assert.Contains(100m.ToString("N2"), texto);
+            string[] linhas = texto.Split('\n').Select(l => l.Trim()).Where(l => l.StartsWith("ORI")).ToArray();
+            Assert.Equal(3, linhas.Length);
+            Assert.Equal(string.Join("  ", "ORI8H11", 49.25m.ToString("N2"), 0m.ToString("N2"), 0m.ToString("N2"), 49.25m.ToString("N2"), 0m.ToString("N2")), linhas[1]);
+            Assert.Contains(string.Join("  ", "TOTAL POR ORIGEM DO VEÍCULO:", 1600m.ToString("N2"), 1290m.ToString("N2"), 10m.ToString("N2")), texto);
         }
 
         [Fact]
