@@ -367,11 +367,11 @@ namespace BELLERIA.Desktop
         private static Vistoria UltimaVistoria()
         {
             Vistoria vistoria = new Vistoria();
-            DataTable dtb = Linhas(vistoria.Pesquisar((int?)null));
-            if (dtb.Rows.Count == 0)
+            DataRow[] dtr_vistorias = Linhas(vistoria.Pesquisar((int?)null)).Rows.Cast<DataRow>().Where(dtr => Convert.ToInt32(dtr["age_cod"]) == Global.int_age_cod).ToArray();
+            if (dtr_vistorias.Length == 0)
                 throw new SemRegistros();
             vistoria._int_AgeCod = Global.int_age_cod;
-            vistoria._int_VisCod = dtb.Rows.Cast<DataRow>().Max(dtr => Convert.ToInt32(dtr["vis_cod"]));
+            vistoria._int_VisCod = dtr_vistorias.Max(dtr => Convert.ToInt32(dtr["vis_cod"]));
             return vistoria;
         }
 

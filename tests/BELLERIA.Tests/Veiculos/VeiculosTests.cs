@@ -155,6 +155,7 @@ namespace BELLERIA.Tests.Veiculos
             Executar("INSERT OR IGNORE INTO equipamento (equ_cod, equ_nom) VALUES (8103, 'ESTEPE')");
             Executar("INSERT INTO VistoriaEquipamento (age_cod, vis_cod, equ_cod) VALUES (1, @p0, 8103)", codigo);
             Executar("INSERT INTO VistoriaAvaria (age_cod, vis_cod, vis_ava_cod, vis_ava_pec, vis_ava_des) VALUES (1, @p0, 1, 'PARA-CHOQUE', 'RISCADO')", codigo);
+            Executar("INSERT INTO Vistoria (age_cod, vis_cod, vis_ati) VALUES (2, @p0, 1)", codigo + 100);  // another company's, of a higher code
 
             string texto = Relatorio("rpt_vistoria", "Veículos", "Vistoria");
             Assert.Contains("Vistoria de Entrada", texto);
