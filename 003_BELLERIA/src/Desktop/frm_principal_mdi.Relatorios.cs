@@ -154,7 +154,7 @@ namespace BELLERIA.Desktop
                         return new rpt_relatorio_resultado_operacional_receita(dtb.DefaultView); }),
                     this.Relatorio("Despesas", () => {
                         DataTable dtb = Linhas(new DespesaDiversa().RptVisaoGrafico(MesAno));
-                        return ComDados(new rpt_relatorio_resultado_operacional_despesa(dtb.DefaultView), dtb); }),
+                        return new rpt_relatorio_resultado_operacional_despesa(dtb.DefaultView); }),
                     this.Relatorio("Consignações fechadas, por veículo", () => {
                         DataTable dtb = Linhas(new Pedido().RptVisaoCsgFechamentoVeiculo(null, Data(DataInicial), Data(DateTime.Today), ""));
                         return ComDados(new rpt_relatorio_pedido_visao_csg_fechamento_veiculo(dtb.DefaultView), dtb); }),

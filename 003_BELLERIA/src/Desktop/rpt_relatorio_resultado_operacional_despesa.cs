@@ -118,6 +118,7 @@ namespace BELLERIA.Desktop {
 		/// footer labels show values from the table's rows just as the detail labels do.
 		/// </summary>
 		public void DataBinding(DataTable dtb_binding) {
+			this.DataSource = dtb_binding;
 			//Controls() determina o formato em que os campos serão exibidos e a ordem (Linha / coluna e Posição)
 			DataBindingControl(this.Detail.Controls, dtb_binding, 0);
 			DataBindingControl(this.ReportFooter.Controls, dtb_binding, 1);

@@ -226,13 +226,15 @@ namespace BELLERIA.Tests.ReceitaDespesa
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
             Executar("DELETE FROM despesa_diversa");  // the reports list the month's, other tests' rows included
             Executar("DELETE FROM lancamento");
-            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 123.45, 'A', 1)",
-                NovoCodigo(), DateTime.Today, "Energia " + marca);
+            Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 123.45, 'A', 1), (1, @p3, @p1, @p4, 67.8, 'A', 1)",
+                NovoCodigo(), DateTime.Today, "Energia " + marca, NovoCodigo(), "Seguro " + marca);
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_ven_dat, lan_tip, lan_val, pes_tip_cod, pes_cod, lan_des) VALUES (1, @p0, @p1, @p1, 'P', 777, 1, 4242, @p2)",
                 NovoCodigo(), DateTime.Today, "Peças " + marca);
 
             Assert.Contains("Energia " + marca, Relatorio(this.janela, "Financeiro", "Despesas diversas"));
-            Assert.Contains("Energia " + marca, Relatorio(this.janela, "Resultado operacional", "Despesas"));
+            string despesas = Relatorio(this.janela, "Resultado operacional", "Despesas");
+            Assert.Contains("Energia " + marca, despesas);
+            Assert.Contains("Seguro " + marca + "  " + 67.8m.ToString("0.##") + "  " + 67.8m.ToString("0.##"), despesas);
             string fechamento = Relatorio(this.janela, "Financeiro", "Fechamento (gráfico)");
             DataTable debito = null;
             using (var banco = new DataBase())
