@@ -37,9 +37,11 @@ namespace BELLERIA.Desktop
             this.pnlTopo.Size = new System.Drawing.Size(420, 56);
             this.lblTitulo.Location = new System.Drawing.Point(10, 8);
             this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Size = new System.Drawing.Size(400, 16);
             this.lblTitulo.Text = "DRE";
             this.lblDescricao.Location = new System.Drawing.Point(10, 30);
             this.lblDescricao.Name = "lblDescricao";
+            this.lblDescricao.Size = new System.Drawing.Size(400, 16);
             this.lblDescricao.Text = "Demonstrativo do resultado do exercício";
             // 
             // grpFiltros
@@ -56,18 +58,21 @@ namespace BELLERIA.Desktop
             this.grpFiltros.Text = "Filtros";
             this.lblEmpresa.Location = new System.Drawing.Point(10, 28);
             this.lblEmpresa.Name = "lblEmpresa";
+            this.lblEmpresa.Size = new System.Drawing.Size(75, 16);
             this.lblEmpresa.Text = "Empresa:";
             this.lkpEmpresa.Location = new System.Drawing.Point(90, 24);
             this.lkpEmpresa.Name = "lkpEmpresa";
             this.lkpEmpresa.Size = new System.Drawing.Size(295, 20);
             this.lblDataInicio.Location = new System.Drawing.Point(10, 62);
             this.lblDataInicio.Name = "lblDataInicio";
+            this.lblDataInicio.Size = new System.Drawing.Size(75, 16);
             this.lblDataInicio.Text = "Data inicial:";
             this.dtInicio.Location = new System.Drawing.Point(90, 58);
             this.dtInicio.Name = "dtInicio";
             this.dtInicio.Size = new System.Drawing.Size(110, 20);
             this.lblDataFim.Location = new System.Drawing.Point(210, 62);
             this.lblDataFim.Name = "lblDataFim";
+            this.lblDataFim.Size = new System.Drawing.Size(64, 16);
             this.lblDataFim.Text = "Data final:";
             this.dtFim.Location = new System.Drawing.Point(275, 58);
             this.dtFim.Name = "dtFim";

@@ -183,6 +183,12 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (2, @p0, @p1, 'R', 999, 901)", NovoCodigo(), DateTime.Today);
 
             Form tela = Abrir(this.janela, "Financeiro", "DRE");
+            // Each label is wide enough for its text and clear of the list and the date boxes beside it.
+            foreach (Label rotulo in Inicio.Janelas.Controles(tela).OfType<Label>())
+            {
+                Assert.True(rotulo.PreferredWidth <= rotulo.Width, rotulo.Name);
+                Assert.DoesNotContain(rotulo.Parent.Controls.Cast<Control>(), c => c != rotulo && c.Bounds.IntersectsWith(rotulo.Bounds));
+            }
             var empresa = Controle<DevExpress.XtraEditors.GridLookUpEdit>(tela, "lkpEmpresa");
             empresa.EditValue = 1;
             Assert.Equal("Bélleria Veículos", empresa.Text);
