@@ -69,6 +69,8 @@ namespace BELLERIA.Tests.ReceitaDespesa
         {
             this.Entrar();
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Executar("DELETE FROM receita_diversa");  // the printout lists the period's, other tests' rows included
+            NovaReceita(DateTime.Today.AddDays(-3), "Seguro", 100m, false);
             int aberta = NovaReceita(DateTime.Today.AddDays(-2), "Aluguel " + marca, 321.5m, false);
             NovaReceita(DateTime.Today.AddDays(-1), "Comissão " + marca, 99m, true);
             NovaReceita(DateTime.Today.AddYears(-1), "Antiga " + marca, 10m, false);
@@ -88,6 +90,8 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Assert.Contains("Aluguel " + marca, previa);
             Assert.Contains(321.5m.ToString("n2"), previa);
             Assert.DoesNotContain("Comissão " + marca, previa);
+            Assert.Contains("De " + DateTime.Today.AddDays(-10).ToString("dd/MM/yyyy") + " a " + DateTime.Today.ToString("dd/MM/yyyy"), previa);
+            Assert.Contains(421.5m.ToString(CultureInfo.CurrentCulture), previa);
         }
 
         [Fact]
