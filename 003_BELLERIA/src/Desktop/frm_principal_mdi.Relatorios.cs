@@ -249,8 +249,8 @@ namespace BELLERIA.Desktop
         private static XtraReport RelatorioCaixaAberturaFechamento()
         {
             CaixaAberturaFechamento caixa = UltimoCaixa();
-            decimal dec_inicial = caixa.CaixaAberturaFormaPagamentoTotal(FormasPagamento);
-            decimal dec_final = caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento);
+            decimal dec_inicial = caixa._dec_CaiAbeVal;
+            decimal dec_final = dec_inicial + caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento);
             rpt_caixa_abertura_fechamento rpt = new rpt_caixa_abertura_fechamento(
                 dec_inicial.ToString("n2"),
                 (dec_final - dec_inicial).ToString("n2"),
@@ -264,7 +264,7 @@ namespace BELLERIA.Desktop
                 Global.str_usu_log,
                 "");
             rpt._str_age_nom_fan = Global.str_age_nom_fan;
-            return ComDados(rpt, Linhas(caixa.CaixaResumo()));
+            return rpt;
         }
 
         private static XtraReport RelatorioCaixaFluxo()

@@ -184,8 +184,11 @@ namespace BELLERIA.Tests.Contas
                 caixa, DateTime.Now, "Cheque devolvido " + caixa);
             frm_principal_mdi janela = Principal();
 
+            // Printed once: the opening value, the movement per way of payment, the closing value and the difference, under their captions.
             List<string> abertura = Relatorio(janela, "Caixa", "Abertura e fechamento");
-            Assert.True(abertura.Any(l => l.Contains("120")) && abertura.Any(l => l.Contains("-30")), string.Join("\n", abertura));
+            Assert.Equal(new[] { "Inicial", 500m.ToString("n2"), "Dinheiro", 120m.ToString("n2"), "Cheque", (-30m).ToString("n2"), "Nota promissória", 0m.ToString("n2"),
+                "Outros documentos", 0m.ToString("n2"), "Saldo final", 590m.ToString("n2"), "Diferença", 90m.ToString("n2") }, abertura.SkipWhile(l => l != "Inicial").Take(14));
+            Assert.Single(abertura, "Inicial");
             List<string> fluxo = Relatorio(janela, "Caixa", "Fluxo do caixa");
             Assert.True(fluxo.Any(l => l.Contains("Venda à vista " + caixa)) && fluxo.Any(l => l.Contains("Cheque devolvido " + caixa)), string.Join("\n", fluxo));
             List<string> liquidacao = Relatorio(janela, "Caixa", "Liquidação do caixa");
@@ -212,7 +215,7 @@ namespace BELLERIA.Tests.Contas
         private static short NovoCaixa()
         {
             short caixa = (short)(Global.sht_usu_cod + 200);
-            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @p0, @p1, @p2, @p3, @p2)",
+            Executar("INSERT INTO CaixaAberturaFechamento (AgeCod, CaiAbeFecCod, CaiAbeUsu, CaiAbeDat, CaiAbeVal, CaiAbeFecUsuAtu, CaiAbeFecDatAtu) VALUES (1, @p0, @p1, @p2, 500, @p3, @p2)",
                 caixa, Global.str_usu_log, DateTime.Now, Global.sht_usu_cod.ToString());
             return caixa;
         }
