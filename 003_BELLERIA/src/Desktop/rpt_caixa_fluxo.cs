@@ -303,6 +303,7 @@ namespace BELLERIA.Desktop
             this.ReportFooter.Dpi = 254F;
             this.ReportFooter.HeightF = 0F;
             this.ReportFooter.Name = "ReportFooter";
+            this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xlb_titulo, this.xlb_saldo_inicial, this.xlb_entrada, this.xlb_saida, this.xlb_saldo, this.xlb_acerto_fechamento });
             this.ReportFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
             this.ReportFooter.StylePriority.UsePadding = false;
             // 
