@@ -115,7 +115,10 @@ namespace BELLERIA.Desktop
                         return ComDados(new rpt_nota_promissoria_financeiro(0, 0, dtb, 'R', null, null), dtb); }),
                     this.Relatorio("Recibos", RelatorioRecibo),
                     this.Relatorio("Lançamentos baixados", () => {
-                        DataTable dtb = Linhas(new Lancamento().Pesquisar(null, null, false, false));
+                        // The entries settled in the period.
+                        DataView dtv = Linhas(new Lancamento().Pesquisar(null, null, false, false)).DefaultView;
+                        dtv.RowFilter = string.Format(System.Globalization.CultureInfo.InvariantCulture, "lan_bai_dat >= #{0:MM/dd/yyyy}# AND lan_bai_dat < #{1:MM/dd/yyyy}#", DataInicial, DateTime.Today.AddDays(1));
+                        DataTable dtb = dtv.ToTable();
                         rpt_recibo_lancamento rpt = new rpt_recibo_lancamento(dtb, true);
                         rpt.DataBinding(dtb);
                         return ComDados(rpt, dtb); }),

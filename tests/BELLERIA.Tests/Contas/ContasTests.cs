@@ -118,6 +118,7 @@ namespace BELLERIA.Tests.Contas
             int baixa = NovoLancamento('R', plano, "Recebido " + marca, 150m, hoje, hoje, 7);
             NovoLancamento('P', plano, "Pago " + marca, 40m, hoje, hoje, 8);
             NovoLancamento('R', plano, "Aberto " + marca, 60m, hoje, null, 9);
+            NovoLancamento('R', plano, "Mês passado " + marca, 70m, hoje.AddMonths(-1), hoje.AddMonths(-1), 7);
             frm_principal_mdi janela = Principal();
 
             List<string> recebidas = Relatorio(janela, "Financeiro", "Contas recebidas");
@@ -130,7 +131,9 @@ namespace BELLERIA.Tests.Contas
             Assert.Contains(porPlano, l => l.Contains("Pago " + marca));
             Assert.Contains(Relatorio(janela, "Financeiro", "Pendências a receber"), l => l.Contains("Vendas " + marca) && l.Contains("Aberto " + marca));
             Assert.Contains(Relatorio(janela, "Caixa", "Extrato bancário"), l => l.Contains("Recebido " + marca) && l.Contains("150"));
-            Assert.Contains(Relatorio(janela, "Financeiro", "Lançamentos baixados"), l => l.Contains("Recebido " + marca) && l.Contains("Vendas " + marca));
+            List<string> baixados = Relatorio(janela, "Financeiro", "Lançamentos baixados");
+            Assert.Contains(baixados, l => l.Contains("Recebido " + marca) && l.Contains("Vendas " + marca));
+            Assert.DoesNotContain(baixados, l => l.Contains("Aberto " + marca) || l.Contains("Mês passado " + marca));
             Assert.NotEqual(0, baixa);
         }
 
