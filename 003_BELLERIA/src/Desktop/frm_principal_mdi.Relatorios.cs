@@ -329,7 +329,7 @@ namespace BELLERIA.Desktop
                 throw new SemRegistros();
             int int_lan_bai_cod = Convert.ToInt32(obj_lan_bai_cod);
             DataTable dtb_baixa = Linhas(new Lancamento().Pesquisar(int_lan_bai_cod, null, false, false));
-            decimal dec_total = dtb_baixa.Rows.Cast<DataRow>().Sum(dtr => dtr["valor"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["valor"]));
+            decimal dec_total = dtb_baixa.Rows.Cast<DataRow>().Sum(dtr => dtr["lan_bai_val"] == DBNull.Value ? 0m : Convert.ToDecimal(dtr["lan_bai_val"]));
             DataRow dtr_baixa = dtb_baixa.Rows[0];
             rpt_recibo rpt = new rpt_recibo(int_lan_bai_cod, dtb_baixa, new DataTable(), dec_total, Convert.ToChar(dtr_baixa["lan_tip"]),
                 dtr_baixa["lan_bai_dat"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(dtr_baixa["lan_bai_dat"]), true);
