@@ -109,6 +109,7 @@ namespace BELLERIA.Desktop
             // The table is kept in the field before binding, so the bindings and this field refer
             // to the same DataTable.
             dtb_impressao = dtb_lancamento_baixa;
+            lbl_total_valor.Text = string.Format(lbl_total_valor.TextFormatString, dtb_impressao.Compute("Sum(vlr_valor_final)", ""));
 
             // de acordo com a guia (tabela) selecionada, passa os parâmetros necessários
             DataBinding(dtb_impressao);
