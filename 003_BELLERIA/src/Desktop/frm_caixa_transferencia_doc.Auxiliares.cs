@@ -51,6 +51,12 @@ namespace BELLERIA.Desktop
             this.grd_documentos.DataSource = dtb_documentos;
         }
 
+        /// <summary>Marcar todos: every row ticked, or unticked.</summary>
+        private void chk_marcar_todos_CheckedChanged(object sender, EventArgs e)
+        {
+            this.selecao.Marcar_Todos(this.chk_marcar_todos.Checked);
+        }
+
         private void btn_ok_Click(object sender, EventArgs e)
         {
             this.p_Confirmar();

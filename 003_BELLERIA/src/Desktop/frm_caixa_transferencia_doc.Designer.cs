@@ -87,6 +87,7 @@ namespace BELLERIA.Desktop
             this.chk_marcar_todos.Location = new System.Drawing.Point(160, 22);
             this.chk_marcar_todos.Name = "chk_marcar_todos";
             this.chk_marcar_todos.Size = new System.Drawing.Size(20, 20);
+            this.chk_marcar_todos.CheckedChanged += new System.EventHandler(this.chk_marcar_todos_CheckedChanged);
             this.lbl_02.Location = new System.Drawing.Point(182, 25);
             this.lbl_02.Name = "lbl_02";
             this.lbl_02.Text = "Marcar todos";

@@ -103,6 +103,9 @@ namespace BELLERIA.Tests.Contas
             Controle<Button>(documentos, "btn_pesquisar").PerformClick();
             Assert.Equal(2, grade.Rows.Count);
             Controle<CheckBox>(documentos, "chk_selecao_multipla").Checked = true;
+            Controle<CheckBox>(documentos, "chk_marcar_todos").Checked = true;
+            Assert.All(grade.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["chMarcado"].Value));
+            Controle<CheckBox>(documentos, "chk_marcar_todos").Checked = false;
             grade.Rows[1].Cells["chMarcado"].Value = true;
             Controle<Button>(documentos, "btn_ok").PerformClick();
             Assert.Equal(new object[] { "Cheque de abril" }, documentos._dtb_caixa_transferencia_doc.Rows.Cast<DataRow>().Select(r => r["str_cai_trf_doc_des"]));

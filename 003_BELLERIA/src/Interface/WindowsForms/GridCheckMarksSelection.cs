@@ -27,9 +27,15 @@ namespace BELLERIA.Interface.WindowsForms
         /// <summary>Unticks every row.</summary>
         public void Limpar_Todos()
         {
+            this.Marcar_Todos(false);
+        }
+
+        /// <summary>Ticks (or unticks) every row.</summary>
+        public void Marcar_Todos(bool bln_marcado)
+        {
             this.grade.EndEdit();
             foreach (DataGridViewRow linha in this.grade.Rows)
-                linha.Cells[NomeColuna].Value = false;
+                linha.Cells[NomeColuna].Value = bln_marcado;
         }
     }
 }
