@@ -128,7 +128,7 @@ namespace BELLERIA.Tests.Contas
             Assert.Contains(recebidas, l => l.Contains("Recebido " + marca) && l.Contains("150"));
             Assert.DoesNotContain(recebidas, l => l.Contains("Pago " + marca) || l.Contains("Aberto " + marca));
             DataTable listadas = new Lancamento().RptContasPagarReceberPagaRecebida("Vencimento", new DateTime(hoje.Year, hoje.Month, 1).ToString("dd/MM/yyyy"), hoje.ToString("dd/MM/yyyy"), 'R', hoje.ToString("MM/yyyy"), null, null, null, false);
-            Assert.Contains("Total:  " + listadas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["vlr_valor_final"])).ToString("n2"), recebidas);
+            Assert.Equal("Total:  " + listadas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["vlr_valor_final"])).ToString("n2"), Assert.Single(recebidas, l => l.StartsWith("Total:")));
             Assert.Contains(Relatorio(janela, "Financeiro", "Contas pagas"), l => l.Contains("Pago " + marca) && l.Contains("40"));
             Assert.Contains(Relatorio(janela, "Financeiro", "Lançamentos por pessoa"), l => l.Contains("Aberto " + marca) && l.Contains("Vendas " + marca) && l.Contains("60"));
             List<string> porPlano = Relatorio(janela, "Financeiro", "Lançamentos por plano de contas");

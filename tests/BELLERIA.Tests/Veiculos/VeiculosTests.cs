@@ -213,7 +213,7 @@ namespace BELLERIA.Tests.Veiculos
             string[] linhas = texto.Split('\n').Select(l => l.Trim()).Where(l => l.StartsWith("ORI")).ToArray();
             Assert.Equal(3, linhas.Length);
             Assert.Equal(string.Join("  ", "ORI8H11", 49.25m.ToString("N2"), 0m.ToString("N2"), 0m.ToString("N2"), 49.25m.ToString("N2"), 0m.ToString("N2")), linhas[1]);
-            Assert.Contains(string.Join("  ", "TOTAL POR ORIGEM DO VEÍCULO:", 1600m.ToString("N2"), 1290m.ToString("N2"), 10m.ToString("N2")), texto);
+            Assert.Equal(string.Join("  ", "TOTAL POR ORIGEM DO VEÍCULO:", 1600m.ToString("N2"), 1290m.ToString("N2"), 10m.ToString("N2")), Assert.Single(texto.Split('\n'), l => l.StartsWith("TOTAL")).Trim());
         }
 
         [Fact]

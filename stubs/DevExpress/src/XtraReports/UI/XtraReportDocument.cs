@@ -357,7 +357,7 @@ namespace DevExpress.XtraReports.UI
         {
             for (int k = this.groupHeaders.Count - 1; k >= fromGroup; k--)
             {
-                foreach (GroupFooterBand footer in footers.Where(f => f.Level == this.groupHeaders[k].Level))
+                foreach (GroupFooterBand footer in this.FootersOf(k, footers))
                 {
                     this.PrintBand(footer, k, document);
                 }
@@ -370,6 +370,15 @@ namespace DevExpress.XtraReports.UI
                     this.PrintBand(footer, -1, document);
                 }
             }
+        }
+
+        // The footers that close group k. Where several headers share a level (none of them sets
+        // it), the n-th header of the level takes the n-th footer of it, and the last header the rest.
+        private IEnumerable<GroupFooterBand> FootersOf(int k, List<GroupFooterBand> footers)
+        {
+            int level = this.groupHeaders[k].Level;
+            IEnumerable<GroupFooterBand> own = footers.Where(f => f.Level == level).Skip(this.groupHeaders.Take(k).Count(h => h.Level == level));
+            return this.groupHeaders.Skip(k + 1).Any(h => h.Level == level) ? own.Take(1) : own;
         }
 
         private void PrintBands<T>(List<string> document)
