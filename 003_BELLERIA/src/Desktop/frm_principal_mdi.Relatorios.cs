@@ -284,9 +284,9 @@ namespace BELLERIA.Desktop
                 else
                     dec_saida -= dec_valor;
             }
-            rpt_caixa_fluxo rpt = new rpt_caixa_fluxo(caixa.CaixaAberturaFormaPagamentoTotal(FormasPagamento).ToString("n2"),
+            rpt_caixa_fluxo rpt = new rpt_caixa_fluxo(caixa._dec_CaiAbeVal.ToString("n2"),
                 dec_entrada.ToString("n2"), dec_saida.ToString("n2"), 0m,
-                caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento).ToString("n2"), "Fluxo do caixa " + caixa._sht_CaiAbeFecCod);
+                (caixa._dec_CaiAbeVal + caixa.CaixaFechamentoFormaPagamentoTotal(FormasPagamento)).ToString("n2"), "Fluxo do caixa " + caixa._sht_CaiAbeFecCod);
             rpt._str_age_nom_fan = Global.str_age_nom_fan;
             // The report's cells take the columns in order: the description and the value first.
             dtb = dtb.DefaultView.ToTable(false, new[] { "FloLanDes", "FloLanVal" }.Concat(dtb.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(new[] { "FloLanDes", "FloLanVal" })).ToArray());
