@@ -61,13 +61,13 @@ namespace BELLERIA.Desktop {
             // 
             // Detail
             // 
-            Detail.HeightF = 0F;
+            Detail.Controls.Add(xrPanel1);
+            Detail.HeightF = 1000F;
             Detail.Name = "Detail";
             // 
             // PageHeader
             // 
-            PageHeader.Controls.Add(xrPanel1);
-            PageHeader.HeightF = 1000F;
+            PageHeader.HeightF = 0F;
             PageHeader.Name = "PageHeader";
             // 
             // xrPanel1

@@ -111,7 +111,7 @@ namespace BELLERIA.Tests.Negociacoes
 
             // No screen enters the client register or the cheque entries: they are put in the database.
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Prado')", cliente);
-            foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1) })
+            foreach (var (item, numero, valor, baixado) in new[] { (1, 771, "4321.50", 0), (2, 772, "999.00", 1), (3, 773, "1250.00", 0) })
                 Executar("INSERT INTO fdiNegociacaoChequeTed (AgeCod, NegCod, NegTipCod, NegCheTedCod, NegCheTedTip, NegCheTedDat, NegCheTedNum, NegCheTedVal, NegCheTedBai) " +
                     "VALUES (1, @p0, 1, @p1, 'C', '2026-12-20', @p2, " + valor + ", @p3)",
                     codigo, item, numero, baixado);
@@ -121,6 +121,7 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Contains("771", texto);
             Assert.Contains(4321.5m.ToString(), texto);
             Assert.Contains("Maria", texto);
+            Assert.Contains("773", texto);
             Assert.DoesNotContain("772", texto);
 
             // With its entries, the deal's cheque and transfer contract prints from its screen.
