@@ -73,11 +73,11 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Saves the deal a screen works on: while bAtualizarNegociacao is set its fields are
         /// written over the stored deal (Negociacao.Alterar); otherwise there is nothing to write.
+        /// False when Alterar refuses, with the reason in the deal's _str_error.
         /// </summary>
-        public static void GravarNegociacao(Negociacao negociacao)
+        public static bool GravarNegociacao(Negociacao negociacao)
         {
-            if (bAtualizarNegociacao && negociacao != null)
-                negociacao.Alterar();
+            return !bAtualizarNegociacao || negociacao == null || negociacao.Alterar();
         }
     }
 }

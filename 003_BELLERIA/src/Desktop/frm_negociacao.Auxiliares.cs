@@ -119,7 +119,8 @@ namespace BELLERIA.Desktop
                 this.negociacao._int_AgeVenGerCod = this.negociacao._int_AgeCod;
 
             Session.bAtualizarNegociacao = true;
-            Session.GravarNegociacao(this.negociacao);
+            if (!Session.GravarNegociacao(this.negociacao))
+                DevExpress.XtraEditors.XtraMessageBox.Show(this.negociacao._str_error, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         /// <summary>Imprime o veículo de entrada da negociação (rpt_negociacao_veiculo_entrada).</summary>
@@ -226,7 +227,14 @@ namespace BELLERIA.Desktop
             if (typ_campo != typeof(string) && obj_valor is string && ((string)obj_valor).Trim() == "")
                 obj_valor = 0;
 
-            prp_campo.SetValue(negociacao, Convert.ChangeType(obj_valor, typ_campo), null);
+            try
+            {
+                prp_campo.SetValue(negociacao, Convert.ChangeType(obj_valor, typ_campo), null);
+            }
+            catch (FormatException)
+            {
+                // As a binding does with a value it can't read, the field keeps its earlier value.
+            }
         }
 
         /// <summary>Os vínculos de dados do controle e dos controles dentro dele.</summary>

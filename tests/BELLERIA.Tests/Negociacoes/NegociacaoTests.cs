@@ -36,8 +36,18 @@ namespace BELLERIA.Tests.Negociacoes
             Controle<ComboBox>(venda, "cmb_ven_ger").SelectedValue = 8;
             Controle<SimpleButton>(venda, "sbt_1").PerformClick();
 
+            // Changed meanwhile by another station, the sale is not written over, and Gravar says so.
+            Executar("UPDATE fdiNegociacao SET NegDatAtu = '2030-01-01 00:00:00' WHERE AgeCod = 1 AND CliCod = @p0", cliente_venda);
+            Controle<TextBox>(venda, "txt_5").Text = "26000";
+            using (var mensagens = new Mensagens())
+            {
+                Controle<SimpleButton>(venda, "sbt_1").PerformClick();
+                Assert.StartsWith("ERRO! Registro foi alterado por outra estação.", Assert.Single(mensagens.Textos));
+            }
+
+            // "abc" in Valor de venda is no number: the purchase keeps its earlier value there (0), the rest is saved.
             frm_negociacao compra = Abrir(janela, "Compra");
-            Preencher(compra, cliente_compra, "0", "18000");
+            Preencher(compra, cliente_compra, "abc", "18000");
             Controle<SimpleButton>(compra, "sbt_1").PerformClick();
 
             DataRow linha_venda = Linha(cliente_venda), linha_compra = Linha(cliente_compra);
