@@ -92,7 +92,12 @@ namespace BELLERIA.Desktop
             if (this.negociacao._int_VenCod > 0)
                 this.cmb_ven.SelectedValue = this.negociacao._int_VenCod;
             if (this.negociacao._int_VenGerCod > 0)
+            {
+                // Under the constructor's date text the first item stays selected, and choosing it
+                // again would not show it: the choice is cleared first.
+                this.cmb_ven_ger.SelectedIndex = -1;
                 this.cmb_ven_ger.SelectedValue = this.negociacao._int_VenGerCod;
+            }
         }
 
         /// <summary>

@@ -576,7 +576,7 @@ namespace BELLERIA.Desktop
             this.Controls.Add(this.pic_logo);
             this.Controls.Add(this.lbl_titulo);
             this.Name = "frm_negociacao";
-            this.Text = "Negociação";
+            this.Text = "Negociação XXXX";
             this.Load += new System.EventHandler(this.frm_negociacao_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pic_logo)).EndInit();
             this.tab_negociacao.ResumeLayout(false);

@@ -65,6 +65,7 @@ namespace BELLERIA.Tests.Negociacoes
                 Application.DoEvents();
                 frm_negociacao reaberta = (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
 
+                Assert.Equal("Negociação " + linha["NegCod"], reaberta.Text);
                 Assert.Equal(Convert.ToString(linha["CliCod"]), Controle<TextBox>(reaberta, "txt_1").Text);
                 Assert.Equal(venda_val, decimal.Parse(Controle<TextBox>(reaberta, "txt_5").Text));
                 Assert.Equal(entrada_val, decimal.Parse(Controle<TextBox>(reaberta, "txt_9").Text));
@@ -72,7 +73,10 @@ namespace BELLERIA.Tests.Negociacoes
                 Assert.True(Controle<CheckBox>(reaberta, "chk_1").Checked);
                 Assert.Equal(7, Controle<ComboBox>(reaberta, "cmb_ven").SelectedValue);
                 if (tipo == 1)
+                {
                     Assert.Equal(8, Controle<ComboBox>(reaberta, "cmb_ven_ger").SelectedValue);
+                    Assert.Equal("Vendedor 8", Controle<ComboBox>(reaberta, "cmb_ven_ger").Text);
+                }
             }
         }
 
