@@ -64,6 +64,12 @@ namespace BELLERIA.Tests.Pedido
             Assert.Equal(veiculo, Convert.ToInt32(linha["vei_cod"]));
             Assert.Equal((byte)enmPedidoTipo.Venda, Convert.ToByte(linha["ped_tip_cod"]));
 
+            // A deal saved with no salesperson leaves the order's salesperson empty.
+            Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, CliCod, AgeCliCod) VALUES (1, @p0, 1, 1, @p1, 1)", negociacao + 1, cliente);
+            Controle<TextBox>(pedido, "txt_neg_cod").Text = (negociacao + 1).ToString();
+            Controle<Button>(pedido, "btn_negociacao").PerformClick();
+            Assert.Equal(string.Empty, Controle<TextBox>(pedido, "txt_ven_pes_cod").Text);
+
             var aberto = new frm_pedido(codigo) { MdiParent = principal };
             aberto.Show();
             Assert.Equal(cliente.ToString(), Controle<TextBox>(aberto, "txt_cli_pes_cod").Text);
