@@ -208,6 +208,7 @@ namespace BELLERIA.Desktop
             this.pnl_matriculas.Size = new System.Drawing.Size(425, 233);
             this.pnl_matriculas.TabIndex = 77;
             this.splitter1.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.splitter1.Dock = System.Windows.Forms.DockStyle.Top;
             this.splitter1.Location = new System.Drawing.Point(0, 348);
             this.splitter1.Name = "splitter1";
             this.splitter1.Size = new System.Drawing.Size(917, 4);

@@ -38,6 +38,7 @@ namespace BELLERIA.Tests.Inicial
             var encerradas = Controle<JanusGridPadrao>(home, "gdt_pesquisa_matriculas");
             int total = abertas.RowCount;
             Assert.True(total >= 2 && encerradas.RowCount >= 1);
+            Assert.True(encerradas.Right <= encerradas.Parent.ClientSize.Width);  // both lists, side by side, show in full
 
             Controle<TextBox>(home, "txt_busca").Text = vendedor;
             Assert.Equal(2, abertas.RowCount);
