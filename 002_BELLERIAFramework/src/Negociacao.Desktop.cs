@@ -109,6 +109,8 @@ namespace BELLERIA.Framework
             this._dat_NegDatAbe = dat_agora;
             this._dat_NegDatAtu = dat_agora;
             this._str_NegUsuAtu = Global.str_usu_log;
+            // Under way: the first status above a mere interest, which the deal lists leave out.
+            this._byt_NegStaCod = C_byt_NEG_STA_COD_INTERESSE + 1;
 
             this.Incluir();
         }

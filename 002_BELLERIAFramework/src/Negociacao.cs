@@ -153,8 +153,8 @@ namespace BELLERIA.Framework
             // 14:07:09 becomes '5/03/2024 14:07:09'. The database must read this day-first text as
             // the intended date.
             str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatAbe != null ? "'" + Convert.ToDateTime(this._dat_NegDatAbe).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
-            str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatCon != null ? "'" + Convert.ToDateTime(this._dat_NegDatCon).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
-            str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatCan != null ? "'" + Convert.ToDateTime(this._dat_NegDatCan).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
+            str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatCon != DateTime.MinValue ? "'" + Convert.ToDateTime(this._dat_NegDatCon).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
+            str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatCan != DateTime.MinValue ? "'" + Convert.ToDateTime(this._dat_NegDatCan).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
             str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatEntVei != null ? "'" + Convert.ToDateTime(this._dat_NegDatEntVei).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
             str_sql = str_sql + " " + Convert.ToString((this._dat_NegDatRecVei != null ? "'" + Convert.ToDateTime(this._dat_NegDatRecVei).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL")) + ", ";
             str_sql = str_sql + " " + Convert.ToString(this._int_QuiRecVei) + ", ";
@@ -293,8 +293,8 @@ namespace BELLERIA.Framework
             // a deal's type therefore needs a delete and re-insert, not Alterar.
             str_sql = " UPDATE fdiNegociacao SET ";
             str_sql = str_sql + " NegDatAbe = " + ((this._dat_NegDatAbe != null) ? "'" + Convert.ToDateTime(this._dat_NegDatAbe).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
-            str_sql = str_sql + ", NegDatCon = " + ((this._dat_NegDatCon != null) ? "'" + Convert.ToDateTime(this._dat_NegDatCon).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
-            str_sql = str_sql + ", NegDatCan = " + ((this._dat_NegDatCan != null) ? "'" + Convert.ToDateTime(this._dat_NegDatCan).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
+            str_sql = str_sql + ", NegDatCon = " + ((this._dat_NegDatCon != DateTime.MinValue) ? "'" + Convert.ToDateTime(this._dat_NegDatCon).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
+            str_sql = str_sql + ", NegDatCan = " + ((this._dat_NegDatCan != DateTime.MinValue) ? "'" + Convert.ToDateTime(this._dat_NegDatCan).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
             str_sql = str_sql + ", NegDatEntVei = " + ((this._dat_NegDatEntVei != null) ? "'" + Convert.ToDateTime(this._dat_NegDatEntVei).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
             str_sql = str_sql + ", NegDatRecVei = " + ((this._dat_NegDatRecVei != null) ? "'" + Convert.ToDateTime(this._dat_NegDatRecVei).ToString("d/MM/yyy HH:mm:ss") + "'" : "NULL");
             str_sql = str_sql + ", NegQuiRecVei = " + Convert.ToString(this._int_QuiRecVei);

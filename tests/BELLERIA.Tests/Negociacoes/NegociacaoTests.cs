@@ -57,6 +57,9 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Equal(8, Convert.ToInt32(linha_venda["VenGerCod"]));
             Assert.Equal(25000m, Convert.ToDecimal(linha_venda["VeiSaiValVen"]));
             Assert.Equal(18000m, Convert.ToDecimal(linha_compra["VeiEntVal"]));
+            var abertas = Controle<BELLERIA.Interface.WindowsForms.JanusGridPadrao>(Apoio.Abrir(janela, "Janela", "Tela inicial"), "gdt_pesquisa").GetRows().Select(l => Convert.ToInt32(l.Cells["NegCod"].Value));
+            Assert.Contains(Convert.ToInt32(linha_venda["NegCod"]), abertas);
+            Assert.Contains(Convert.ToInt32(linha_compra["NegCod"]), abertas);
 
             foreach (var (linha, tipo, venda_val, entrada_val) in new[] { (linha_venda, (byte)1, 25000m, 0m), (linha_compra, (byte)2, 0m, 18000m) })
             {
