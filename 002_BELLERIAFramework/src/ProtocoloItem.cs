@@ -102,13 +102,13 @@ namespace BELLERIA.Framework
         /// <returns>Datatable com os itens do protocolo</returns>
         public DataTable Pesquisar(short sht_ProCod)
         {
-            this._str_sql_transacao = "SELECT pro_ite_cod, pro_ite_des, vei_cod, pro_ite_ret, pro_ite_ret_dat FROM protocolo_item WHERE pro_cod = ? ORDER BY pro_ite_cod";
-            // The transaction's database when one was given, else a connection of its own.
+            this._str_sql_transacao = "SELECT pro_ite_cod, pro_ite_des, vei_cod, pro_ite_ret, pro_ite_ret_dat FROM protocolo_item WHERE age_cod = ? AND pro_cod = ? ORDER BY pro_ite_cod";
+            // The session's company; the transaction's database when one was given, else a connection of its own.
             if (this._itf_data_base_transacao != null)
-                this._itf_data_base_transacao.SelectByCommand(this._str_sql_transacao, ref this._dtb_data, sht_ProCod);
+                this._itf_data_base_transacao.SelectByCommand(this._str_sql_transacao, ref this._dtb_data, Global.int_age_cod, sht_ProCod);
             else
                 using (DataBase db = new DataBase())
-                    db.SelectByCommand(this._str_sql_transacao, ref this._dtb_data, sht_ProCod);
+                    db.SelectByCommand(this._str_sql_transacao, ref this._dtb_data, Global.int_age_cod, sht_ProCod);
             return this._dtb_data;
         }
 

@@ -378,14 +378,14 @@ namespace BELLERIA.Desktop
             return vistoria;
         }
 
-        /// <summary>The last protocol (the highest code) of the protocols' list.</summary>
+        /// <summary>The company's last protocol (the highest code) of the protocols' list.</summary>
         private static Protocolo UltimoProtocolo()
         {
             Protocolo protocolo = new Protocolo();
-            DataTable dtb = protocolo.Pesquisar(null, null, null, null, null, null, null, null, null).Tables[0];
-            if (dtb.Rows.Count == 0)
+            DataRow[] adtr = protocolo.Pesquisar(null, null, null, null, null, null, null, null, null).Tables[0].Select("age_cod = " + Global.int_age_cod, "pro_cod DESC");
+            if (adtr.Length == 0)
                 throw new SemRegistros();
-            DataRow dtr = dtb.Rows[0];
+            DataRow dtr = adtr[0];
             protocolo._int_AgeCod = Convert.ToInt32(dtr["age_cod"]);
             protocolo._sht_ProCod = Convert.ToInt16(dtr["pro_cod"]);
             protocolo._str_ProAss = Convert.ToString(dtr["pro_ass"]);

@@ -98,16 +98,19 @@ namespace BELLERIA.Tests.Inicial
         {
             frm_principal_mdi janela = Entrar(out _);
             string assunto = "Documentos " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var protocolo = new Protocolo { _int_AgeCod = 1, _sht_ProCod = short.MaxValue, _chr_ProTip = 'E', _str_ProAss = assunto,
+            short codigo_protocolo = short.MaxValue - 1;
+            var protocolo = new Protocolo { _int_AgeCod = 1, _sht_ProCod = codigo_protocolo, _chr_ProTip = 'E', _str_ProAss = assunto,
                 _dat_ProEmiDat = new DateTime(2026, 3, 5), _str_ProRecNom = "Maria Recebedora", _dat_ProDatAtu = DateTime.Now };
             protocolo.Incluir();
             using (var banco = new DataBase())
             {
                 Assert.Equal(1, Convert.ToInt32(((IDataBase)banco).ExecScalar("SELECT age_cod FROM protocolo WHERE pro_ass = @p0", assunto)));
-                foreach (var (codigo, descricao) in new[] { (1, "CRV original"), (2, "Manual do proprietário") })
-                    Executar("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (1, @p0, @p1, @p2, 0)",
-                        short.MaxValue, codigo, descricao);
+                foreach (var (empresa, codigo, descricao) in new[] { (1, 1, "CRV original"), (1, 2, "Manual do proprietário"), (2, 3, "Chave reserva") })
+                    Executar("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (@p0, @p1, @p2, @p3, 0)",
+                        empresa, codigo_protocolo, codigo, descricao);
             }
+            // Another company's protocol, of a higher code.
+            Executar("INSERT INTO protocolo (age_cod, pro_cod, pro_ass, pro_emi_dat) VALUES (2, @p0, 'Outra empresa', @p1)", short.MaxValue, DateTime.Today);
 
             string texto = Relatorio(janela, "Veículos", "Protocolo de documentos");
 
@@ -116,6 +119,7 @@ namespace BELLERIA.Tests.Inicial
             Assert.Contains("05/03/2026", texto);
             Assert.Contains("1  CRV original", texto);
             Assert.Contains("2  Manual do proprietário", texto);
+            Assert.DoesNotContain("Chave reserva", texto);
         }
 
         [Fact]
