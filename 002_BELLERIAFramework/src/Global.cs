@@ -110,6 +110,7 @@ namespace BELLERIA.Framework
 
         public bool bln_parametro_vazia;
         private string str_sql;
+        private string str_erro;
 
         public Global()
         {
@@ -138,7 +139,10 @@ namespace BELLERIA.Framework
                 Agencia agencia = new Agencia(GetInstance());
                 agencia._str_age_nom_fan = "";
                 if (!agencia.Detalhe())
+                {
+                    str_erro = agencia._str_error ?? "Empresa não encontrada.";
                     return false;
+                }
                 int_age_cod = agencia._int_age_cod;
                 str_age_nom_fan = agencia._str_age_nom_fan;
                 str_age_sig = agencia._str_age_sig;
@@ -162,8 +166,9 @@ namespace BELLERIA.Framework
                 }
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                str_erro = ex.Message;
                 return false;
             }
         }
@@ -907,9 +912,9 @@ namespace BELLERIA.Framework
             //captura o erro
             get
             {
-                // This goes through GetInstance, so reading the property creates the shared
-                // database object if none exists yet.
-                return GetInstance().Error;
+                // Why Detalhe failed; else through GetInstance, so reading the property creates
+                // the shared database object if none exists yet.
+                return str_erro ?? GetInstance().Error;
             }
         }
 

@@ -51,7 +51,9 @@ namespace BELLERIA.Tests.Framework
 
             using (var banco = new DataBase())
                 banco.ExecuteNonQuery("DELETE FROM AGENCIA");
-            Assert.False(new Global().Detalhe());
+            var sem_empresa = new Global();
+            Assert.False(sem_empresa.Detalhe());
+            Assert.Equal("Empresa não encontrada.", sem_empresa._str_erro);
             Apoio.NovaEmpresa();
         }
 
