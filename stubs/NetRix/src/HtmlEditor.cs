@@ -42,7 +42,6 @@ namespace Comzept.Genesis.NetRix
         public bool FormattingToolBar { get; set; }
         public ToolbarSize Toolbar { get; set; }
         public string FontName { get; private set; }
-        public string StatusText { get; private set; }
 
         public FontUnit FontSize { set { this.Envolver("<font size=\"" + value.Valor + "\">", "</font>"); } }
 
@@ -129,10 +128,10 @@ namespace Comzept.Genesis.NetRix
 
         public void Redo() { this.Undo(); }
 
-        /// <summary>A message for the user; the editor has no status bar, so it is kept in StatusText.</summary>
+        /// <summary>A message for the user; the editor has no status bar, so it shows in a message box.</summary>
         public void SetText(MessageType tipo, string texto, MessagePosition posicao, int segundos)
         {
-            this.StatusText = texto;
+            MessageBox.Show(this, texto, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         public void ShowFileDialog(FileAction acao)
@@ -223,18 +222,31 @@ namespace Comzept.Genesis.NetRix
         public bool PixPer { get; set; }
     }
 
-    /// <summary>The find-and-replace dialog of the editor.</summary>
+    /// <summary>The find-and-replace dialog of the editor, which the user asks for with Ctrl+F in the editor.</summary>
     public class SearchReplace
     {
         private readonly HtmlEditor editor;
+        private bool pedido;
 
         public SearchReplace(HtmlEditor editor)
         {
             this.editor = editor;
+            editor.KeyDown += (sender, e) =>
+            {
+                if (e.KeyData == (Keys.Control | Keys.F))
+                {
+                    this.pedido = true;
+                    this.ShowIfNecessary();
+                }
+            };
         }
 
+        /// <summary>Shows the dialog once the user has asked for it; otherwise nothing.</summary>
         public void ShowIfNecessary()
         {
+            if (!this.pedido)
+                return;
+            this.pedido = false;
             using (Form dialogo = new Form { Text = "Search & Replace" })
             {
                 TextBox procurar = new TextBox { Dock = DockStyle.Top };
