@@ -151,6 +151,8 @@ namespace BELLERIA.Tests.Negociacoes
             frm_principal_mdi janela = Entrar();
             int cliente = proximoCliente++;
             Form[] filhos = janela.MdiChildren;
+            // A new sale is made only while no sale or purchase without a client is open: those that other windows opened are concluded.
+            Executar("UPDATE fdiNegociacao SET NegDatCon = @p0 WHERE AgeCod = 1 AND CliCod = 0 AND NegDatCon IS NULL", DateTime.Now);
 
             janela.AbrirNegociacao(99999, 1);
             Application.DoEvents();
