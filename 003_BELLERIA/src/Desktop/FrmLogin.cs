@@ -5,13 +5,17 @@ using BELLERIA.Framework;
 namespace BELLERIA.Intranet
 {
     /// <summary>
-    /// Login dialog of the home screen: OK logs in through Global.EfetuarLogin and fills the
-    /// session (Configuracao.login and id_operador, Colaborador.Id). Cancel ends it with Abort when
-    /// the caller is to close on a cancelled login, else with Cancel.
+    /// Login dialog of the launcher and the home screen: OK logs in through Global.EfetuarLogin and
+    /// fills the session (Configuracao.login and id_operador, Colaborador.Id); a refusal asks again.
+    /// Cancel, or the last of int_tentativas refused tries, ends it with Abort when the caller is to
+    /// close on a cancelled login, else with Cancel.
     /// </summary>
     public partial class FrmLogin : Form
     {
         private readonly bool bln_encerrar_ao_cancelar;
+        /// <summary>How many refused tries end the dialog as a cancel; 0, no limit.</summary>
+        public int int_tentativas;
+        private int int_recusas;
         private TextBox txt_login;
         private TextBox txt_senha;
         private Button btn_ok;
@@ -26,7 +30,11 @@ namespace BELLERIA.Intranet
         private void btn_ok_Click(object sender, System.EventArgs e)
         {
             if (!new Global().EfetuarLogin(this.txt_login.Text, this.txt_senha.Text))
+            {
+                if (++this.int_recusas == this.int_tentativas)
+                    this.btn_cancelar_Click(sender, e);
                 return;
+            }
             BELLERIA.Interface.Configuracao.login = this.txt_login.Text;
             BELLERIA.Interface.Configuracao.id_operador = Global.sht_usu_cod;
             Colaborador.Id = Global.sht_usu_cod;

@@ -22,6 +22,7 @@ namespace BELLERIA.Tests.Janela
         public void Dispose()
         {
             Global.bln_par_mod_opo = Global.bln_par_mod_nfe = Global.bln_par_mod_int_por = Global.bln_par_mod_ren = false;
+            BELLERIA.Interface.Configuracao.login = "";
             Apoio.FecharJanelas();
         }
 
@@ -31,7 +32,8 @@ namespace BELLERIA.Tests.Janela
             string login = Apoio.NovoLogin();
             short codigo = Apoio.NovoUsuario(login, "Segredo1");
 
-            Assert.True(new Global().EfetuarLogin(login.ToUpper(), "Segredo1"));
+            using (var mensagens = new Mensagens())
+                Assert.True(Logar(login.ToUpper(), "Segredo1", mensagens));
 
             Assert.Equal(codigo, Global.sht_usu_cod);
             Assert.Equal(login, Global.str_usu_log);
@@ -54,9 +56,27 @@ namespace BELLERIA.Tests.Janela
 
             using (var mensagens = new Mensagens())
             {
-                Assert.False(new Global().EfetuarLogin(login, senha));
-                Assert.Equal(new[] { "usuario ou senha invalido!" }, mensagens.Textos);
+                Assert.False(Logar(login, senha, mensagens));
+                Assert.Equal(Enumerable.Repeat("usuario ou senha invalido!", 3), mensagens.Textos);
             }
+        }
+
+        /// <summary>
+        /// The launcher's login (Program.X6SV2sGbW1e): its dialog, answered with the login and the
+        /// password again after each refusal's message; a fifth time, cancelled.
+        /// </summary>
+        private static bool Logar(string login, string senha, Mensagens mensagens)
+        {
+            int tentativas = 0;
+            using (new Dialogo<BELLERIA.Intranet.FrmLogin>(dialogo =>
+            {
+                if (mensagens.Textos.Count < tentativas)
+                    return;
+                Apoio.Controle<TextBox>(dialogo, "txt_login").Text = login;
+                Apoio.Controle<TextBox>(dialogo, "txt_senha").Text = senha;
+                Apoio.Controle<Button>(dialogo, ++tentativas > 4 ? "btn_cancelar" : "btn_ok").PerformClick();
+            }))
+                return (bool)typeof(BELLERIA.Launcher.Program).GetMethod("X6SV2sGbW1e", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
         }
 
         [Fact]
