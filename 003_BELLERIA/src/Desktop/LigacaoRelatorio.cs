@@ -4,9 +4,10 @@ using DevExpress.XtraReports.UI;
 namespace BELLERIA.Desktop
 {
     /// <summary>
-    /// Ligação dos rótulos do relatório às colunas da tabela.
+    /// Ligação dos rótulos de um relatório às colunas da tabela (rpt_negociacao_contrato_financeira,
+    /// rpt_pedido_contrato_veiculo_refinanciamento).
     /// </summary>
-    public partial class rpt_pedido_contrato_veiculo_refinanciamento
+    public static class LigacaoRelatorio
     {
         /// <summary>
         /// Liga à tabela os rótulos da coleção (e dos painéis dentro dela), e o relatório passa a
@@ -14,19 +15,19 @@ namespace BELLERIA.Desktop
         /// ligado a uma coluna pelo nome fica como está; os outros tomam as colunas na ordem, a
         /// partir da coluna int_coluna, até acabarem as colunas. Chamar de novo não liga duas vezes.
         /// </summary>
-        public void DataBindingControl(XRControlCollection xr_control, DataTable dtb_binding, int int_coluna)
+        public static void DataBindingControl(this XtraReport xrp_relatorio, XRControlCollection xr_control, DataTable dtb_binding, int int_coluna)
         {
             if (dtb_binding == null)
                 return;
 
-            if (this.DataSource == null)
-                this.DataSource = dtb_binding;
+            if (xrp_relatorio.DataSource == null)
+                xrp_relatorio.DataSource = dtb_binding;
 
             foreach (XRControl xr_controle in xr_control)
             {
                 if (xr_controle is XRPanel)
                 {
-                    this.DataBindingControl(xr_controle.Controls, dtb_binding, int_coluna);
+                    xrp_relatorio.DataBindingControl(xr_controle.Controls, dtb_binding, int_coluna);
                     continue;
                 }
 
