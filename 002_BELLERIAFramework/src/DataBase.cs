@@ -50,6 +50,15 @@ namespace BELLERIA.Framework
             this.transacao = outro.transacao;
         }
 
+        /// <summary>Runs the work on the caller's database (its transaction's, say), or on one opened for it.</summary>
+        public static T NoBanco<T>(IDataBase itf_data_base, Func<IDataBase, T> acao)
+        {
+            if (itf_data_base != null)
+                return acao(itf_data_base);
+            using (DataBase dataBase = new DataBase(Global._str_database))
+                return acao(dataBase);
+        }
+
         #region Connection and errors
 
         protected DbConnection Conexao

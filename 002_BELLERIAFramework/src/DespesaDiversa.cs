@@ -51,7 +51,7 @@ namespace BELLERIA.Framework
         /// </summary>
         public DataTable Pesquisar(string str_des_div_dat_de, string str_des_div_dat_ate, string str_des_div_sit)
         {
-            return this.NoBanco(db =>
+            return DataBase.NoBanco(this.ItfTransacao, db =>
             {
                 db.CommandText("SELECT des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, age_cod, des_div_usu_atu, des_div_dat_atu FROM despesa_diversa"
                     + " WHERE age_cod = @age_cod AND des_div_ati = 1 AND des_div_dat BETWEEN @dat_de AND @dat_ate"
@@ -64,15 +64,6 @@ namespace BELLERIA.Framework
                     db.AddInParameter("@des_div_sit", DbType.String, str_des_div_sit);
                 return db.SelectCommand();
             });
-        }
-
-        /// <summary>Runs the work on the caller's database (ItfTransacao) or on one opened for it.</summary>
-        private T NoBanco<T>(System.Func<IDataBase, T> acao)
-        {
-            if (this.ItfTransacao != null)
-                return acao(this.ItfTransacao);
-            using (DataBase dataBase = new DataBase())
-                return acao(dataBase);
         }
 
         /// <summary>
@@ -124,7 +115,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoGrafico(string str_ref)
         {
             System.DateTime dat_mes = System.DateTime.ParseExact("01/" + str_ref.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-            return this.NoBanco(db =>
+            return DataBase.NoBanco(this.ItfTransacao, db =>
             {
                 db.CommandText("SELECT des_div_des AS ntitulo,"
                     + " SUM(CASE WHEN des_div_dat >= @dat_mes THEN des_div_val ELSE 0 END) AS mtitulo, SUM(des_div_val) AS atitulo"

@@ -315,15 +315,6 @@ namespace BELLERIA.Framework
             }
         }
 
-        /// <summary>Runs the work on the database given at construction, or on one opened for it.</summary>
-        private T NoBanco<T>(Func<IDataBase, T> acao)
-        {
-            if (this._itfDataBaseTransacao != null)
-                return acao(this._itfDataBaseTransacao);
-            using (DataBase dataBase = new DataBase(Global._str_database))
-                return acao(dataBase);
-        }
-
         /// <summary>
         /// Reads the record of this Id (of its company) from the table; false, with _str_error set,
         /// when there is none.
@@ -332,7 +323,7 @@ namespace BELLERIA.Framework
         {
             int int_age_cod = this.AgeCod;
             int int_rec_div_cod = this.Id;
-            DataTable dtb_registro = this.NoBanco(db =>
+            DataTable dtb_registro = DataBase.NoBanco(this._itfDataBaseTransacao, db =>
             {
                 db.CommandText("SELECT * FROM " + TABELA + " WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
                 db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
@@ -354,7 +345,7 @@ namespace BELLERIA.Framework
         {
             int int_age_cod = this.AgeCod;
             int int_rec_div_cod = this.Id;
-            return this.NoBanco(db =>
+            return DataBase.NoBanco(this._itfDataBaseTransacao, db =>
             {
                 db.CommandText("DELETE FROM " + TABELA + " WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
                 db.AddInParameter("@age_cod", DbType.Int32, int_age_cod);
@@ -377,7 +368,7 @@ namespace BELLERIA.Framework
             int int_rec_div_cod = this.Id;
             DateTime dat_rec_div = this.Data;
             bool bln_incremento = enm_tipo_posicao == eTipoPosicao.Incremento;
-            return this.NoBanco(db =>
+            return DataBase.NoBanco(this._itfDataBaseTransacao, db =>
             {
                 db.CommandText("SELECT rec_div_cod, rec_div_dat FROM " + TABELA + " WHERE age_cod = @age_cod AND "
                     + (bln_incremento
@@ -427,7 +418,7 @@ namespace BELLERIA.Framework
         {
             int int_age_cod = this.AgeCod;
             DataRow drw = this._drwReceitaDiversa;
-            bool bln_alterou = this.NoBanco(db =>
+            bool bln_alterou = DataBase.NoBanco(this._itfDataBaseTransacao, db =>
             {
                 db.CommandText("UPDATE " + TABELA + " SET rec_div_dat = @rec_div_dat, rec_div_des = @rec_div_des, rec_div_val = @rec_div_val, rec_div_bai = @rec_div_bai,"
                     + " rec_div_usu_atu = @rec_div_usu_atu, rec_div_dat_atu = @rec_div_dat_atu WHERE age_cod = @age_cod AND rec_div_cod = @rec_div_cod");
