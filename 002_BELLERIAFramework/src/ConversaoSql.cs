@@ -1,14 +1,35 @@
 using System;
+using System.Data;
 using System.Globalization;
 
 namespace BELLERIA.Framework
 {
     /// <summary>
-    /// The conversions that the classes writing their values into SQL text share
+    /// The row access and the conversions that the classes writing their values into SQL text share
     /// (FinanciamentoSituacao, PedidoLancamento).
     /// </summary>
     internal static class ConversaoSql
     {
+        /// <summary>
+        /// The value of a column of the row; null when there is no row yet, the row has no such
+        /// column, or the column is DBNull.
+        /// </summary>
+        internal static object Valor(DataRow dat_row, string str_coluna)
+        {
+            if (dat_row == null || !dat_row.Table.Columns.Contains(str_coluna))
+                return null;
+            object obj_valor = dat_row[str_coluna];
+            return obj_valor == DBNull.Value ? null : obj_valor;
+        }
+
+        /// <summary>Writes a column of the row (null becomes DBNull); a column the row lacks is added to it.</summary>
+        internal static void Gravar(DataRow dat_row, string str_coluna, object obj_valor)
+        {
+            if (!dat_row.Table.Columns.Contains(str_coluna))
+                dat_row.Table.Columns.Add(str_coluna, typeof(object));
+            dat_row[str_coluna] = obj_valor ?? DBNull.Value;
+        }
+
         /// <summary>The value as SQL text takes it: "" for null, numbers and dates without the local culture.</summary>
         internal static string Texto(object obj_valor)
         {

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 
 namespace BELLERIA.Framework {
@@ -8,15 +7,9 @@ namespace BELLERIA.Framework {
     /// </summary>
     public partial class FinanciamentoSituacao {
         #region Row
-        /// <summary>
-        /// The value of a column of the current row; null when there is no row yet, the row has no
-        /// such column, or the column is DBNull.
-        /// </summary>
+        /// <summary>The value of a column of the current row (ConversaoSql.Valor).</summary>
         private object get_dat_FinanciamentoSituacao_value(string str_coluna) {
-            if(dat_row_financiamento_situacao==null || !dat_row_financiamento_situacao.Table.Columns.Contains(str_coluna))
-                return null;
-            object obj_valor = dat_row_financiamento_situacao[str_coluna];
-            return obj_valor==DBNull.Value ? null : obj_valor;
+            return ConversaoSql.Valor(dat_row_financiamento_situacao, str_coluna);
         }
 
         /// <summary>
@@ -34,9 +27,7 @@ namespace BELLERIA.Framework {
                     dtb_financiamento_situacao.Rows.Add(dtb_financiamento_situacao.NewRow());
                 dat_row_financiamento_situacao=dtb_financiamento_situacao.Rows[0];
             }
-            if(!dat_row_financiamento_situacao.Table.Columns.Contains(str_coluna))
-                dat_row_financiamento_situacao.Table.Columns.Add(str_coluna, typeof(object));
-            dat_row_financiamento_situacao[str_coluna]=obj_valor ?? DBNull.Value;
+            ConversaoSql.Gravar(dat_row_financiamento_situacao, str_coluna, obj_valor);
         }
         #endregion
 

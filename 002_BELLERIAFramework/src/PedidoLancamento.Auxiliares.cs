@@ -58,15 +58,9 @@ namespace BELLERIA.Framework {
         #endregion
 
         #region Row
-        /// <summary>
-        /// The value of a column of the current row; null when there is no row yet, the row has no
-        /// such column, or the column is DBNull.
-        /// </summary>
+        /// <summary>The value of a column of the current row (ConversaoSql.Valor).</summary>
         private object get_dat_PedidoLancamento_value(string str_coluna) {
-            if(dat_row_pedido_lancamento==null || !dat_row_pedido_lancamento.Table.Columns.Contains(str_coluna))
-                return null;
-            object obj_valor = dat_row_pedido_lancamento[str_coluna];
-            return obj_valor==DBNull.Value ? null : obj_valor;
+            return ConversaoSql.Valor(dat_row_pedido_lancamento, str_coluna);
         }
 
         /// <summary>
@@ -83,9 +77,7 @@ namespace BELLERIA.Framework {
                 dtb_pedido_lancamento=dtb_nova;
                 dat_row_pedido_lancamento=dtb_nova.Rows[0];
             }
-            if(!dat_row_pedido_lancamento.Table.Columns.Contains(str_coluna))
-                dat_row_pedido_lancamento.Table.Columns.Add(str_coluna, typeof(object));
-            dat_row_pedido_lancamento[str_coluna]=obj_valor ?? DBNull.Value;
+            ConversaoSql.Gravar(dat_row_pedido_lancamento, str_coluna, obj_valor);
         }
         #endregion
 
