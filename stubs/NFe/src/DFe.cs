@@ -30,10 +30,6 @@ namespace DFe.Classes.Flags
 
     public enum VersaoServico
     {
-        [XmlEnum("1.00")] Versao100,
-        [XmlEnum("2.00")] Versao200,
-        [XmlEnum("3.10")] Versao310,
-        [XmlEnum("4.00")] Versao400,
         [XmlEnum("HV3")] HV3
     }
 }

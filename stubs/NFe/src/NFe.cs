@@ -49,43 +49,24 @@ namespace NFe.Classes.Informacoes.Detalhe.Tributacao.Compartilhado.Tipos
 
 namespace NFe.Classes.Informacoes.Detalhe.Tributacao.Federal.Tipos
 {
+    /// <summary>The COFINS situation codes; the program names none of them.</summary>
     public enum CSTCOFINS
     {
-        [XmlEnum("01")] cofins01 = 1,
-        [XmlEnum("02")] cofins02 = 2,
-        [XmlEnum("03")] cofins03 = 3,
-        [XmlEnum("04")] cofins04 = 4,
-        [XmlEnum("06")] cofins06 = 6,
-        [XmlEnum("07")] cofins07 = 7,
-        [XmlEnum("08")] cofins08 = 8,
-        [XmlEnum("09")] cofins09 = 9,
-        [XmlEnum("49")] cofins49 = 49,
-        [XmlEnum("99")] cofins99 = 99
     }
 }
 
 namespace NFe.Classes.Informacoes.Detalhe.Tributacao.Federal
 {
-    using global::NFe.Classes.Informacoes.Detalhe.Tributacao.Federal.Tipos;
-
     public abstract class COFINSBasico
     {
     }
 
     public class COFINSQtde : COFINSBasico
     {
-        [XmlElement(Order = 1)] public CSTCOFINS CST { get; set; }
-        [XmlElement(Order = 2)] public decimal qBCProd { get; set; }
-        [XmlElement(Order = 3)] public decimal vAliqProd { get; set; }
-        [XmlElement(Order = 4)] public decimal vCOFINS { get; set; }
     }
 
     public class COFINSOutr : COFINSBasico
     {
-        [XmlElement(Order = 1)] public CSTCOFINS CST { get; set; }
-        [XmlElement(Order = 2)] public decimal vBC { get; set; }
-        [XmlElement(Order = 3)] public decimal pCOFINS { get; set; }
-        [XmlElement(Order = 4)] public decimal vCOFINS { get; set; }
     }
 }
 
@@ -110,10 +91,6 @@ namespace NFe.Classes.Servicos.Evento
     /// <summary>The SEFAZ answer to an envEvento.</summary>
     public class retEnvEvento
     {
-        [XmlAttribute] public string versao { get; set; }
-        public int idLote { get; set; }
-        public int cStat { get; set; }
-        public string xMotivo { get; set; }
     }
 }
 
