@@ -126,7 +126,7 @@ namespace BELLERIA.Tests.Contas
 
             List<string> recebidas = Relatorio(janela, "Financeiro", "Contas recebidas");
             Assert.Contains(recebidas, l => l.Contains("Recebido " + marca) && l.Contains("150"));
-            Assert.DoesNotContain(recebidas, l => l.Contains("Pago " + marca) || l.Contains("Aberto " + marca));
+            Assert.DoesNotContain(recebidas, l => l.Contains("Pago " + marca) || l.Contains("Aberto " + marca) || l.Contains("Mês passado " + marca));
             DataTable listadas = new Lancamento().RptContasPagarReceberPagaRecebida("Vencimento", new DateTime(hoje.Year, hoje.Month, 1).ToString("dd/MM/yyyy"), hoje.ToString("dd/MM/yyyy"), 'R', hoje.ToString("MM/yyyy"), null, null, null, false);
             Assert.Equal("Total:  " + listadas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["vlr_valor_final"])).ToString("n2"), Assert.Single(recebidas, l => l.StartsWith("Total:")));
             Assert.Contains(Relatorio(janela, "Financeiro", "Contas pagas"), l => l.Contains("Pago " + marca) && l.Contains("40"));
@@ -163,24 +163,6 @@ namespace BELLERIA.Tests.Contas
             Assert.Contains("Conta de luz " + marca, pendencias);
             Assert.Contains(pendencias, l => l.Contains("33.00") || l.Contains("33,00"));
             Assert.Contains(Relatorio(janela, "Vendedores", "Cartões"), l => l.Contains("Bandeira " + marca));
-        }
-
-        [Fact]
-        public void Contas_recebidas_seguem_a_baixa_o_tipo_o_periodo_e_o_mes()
-        {
-            Apoio.Entrar();
-            string marca = "P" + Global.sht_usu_cod;
-            short plano = NovaConta("Aluguel " + marca);
-            DateTime dia = new DateTime(2025, 5, 10);
-            NovoLancamento('R', plano, "Pago em maio " + marca, 10m, dia, dia, 7);
-            NovoLancamento('R', plano, "Aberto em maio " + marca, 20m, dia, null, 7);
-            NovoLancamento('P', plano, "Saída em maio " + marca, 30m, dia, dia, 7);
-            NovoLancamento('R', plano, "Pago em junho " + marca, 40m, dia.AddMonths(1), dia.AddMonths(1), 7);
-            var lancamento = new Lancamento();
-
-            Func<DataTable, string[]> descricoes = t => t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["descricao"])).Where(d => d.EndsWith(marca)).ToArray();
-            Assert.Equal(new[] { "Pago em maio " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("Vencimento", "01/05/2025", "31/05/2025", 'R', "", null, null, null, false)));
-            Assert.Equal(new[] { "Pago em junho " + marca }, descricoes(lancamento.RptContasPagarReceberPagaRecebida("", "", "", 'R', "06/2025", null, null, null, false)));
         }
 
         [Fact]
