@@ -36,32 +36,6 @@ namespace BELLERIA.Tests.Veiculos
             return codigo;
         }
 
-        /// <summary>While it lives, closes each report preview shown as a dialog and keeps its text.</summary>
-        private sealed class Previas : IDisposable
-        {
-            private readonly Timer timer = new Timer { Interval = 100 };
-
-            public List<string> Textos { get; } = new List<string>();
-
-            public Previas(string relatorio)
-            {
-                this.timer.Tick += (sender, e) =>
-                {
-                    foreach (Form previa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == relatorio).ToList())
-                    {
-                        this.Textos.Add(previa.Controls.OfType<TextBox>().Single().Text);
-                        previa.Close();
-                    }
-                };
-                this.timer.Start();
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
-        }
-
         [Fact]
         public void Banco_de_veiculos_lista_os_veiculos_do_modelo_e_imprime_a_ficha()
         {
@@ -73,8 +47,9 @@ namespace BELLERIA.Tests.Veiculos
             Executar("UPDATE Usuario SET INT_AGE_COD = 2 WHERE UsuLog = @p0", login);
             NovoVeiculo("FIL2A22", "SANDERO", "93Y5SRD04DJ000011", "D", 2);
 
+            var previas = new List<string>();
             using (var mensagens = new Mensagens())
-            using (var previas = new Previas("rpt_veiculo"))
+            using (new Dialogo<Form>(previa => { if (previa.Text == "rpt_veiculo") { previas.Add(previa.Controls.OfType<TextBox>().Single().Text); previa.Close(); } }))
             {
                 Form principal = Principal();
                 Form banco = Abrir(principal, "Veículos", "Banco de veículos");
@@ -102,7 +77,7 @@ namespace BELLERIA.Tests.Veiculos
                 Campo<Button>(banco, "btn_consulta").PerformClick();
 
                 Chamar(banco, "frm_banco_veiculo_veiculo_KeyDown", banco, new KeyEventArgs(Keys.F6));
-                string ficha = Assert.Single(previas.Textos);
+                string ficha = Assert.Single(previas);
                 Assert.StartsWith("Bélleria Veículos", ficha);
                 Assert.Contains("ABC1D23", ficha);
                 Assert.Contains("GOL 1.0 TREND", ficha);
@@ -157,26 +132,13 @@ namespace BELLERIA.Tests.Veiculos
             Executar("INSERT INTO VistoriaAvaria (age_cod, vis_cod, vis_ava_cod, vis_ava_pec, vis_ava_des) VALUES (1, @p0, 1, 'PARA-CHOQUE', 'RISCADO')", codigo);
             Executar("INSERT INTO Vistoria (age_cod, vis_cod, vis_ati) VALUES (2, @p0, 1)", codigo + 100);  // another company's, of a higher code
 
-            string texto = Relatorio("rpt_vistoria", "Veículos", "Vistoria");
+            string texto = Relatorio(Principal(), "Veículos", "Vistoria");
             Assert.Contains("Vistoria de Entrada", texto);
             Assert.Contains("VIS1T00", texto);
             Assert.Contains("CIVIC EXL", texto);
             Assert.Contains("ENTRADA NO ESTOQUE", texto);
             Assert.Contains("VENDEDOR DA VISTORIA", texto);
             Assert.Equal(2, texto.Split(new[] { "Nº OC " + (500 + codigo) }, StringSplitOptions.None).Length - 1);  // the equipment's and the parts' subreports
-        }
-
-        /// <summary>Clicks a report entry of the main window and gives the text of the preview it opens.</summary>
-        private static string Relatorio(string relatorio, params string[] caminho)
-        {
-            using (var mensagens = new Mensagens())
-            {
-                Entrada(Principal().Menu, new[] { "Relatórios" }.Concat(caminho).ToArray()).PerformClick();
-                Application.DoEvents();
-                Assert.Empty(mensagens.Textos);
-                Form previa = Application.OpenForms.Cast<Form>().Single(f => f.Text == relatorio);
-                return previa.Controls.OfType<TextBox>().Single().Text;
-            }
         }
 
         [Fact]
@@ -209,7 +171,7 @@ namespace BELLERIA.Tests.Veiculos
                 "VALUES (1, @p0, 'DESPACHANTE', 'P', 350.75, 100, 0, '2026-11-02', @p0), (1, @p1, 'FUNILARIA', 'P', 1200, 1190, 10, '2026-11-03', @p1), " +
                 "(1, @p2, 'LAVAGEM', 'P', 49.25, 0, 0, '2026-11-04', @p1)", veiculo, outro, outro + 500);
 
-            string texto = Relatorio("rpt_relatorio_origem_veiculo", "Resultado operacional", "Origem dos veículos");
+            string texto = Relatorio(Principal(), "Resultado operacional", "Origem dos veículos");
             string[] linhas = texto.Split('\n').Select(l => l.Trim()).Where(l => l.StartsWith("ORI")).ToArray();
             Assert.Equal(3, linhas.Length);
             Assert.Equal(string.Join("  ", "ORI8H11", 49.25m.ToString("N2"), 0m.ToString("N2"), 0m.ToString("N2"), 49.25m.ToString("N2"), 0m.ToString("N2")), linhas[1]);
@@ -224,7 +186,7 @@ namespace BELLERIA.Tests.Veiculos
                 DateTime.Today.ToString("yyyy-MM-dd"));
             Executar("INSERT INTO GARANTIA (GAR_COD_AGE, GAR_COD, GAR_DAT_ABE, GAR_NEG_COD, GAR_DEF, GAR_VAL) VALUES (1, 8142, '2001-01-01', 78, 'FORA DO PERIODO', 10)");
 
-            string texto = Relatorio("rpt_relatorio_origem_garantia", "Resultado operacional", "Origem das garantias");
+            string texto = Relatorio(Principal(), "Resultado operacional", "Origem das garantias");
             Assert.Contains("CAMBIO RUIDOSO", texto);
             Assert.Contains(1200m.ToString("N2"), texto);
             Assert.DoesNotContain("FORA DO PERIODO", texto);
