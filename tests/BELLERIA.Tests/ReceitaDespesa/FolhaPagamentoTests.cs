@@ -20,7 +20,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
         public void Recibos_da_folha_mostram_negociacao_vendedor_e_comissao_de_cada_linha()
         {
             Apoio.Entrar();
-            int vendedor = new Random().Next(1000, 9999), negociacao = new Random().Next(100000, 999999);
+            int vendedor = 8192, negociacao = 819200;
             Apoio.Executar("INSERT INTO empresas (nom_razaosocial, nom_endereco, num_endereco, num_cgc, num_insc_estadual) SELECT 'Bélleria Veículos', 'Rua A', '10', '12345678000199', '' WHERE NOT EXISTS (SELECT 1 FROM empresas)");
             Apoio.Executar("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @p0, @p1)", vendedor, "Recibo " + vendedor);
             Apoio.Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatAbe, NegDatCon, AgeVenCod, VenCod, VenComVal) VALUES (1, @p0, 1, 3, @p1, @p1, 1, @p2, 345.67)",
