@@ -59,15 +59,17 @@ namespace BELLERIA.Desktop
         }
 
         /// <summary>
-        /// Fills a grid with the vehicle bank: the vehicles (in stock or not) of the company or client
-        /// picked in the list whose model has the text typed in the model box (or in the find window);
+        /// Fills a grid with the vehicle bank: the vehicles (in stock or not) of the company picked in the
+        /// list, or else of the company box, whose model has the text typed in the model box (or in the find window);
         /// all of them when none is typed.
         /// </summary>
         private void gridVeiculoConsulta(JanusGridPadrao grade)
         {
             this.veiculo = new BELLERIA.Framework.Veiculo();
             int int_age_cod;
-            if (this.lst_clientes.SelectedValue != null && int.TryParse(Convert.ToString(this.lst_clientes.SelectedValue), out int_age_cod))
+            // A company picked in the list while it holds the companies; else (a client picked) the company of the box.
+            object obj_empresa = this.lst_clientes.SelectedValue != null && ((DataTable)this.lst_clientes.DataSource).Columns.Contains("descricao_completa") ? this.lst_clientes.SelectedValue : this.cb_empresa.SelectedValue;
+            if (obj_empresa != null && int.TryParse(Convert.ToString(obj_empresa), out int_age_cod))
                 this.veiculo._int_age_cod = int_age_cod;
             // The find window (Ctrl+F), while open, adds its model and plate.
             bool bln_filtro = this.formFiltros != null && !this.formFiltros.IsDisposed && this.formFiltros.Visible;

@@ -280,6 +280,10 @@ namespace BELLERIA.Tests.Veiculos
         {
             string login = Entrar();
             NovoVeiculo("CCU1X00", "UP TAKE", "9BWAG4120GT000010");
+            // A second company of the user's, with a vehicle of the same model.
+            Executar("INSERT INTO AGENCIA (AGE_COD, AGE_RAZ_SOC, AGE_NOM_FAN) VALUES (2, 'Veículos do Sul Ltda', 'Veículos do Sul')");
+            Executar("UPDATE Usuario SET INT_AGE_COD = 2 WHERE UsuLog = @p0", login);
+            NovoVeiculo("SUL2B22", "UP TAKE", "93Y5SRD04DJ000012", "D", 2);
             Executar("INSERT INTO usuario_acesso (usu_log, cen_cus_cod, uac_apr_cli_pro) VALUES (@p0, '*', 0)", login);
             Executar("INSERT OR IGNORE INTO fdiCliente (AgeCod, CliCod, CliNomPri) VALUES (1, 8131, 'CLIENTE DO USUARIO')");
             Executar("INSERT INTO usuario_cliente (usu_log, age_cod, cli_cod, ucl_pro) VALUES (@p0, 1, 8131, 0)", login);
@@ -296,9 +300,18 @@ namespace BELLERIA.Tests.Veiculos
                 Assert.Equal(8131, Convert.ToInt32(clientes.SelectedValue));
                 Assert.Null(Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos"));
 
-                Campo<TextBox>(banco, "txt_modelo").Text = "MODELO QUE NAO HA";
+                // A client picked: the vehicles of the company of the box, not of a company with the client's code.
+                Campo<TextBox>(banco, "txt_modelo").Text = "UP TAKE";
                 Campo<Button>(banco, "btn_consulta").PerformClick();
-                Assert.Equal(0, Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos").RowCount);
+                var grade = Campo<Janus.Windows.GridEX.GridEX>(banco, "grid_veiculos");
+                Assert.Equal("CCU1X00", Assert.Single(grade.GetRows()).Cells["vei_pla"].Value);
+
+                // The other company in the box, with none of its clients to pick: its vehicle alone.
+                Campo<ComboBox>(banco, "cb_empresa").SelectedIndex = 1;
+                Chamar(banco, "lnk_busca_cliente_LinkClicked", null, null);
+                Assert.Equal(0, clientes.Items.Count);
+                Campo<Button>(banco, "btn_consulta").PerformClick();
+                Assert.Equal("SUL2B22", Assert.Single(grade.GetRows()).Cells["vei_pla"].Value);
                 Assert.Empty(mensagens.Textos);
             }
         }
