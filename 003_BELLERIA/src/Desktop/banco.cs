@@ -21,8 +21,8 @@ namespace BELLERIA.Desktop
         /// para as baixadas, 'à Emitir' para as abertas). O relatório lê as colunas pela posição: o
         /// cabeçalho da página a 1, rec_div_periodo ("De dd/MM/aaaa a dd/MM/aaaa"), e o rodapé a 0,
         /// rec_div_total (a soma dos valores listados); as outras dos dois, 4, 5, 7, 8 e 11, vêm
-        /// vazias; o cabeçalho do grupo lê 2, 3 e 6 (rec_div_des, rec_div_val, rec_div_bai); 9 e 10
-        /// são rec_div_dat e rec_div_sit_descricao.
+        /// vazias; o cabeçalho do grupo lê 2, 3 e 6: a 6 é o grupo, rec_div_sit_descricao, e 2 e 3 vêm
+        /// vazias; o detalhe lê pelo nome rec_div_dat (9), rec_div_des (10) e rec_div_val (12).
         /// </summary>
         public DataTable rec_div_consultar_periodo(string str_rec_div_des, ref DateTime dat_de, ref DateTime dat_ate, string str_gru_des_rec_cod, string str_rec_div_cod, string str_rec_div_sit)
         {
@@ -36,8 +36,8 @@ namespace BELLERIA.Desktop
             dat_ate = dat_ate.Date.AddDays(1).AddSeconds(-1);
 
             const string str_situacao = "case when rec_div_bai = 1 then 'Emitido' else 'à Emitir' end";
-            string str_sql = "select sum(rec_div_val) over () as rec_div_total, ? as rec_div_periodo, rec_div_des, rec_div_val, null as rec_div_col4, null as rec_div_col5, rec_div_bai, null as rec_div_col7, null as rec_div_col8, rec_div_dat, "
-                + str_situacao + " as rec_div_sit_descricao, null as rec_div_col11 from receita_diversa where age_cod = ? and rec_div_ati = 1 and rec_div_dat between ? and ?";
+            string str_sql = "select sum(rec_div_val) over () as rec_div_total, ? as rec_div_periodo, null as rec_div_col2, null as rec_div_col3, null as rec_div_col4, null as rec_div_col5, "
+                + str_situacao + " as rec_div_sit_descricao, null as rec_div_col7, null as rec_div_col8, rec_div_dat, rec_div_des, null as rec_div_col11, rec_div_val from receita_diversa where age_cod = ? and rec_div_ati = 1 and rec_div_dat between ? and ?";
             System.Collections.Generic.List<object> lst_valores = new System.Collections.Generic.List<object> { "De " + dat_de.ToString("dd/MM/yyyy") + " a " + dat_ate.ToString("dd/MM/yyyy"), Global.int_age_cod, dat_de, dat_ate };
 
             if (!string.IsNullOrEmpty(str_rec_div_des))

@@ -88,6 +88,9 @@ namespace BELLERIA.Tests.ReceitaDespesa
 
             string previa = Previa(() => Controle<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton2").PerformClick());
             Assert.Contains("Aluguel " + marca, previa);
+            // The group's header holds its situation; its first revenue prints once, in the detail.
+            Assert.Equal("à Emitir", previa.Split('\n')[1].Trim());
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(previa, "Seguro"));
             Assert.Contains(321.5m.ToString("n2"), previa);
             Assert.DoesNotContain("Comissão " + marca, previa);
             Assert.Contains("De " + DateTime.Today.AddDays(-10).ToString("dd/MM/yyyy") + " a " + DateTime.Today.ToString("dd/MM/yyyy"), previa);
