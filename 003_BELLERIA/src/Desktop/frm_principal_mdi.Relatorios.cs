@@ -333,7 +333,7 @@ namespace BELLERIA.Desktop
             DataRow dtr_baixa = dtb_baixa.Rows[0];
             rpt_recibo rpt = new rpt_recibo(int_lan_bai_cod, dtb_baixa, new DataTable(), dec_total, Convert.ToChar(dtr_baixa["lan_tip"]),
                 dtr_baixa["lan_bai_dat"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(dtr_baixa["lan_bai_dat"]), true);
-            return ComDados(rpt, dtb_baixa);
+            return rpt;
         }
 
         private static XtraReport RelatorioPendencia()

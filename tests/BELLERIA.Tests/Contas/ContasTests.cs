@@ -150,6 +150,7 @@ namespace BELLERIA.Tests.Contas
             short plano = NovaConta("Serviços " + marca);
             int baixa = NovoLancamento('R', plano, "Revisão " + marca, 85m, DateTime.Today, DateTime.Today, 7);
             Executar("UPDATE lancamento SET lan_bai_val = 80 WHERE lan_cod = @p0", baixa);
+            Executar("UPDATE lancamento SET lan_bai_cod = @p0 WHERE lan_cod = @p1", baixa, NovoLancamento('R', plano, "Alinhamento " + marca, 40m, DateTime.Today, DateTime.Today, 7));
             Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 33, 'P', 1)",
                 Global.sht_usu_cod + 700, DateTime.Today, "Conta de luz " + marca);
             Executar("INSERT INTO cartao_bandeira (car_ban_cod, car_ban_nom, car_ban_ord, car_ban_ati) VALUES (@p0, @p1, 1, 1)",
@@ -158,7 +159,8 @@ namespace BELLERIA.Tests.Contas
 
             List<string> recibo = Relatorio(janela, "Financeiro", "Recibos");
             Assert.True(recibo.Any(l => l.Contains(baixa.ToString())) && recibo.Any(l => l.Contains("Serviços " + marca) && l.Contains("Revisão " + marca) && l.Contains("85")), string.Join("\n", recibo));
-            Assert.Contains(recibo, l => l.EndsWith("Total: " + 80m.ToString("n2")));
+            Assert.Single(recibo, l => l.Contains("Alinhamento " + marca) && l.Contains("40"));
+            Assert.Contains(recibo, l => l.EndsWith("Total: " + 120m.ToString("n2")));
             List<string> pendencias = Relatorio(janela, "Financeiro", "Pendências financeiras");
             Assert.Contains("Conta de luz " + marca, pendencias);
             Assert.Contains(pendencias, l => l.Contains("33.00") || l.Contains("33,00"));
