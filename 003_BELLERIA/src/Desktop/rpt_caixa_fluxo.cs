@@ -303,7 +303,7 @@ namespace BELLERIA.Desktop
             this.ReportFooter.Dpi = 254F;
             this.ReportFooter.HeightF = 0F;
             this.ReportFooter.Name = "ReportFooter";
-            this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xlb_titulo, this.xlb_saldo_inicial, this.xlb_entrada, this.xlb_saida, this.xlb_saldo, this.xlb_acerto_fechamento });
+            this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.xlb_titulo, this.xlb_saldo_inicial, this.xlb_entrada, this.xlb_saida, this.xlb_saldo, this.xlb_acerto_fechamento, this.xrLabel3, this.xrLabel6, this.xrLabel2, this.xrLabel5 });
             this.ReportFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
             this.ReportFooter.StylePriority.UsePadding = false;
             // 
@@ -331,7 +331,7 @@ namespace BELLERIA.Desktop
             this.xrLabel6.BackColor = System.Drawing.Color.White;
             this.xrLabel6.Dpi = 254F;
             this.xrLabel6.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
-            this.xrLabel6.Location = new System.Drawing.Point(731, 282);
+            this.xrLabel6.Location = new System.Drawing.Point(519, 322);
             this.xrLabel6.Name = "xrLabel6";
             this.xrLabel6.Size = new System.Drawing.Size(212, 31);
             this.xrLabel6.StylePriority.UseBackColor = false;
@@ -342,7 +342,7 @@ namespace BELLERIA.Desktop
             this.xrLabel2.BackColor = System.Drawing.Color.White;
             this.xrLabel2.Dpi = 254F;
             this.xrLabel2.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
-            this.xrLabel2.Location = new System.Drawing.Point(2264, 117);
+            this.xrLabel2.Location = new System.Drawing.Point(2005, 157);
             this.xrLabel2.Name = "xrLabel2";
             this.xrLabel2.Size = new System.Drawing.Size(269, 31);
             this.xrLabel2.StylePriority.UseBackColor = false;
@@ -353,7 +353,7 @@ namespace BELLERIA.Desktop
             this.xrLabel5.BackColor = System.Drawing.Color.White;
             this.xrLabel5.Dpi = 254F;
             this.xrLabel5.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
-            this.xrLabel5.Location = new System.Drawing.Point(1958, 562);
+            this.xrLabel5.Location = new System.Drawing.Point(1811, 562);
             this.xrLabel5.Name = "xrLabel5";
             this.xrLabel5.Size = new System.Drawing.Size(486, 31);
             this.xrLabel5.StylePriority.UseBackColor = false;
@@ -364,7 +364,7 @@ namespace BELLERIA.Desktop
             this.xrLabel3.BackColor = System.Drawing.Color.White;
             this.xrLabel3.Dpi = 254F;
             this.xrLabel3.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
-            this.xrLabel3.Location = new System.Drawing.Point(0, 160);
+            this.xrLabel3.Location = new System.Drawing.Point(247, 200);
             this.xrLabel3.Name = "xrLabel3";
             this.xrLabel3.Size = new System.Drawing.Size(484, 31);
             this.xrLabel3.StylePriority.UseBackColor = false;

@@ -185,7 +185,7 @@ namespace BELLERIA.Tests.Contas
             Assert.Single(abertura, "Inicial");
             List<string> fluxo = Relatorio(janela, "Caixa", "Fluxo do caixa");
             Assert.True(fluxo.Any(l => l.Contains("Venda à vista " + caixa)) && fluxo.Any(l => l.Contains("Cheque devolvido " + caixa)), string.Join("\n", fluxo));
-            Assert.True(fluxo.Contains("Fluxo do caixa " + caixa) && fluxo.Contains(500m.ToString("n2") + "  " + 120m.ToString("n2")) && fluxo.Contains(590m.ToString("n2")) && fluxo.Contains(30m.ToString("n2")), string.Join("\n", fluxo));
+            Assert.True(fluxo.Contains("Fluxo do caixa " + caixa) && fluxo.Contains(500m.ToString("n2") + "  Entrada:  " + 120m.ToString("n2")) && fluxo.Contains("Saldo:  " + 590m.ToString("n2")) && fluxo.Contains("Saída:  " + 30m.ToString("n2")) && fluxo.Contains("Acerto:  " + 0m.ToString("n2")), string.Join("\n", fluxo));
             List<string> liquidacao = Relatorio(janela, "Caixa", "Liquidação do caixa");
             Assert.True(liquidacao.Any(l => l.Contains("Venda à vista " + caixa)), string.Join("\n", liquidacao));
         }
