@@ -118,7 +118,10 @@ namespace BELLERIA.Tests.Contas
             string marca = "L" + Global.sht_usu_cod;
             short plano = NovaConta("Vendas " + marca);
             DateTime hoje = DateTime.Today;
+            // The two received below are the only settled received entries.
+            Executar("DELETE FROM lancamento WHERE lan_tip = 'R' AND lan_bai_dat IS NOT NULL");
             int baixa = NovoLancamento('R', plano, "Recebido " + marca, 150m, hoje, hoje, 7);
+            NovoLancamento('R', plano, "Sinal " + marca, 25m, hoje, hoje, 7);
             NovoLancamento('P', plano, "Pago " + marca, 40m, hoje, hoje, 8);
             NovoLancamento('R', plano, "Aberto " + marca, 60m, hoje, null, 9);
             NovoLancamento('R', plano, "Mês passado " + marca, 70m, hoje.AddMonths(-1), hoje.AddMonths(-1), 7);
@@ -127,8 +130,8 @@ namespace BELLERIA.Tests.Contas
             List<string> recebidas = Relatorio(janela, "Financeiro", "Contas recebidas");
             Assert.Contains(recebidas, l => l.Contains("Recebido " + marca) && l.Contains("150"));
             Assert.DoesNotContain(recebidas, l => l.Contains("Pago " + marca) || l.Contains("Aberto " + marca) || l.Contains("Mês passado " + marca));
-            DataTable listadas = new Lancamento().RptContasPagarReceberPagaRecebida("Vencimento", new DateTime(hoje.Year, hoje.Month, 1).ToString("dd/MM/yyyy"), hoje.ToString("dd/MM/yyyy"), 'R', hoje.ToString("MM/yyyy"), null, null, null, false);
-            Assert.Equal("Total:  " + listadas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["vlr_valor_final"])).ToString("n2"), Assert.Single(recebidas, l => l.StartsWith("Total:")));
+            Assert.Contains(recebidas, l => l.Contains("Sinal " + marca) && l.Contains("25"));
+            Assert.Equal("Total:  " + 175m.ToString("n2"), Assert.Single(recebidas, l => l.StartsWith("Total:")));
             Assert.Contains(Relatorio(janela, "Financeiro", "Contas pagas"), l => l.Contains("Pago " + marca) && l.Contains("40"));
             Assert.Contains(Relatorio(janela, "Financeiro", "Lançamentos por pessoa"), l => l.Contains("Aberto " + marca) && l.Contains("Vendas " + marca) && l.Contains("60"));
             List<string> porPlano = Relatorio(janela, "Financeiro", "Lançamentos por plano de contas");
