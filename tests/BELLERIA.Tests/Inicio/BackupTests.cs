@@ -51,6 +51,16 @@ namespace BELLERIA.Tests.Inicio
                 Assert.Contains("Loja do suporte", conteudo);
             }
             Directory.Delete(Path.GetDirectoryName(zip), true);
+
+            // The copy, restored as Main restores a pending one, puts a changed row back; a missing file answers false with its error.
+            string bak = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bak");
+            Assert.True(Sql.GetInstance().EfetuarBackup(bak));
+            Global.GetInstance().ExecuteNonQuery("UPDATE AGENCIA SET AGE_NOM_FAN = 'Loja mudada' WHERE AGE_COD = 4711");
+            Assert.True(Sql.GetInstance().RetaurarBackup(bak));
+            Assert.Equal("Loja do suporte", DataBase.ExecuteScalar("SELECT AGE_NOM_FAN FROM AGENCIA WHERE AGE_COD = 4711"));
+            File.Delete(bak);
+            Assert.False(Sql.GetInstance().RetaurarBackup(bak));
+            Assert.Contains(Path.GetFileName(bak), Sql.GetInstance().ErrorMessage);
             Global.DestroyInstance();
         }
     }
