@@ -23,6 +23,7 @@ namespace BELLERIA.Desktop
             this.cmb_ven.DisplayMember = "ven_nom";
             this.cmb_ven.ValueMember = "ven_cod";
             this.cmb_ven.DataSource = dtb_vendedor;
+            this.cmb_ven.SelectedIndex = -1;
         }
 
         /// <summary>
@@ -40,6 +41,7 @@ namespace BELLERIA.Desktop
             this.cmb_ven_ger.DisplayMember = "ven_nom";
             this.cmb_ven_ger.ValueMember = "ven_cod";
             this.cmb_ven_ger.DataSource = this.dtb_gerente;
+            this.cmb_ven_ger.SelectedIndex = -1;
         }
 
         /// <summary>
@@ -92,12 +94,7 @@ namespace BELLERIA.Desktop
             if (this.negociacao._int_VenCod > 0)
                 this.cmb_ven.SelectedValue = this.negociacao._int_VenCod;
             if (this.negociacao._int_VenGerCod > 0)
-            {
-                // Under the constructor's date text the first item stays selected, and choosing it
-                // again would not show it: the choice is cleared first.
-                this.cmb_ven_ger.SelectedIndex = -1;
                 this.cmb_ven_ger.SelectedValue = this.negociacao._int_VenGerCod;
-            }
         }
 
         /// <summary>

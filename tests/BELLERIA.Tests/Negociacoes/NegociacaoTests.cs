@@ -45,6 +45,9 @@ namespace BELLERIA.Tests.Negociacoes
                 Assert.StartsWith("ERRO! Registro foi alterado por outra estação.", Assert.Single(mensagens.Textos));
             }
 
+            // The purchase is made by a user who is not a salesperson, and its manager is never chosen.
+            Executar("UPDATE Usuario SET VenCod = NULL WHERE UsuCod = @p0", Global.sht_usu_cod);
+            Assert.True(new Global().EfetuarLogin(Global.str_usu_log, "x"));
             // "abc" in Valor de venda is no number: the purchase keeps its earlier value there (0), the rest is saved.
             frm_negociacao compra = Abrir(janela, "Compra");
             Preencher(compra, cliente_compra, "abc", "18000");
@@ -55,13 +58,15 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Equal(2, Convert.ToInt32(linha_compra["NegTipCod"]));
             Assert.Equal(7, Convert.ToInt32(linha_venda["VenCod"]));
             Assert.Equal(8, Convert.ToInt32(linha_venda["VenGerCod"]));
+            Assert.Equal(DBNull.Value, linha_compra["VenCod"]);
+            Assert.Equal(0, Convert.ToInt32(linha_compra["VenGerCod"]));
             Assert.Equal(25000m, Convert.ToDecimal(linha_venda["VeiSaiValVen"]));
             Assert.Equal(18000m, Convert.ToDecimal(linha_compra["VeiEntVal"]));
             var abertas = Controle<BELLERIA.Interface.WindowsForms.JanusGridPadrao>(Apoio.Abrir(janela, "Janela", "Tela inicial"), "gdt_pesquisa").GetRows().Select(l => Convert.ToInt32(l.Cells["NegCod"].Value));
             Assert.Contains(Convert.ToInt32(linha_venda["NegCod"]), abertas);
             Assert.Contains(Convert.ToInt32(linha_compra["NegCod"]), abertas);
 
-            foreach (var (linha, tipo, venda_val, entrada_val) in new[] { (linha_venda, (byte)1, 25000m, 0m), (linha_compra, (byte)2, 0m, 18000m) })
+            foreach (var (linha, tipo, venda_val, entrada_val, vendedor) in new[] { (linha_venda, (byte)1, 25000m, 0m, (object)7), (linha_compra, (byte)2, 0m, 18000m, null) })
             {
                 Form[] filhos = janela.MdiChildren;
                 janela.AbrirNegociacao(Convert.ToInt32(linha["NegCod"]), tipo);
@@ -74,12 +79,18 @@ namespace BELLERIA.Tests.Negociacoes
                 Assert.Equal(entrada_val, decimal.Parse(Controle<TextBox>(reaberta, "txt_9").Text));
                 Assert.Equal(1500m, decimal.Parse(Controle<TextBox>(reaberta, "txt_15").Text));
                 Assert.True(Controle<CheckBox>(reaberta, "chk_1").Checked);
-                Assert.Equal(7, Controle<ComboBox>(reaberta, "cmb_ven").SelectedValue);
+                Assert.Equal(vendedor, Controle<ComboBox>(reaberta, "cmb_ven").SelectedValue);
                 if (tipo == 1)
                 {
                     Assert.Equal(8, Controle<ComboBox>(reaberta, "cmb_ven_ger").SelectedValue);
                     Assert.Equal("Vendedor 8", Controle<ComboBox>(reaberta, "cmb_ven_ger").Text);
                 }
+
+                // Saved again, the deal keeps its salesperson and manager.
+                Controle<SimpleButton>(reaberta, "sbt_1").PerformClick();
+                DataRow regravada = Linha(Convert.ToInt32(linha["CliCod"]));
+                Assert.Equal(linha["VenCod"], regravada["VenCod"]);
+                Assert.Equal(linha["VenGerCod"], regravada["VenGerCod"]);
             }
         }
 
