@@ -233,7 +233,7 @@ namespace BELLERIA.Desktop
             {
                 prp_campo.SetValue(negociacao, Convert.ChangeType(obj_valor, typ_campo), null);
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 // As a binding does with a value it can't read, the field keeps its earlier value.
             }

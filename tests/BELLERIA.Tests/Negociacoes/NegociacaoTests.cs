@@ -52,6 +52,10 @@ namespace BELLERIA.Tests.Negociacoes
             frm_negociacao compra = Abrir(janela, "Compra");
             Preencher(compra, cliente_compra, "abc", "18000");
             Controle<SimpleButton>(compra, "sbt_1").PerformClick();
+            // "50299999999" is too large for Cliente: the purchase keeps its client there, the rest is saved.
+            Controle<TextBox>(compra, "txt_1").Text = "50299999999";
+            Controle<TextBox>(compra, "txt_9").Text = "18500";
+            Controle<SimpleButton>(compra, "sbt_1").PerformClick();
 
             DataRow linha_venda = Linha(cliente_venda), linha_compra = Linha(cliente_compra);
             Assert.Equal(1, Convert.ToInt32(linha_venda["NegTipCod"]));
@@ -61,12 +65,12 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Equal(DBNull.Value, linha_compra["VenCod"]);
             Assert.Equal(0, Convert.ToInt32(linha_compra["VenGerCod"]));
             Assert.Equal(25000m, Convert.ToDecimal(linha_venda["VeiSaiValVen"]));
-            Assert.Equal(18000m, Convert.ToDecimal(linha_compra["VeiEntVal"]));
+            Assert.Equal(18500m, Convert.ToDecimal(linha_compra["VeiEntVal"]));
             var abertas = Controle<BELLERIA.Interface.WindowsForms.JanusGridPadrao>(Apoio.Abrir(janela, "Janela", "Tela inicial"), "gdt_pesquisa").GetRows().Select(l => Convert.ToInt32(l.Cells["NegCod"].Value));
             Assert.Contains(Convert.ToInt32(linha_venda["NegCod"]), abertas);
             Assert.Contains(Convert.ToInt32(linha_compra["NegCod"]), abertas);
 
-            foreach (var (linha, tipo, venda_val, entrada_val, vendedor) in new[] { (linha_venda, (byte)1, 25000m, 0m, (object)7), (linha_compra, (byte)2, 0m, 18000m, null) })
+            foreach (var (linha, tipo, venda_val, entrada_val, vendedor) in new[] { (linha_venda, (byte)1, 25000m, 0m, (object)7), (linha_compra, (byte)2, 0m, 18500m, null) })
             {
                 Form[] filhos = janela.MdiChildren;
                 janela.AbrirNegociacao(Convert.ToInt32(linha["NegCod"]), tipo);
