@@ -81,7 +81,7 @@ namespace BELLERIA.Desktop
             cbo_ped_sta_cod.SelectedItem = (enmPedidoStatus)itf_pedido._byt_PedStaCod;
             dtp_ped_dat_abe.Value = itf_pedido._dat_PedDatAbe;
             txt_cli_pes_cod.Text = itf_pedido._int_CliPesCod.ToString();
-            txt_ven_pes_cod.Text = itf_pedido._int_VenPesCod.ToString();
+            txt_ven_pes_cod.Text = itf_pedido._int_VenPesCod == 0 ? string.Empty : itf_pedido._int_VenPesCod.ToString();
             txt_ava_pes_cod.Text = Convert.ToString(itf_pedido._int_AvaPesCod);
             txt_ped_val.Text = itf_pedido._dec_PedVal.ToString("n2");
             txt_ped_obs_ext.Text = itf_pedido._str_PedObsExt;
@@ -131,7 +131,7 @@ namespace BELLERIA.Desktop
             txt_ven_pes_cod.Text = itf_negociacao._int_VenCod == ConstantesPadrao.VaKTmTruFTQ ? string.Empty : itf_negociacao._int_VenCod.ToString();
             txt_ped_val.Text = itf_negociacao._dec_NegVal.ToString("n2");
             int int_vei_cod = itf_negociacao._byt_NegTipCod == (byte)enmPedidoTipo.Compra ? itf_negociacao._int_VeiCodEnt : itf_negociacao._int_VeiCodSai;
-            txt_vei_cod.Text = int_vei_cod == 0 ? string.Empty : int_vei_cod.ToString();
+            txt_vei_cod.Text = int_vei_cod == 0 || int_vei_cod == ConstantesPadrao.VaKTmTruFTQ ? string.Empty : int_vei_cod.ToString();
             txt_ped_obs_ext.Text = itf_negociacao._str_NegObs;
         }
 

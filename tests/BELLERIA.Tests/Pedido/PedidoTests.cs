@@ -64,11 +64,18 @@ namespace BELLERIA.Tests.Pedido
             Assert.Equal(veiculo, Convert.ToInt32(linha["vei_cod"]));
             Assert.Equal((byte)enmPedidoTipo.Venda, Convert.ToByte(linha["ped_tip_cod"]));
 
-            // A deal saved with no salesperson leaves the order's salesperson empty.
+            // A deal saved with no salesperson or vehicle leaves the order's salesperson and vehicle empty; saved, the order reopens with no salesperson.
             Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, CliCod, AgeCliCod) VALUES (1, @p0, 1, 1, @p1, 1)", negociacao + 1, cliente);
-            Controle<TextBox>(pedido, "txt_neg_cod").Text = (negociacao + 1).ToString();
-            Controle<Button>(pedido, "btn_negociacao").PerformClick();
-            Assert.Equal(string.Empty, Controle<TextBox>(pedido, "txt_ven_pes_cod").Text);
+            frm_pedido sem_vendedor = AbrirPeloMenu(principal);
+            Controle<TextBox>(sem_vendedor, "txt_neg_tip_cod").Text = "1";
+            Controle<TextBox>(sem_vendedor, "txt_neg_cod").Text = (negociacao + 1).ToString();
+            Controle<Button>(sem_vendedor, "btn_negociacao").PerformClick();
+            Assert.Equal(string.Empty, Controle<TextBox>(sem_vendedor, "txt_ven_pes_cod").Text);
+            Assert.Equal(string.Empty, Controle<TextBox>(sem_vendedor, "txt_vei_cod").Text);
+            Controle<Button>(sem_vendedor, "btn_gravar").PerformClick();
+            var reaberto = new frm_pedido(int.Parse(Controle<TextBox>(sem_vendedor, "txt_ped_cod").Text)) { MdiParent = principal };
+            reaberto.Show();
+            Assert.Equal(string.Empty, Controle<TextBox>(reaberto, "txt_ven_pes_cod").Text);
 
             var aberto = new frm_pedido(codigo) { MdiParent = principal };
             aberto.Show();
