@@ -17,8 +17,6 @@ namespace BELLERIA.Tests.Pedido
     /// </summary>
     public class PedidoTests : IDisposable
     {
-        private static readonly Random sorteio = new Random();
-
         public void Dispose()
         {
             Apoio.FecharJanelas();
@@ -39,7 +37,7 @@ namespace BELLERIA.Tests.Pedido
         public void Pedido_da_negociacao_abre_com_seus_valores_e_gravado_e_imprime_os_contratos()
         {
             Apoio.Entrar();
-            int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
+            int negociacao = 93010, cliente = 93010, veiculo = 93010;
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Maria', 'Souza')", cliente);
             Executar("INSERT OR IGNORE INTO fdiModelo (ModCod, ModNom) VALUES (9301, 'GOL 1.6 POWER')");
             Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiChaCod, VeiPlaCod, VeiKmt, ModCod, VeiAnoFab, VeiAnoMod) VALUES (1, @p0, '9BWZZZ377VT004251', 'ABC1D23', 15000, 9301, 2019, 2020)", veiculo);
@@ -119,7 +117,7 @@ namespace BELLERIA.Tests.Pedido
         public void Pedido_de_refinanciamento_concluido_sai_nos_relatorios_de_refinanciamento_consignacao_e_financiamento()
         {
             Apoio.Entrar();
-            int cliente = sorteio.Next(10000, 99999), veiculo = sorteio.Next(10000, 99999);
+            int cliente = 93030, veiculo = 93030;
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Joao', 'Prado')", cliente);
             Executar("INSERT INTO fdiVeiculo (AgeCod, VeiCod, VeiPlaCod) VALUES (1, @p0, 'XYZ9K88')", veiculo);
             var principal = Principal();
@@ -143,7 +141,7 @@ namespace BELLERIA.Tests.Pedido
         public void Comissao_do_vendedor_em_negociacao_concluida_sai_no_relatorio_de_comissoes()
         {
             Apoio.Entrar();
-            int negociacao = sorteio.Next(10000, 99999), cliente = sorteio.Next(10000, 99999);
+            int negociacao = 93040, cliente = 93040;
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Ana', 'Lima')", cliente);
             Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatCon, CliCod, AgeCliCod, VenCod, AgeVenCod, VenComValBas, VenComPer, VenComVal) " +
                      "VALUES (1, @p0, 1, 2, @p1, @p2, 1, 7, 1, 2000, 5, 100)", negociacao, DateTime.Today.AddHours(10), cliente);
