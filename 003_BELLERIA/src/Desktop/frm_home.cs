@@ -147,6 +147,7 @@ namespace BELLERIA.Desktop
             this.gdt_pesquisa.TabIndex = 77;
             this.gdt_pesquisa.TextDisplayFormat = "###,##0.00";
             this.gdt_pesquisa.ThousandsSeparator = true;
+            this.gdt_pesquisa.DoubleClick += new System.EventHandler(this.gdt_pesquisa_DoubleClick);
             this.gdt_pesquisa_matriculas.BorderStyle = Janus.Windows.GridEX.BorderStyle.None;
             this.gdt_pesquisa_matriculas.CellToolTip = Janus.Windows.GridEX.CellToolTip.TextElement;
             this.gdt_pesquisa_matriculas.CurrentAutoSizeStyle = Janus.Windows.GridEX.AutoSizeStyle.HeaderAndData;
@@ -489,6 +490,9 @@ namespace BELLERIA.Desktop
 
         private void gdt_pesquisa_DoubleClick(object sender, System.EventArgs e)
         {
+            // The stored negotiation of the row under the pointer, inside the main window.
+            if (this.gdt_pesquisa.HitTest() == Janus.Windows.GridEX.GridArea.Cell)
+                ((frm_principal_mdi)this.MdiParent).AbrirNegociacao(Convert.ToInt32(this.gdt_pesquisa.GetValue("NegCod")), Convert.ToByte(this.gdt_pesquisa.GetValue("NegTipCod")));
         }
 
         private void AbrirMatriculas(object sender, System.EventArgs e)

@@ -44,6 +44,14 @@ namespace Janus.Windows.GridEX
         Disabled
     }
 
+    /// <summary>Part of the grid at a point.</summary>
+    public enum GridArea
+    {
+        Cell,
+        ColumnHeader,
+        Nowhere
+    }
+
     /// <summary>Kind of a grid row; this grid shows data records only.</summary>
     public enum RowType
     {

@@ -1,9 +1,10 @@
 // Stand-in for Janus.Windows.GridEX.GridEX (Janus GridEX grid): a UserControl hosting a read-only
 // DataGridView (docked Fill) that shows the rows of its DataSource (DataTable, DataView, DataSet with
 // DataMember, or a list). It gives back the current row and all rows, sorts on a header click starting with
-// DefaultSortDirection, formats decimal columns with DefaultDecimalFormat, passes key presses on as its
-// own KeyDown and raises ColumnButtonClick when a cell of a button column is clicked. Grouping, the filter
-// row, the layouts and the other display settings are kept only.
+// DefaultSortDirection, formats decimal columns with DefaultDecimalFormat, passes key presses and double
+// clicks on as its own KeyDown and DoubleClick, tells the part of the grid under the pointer and raises
+// ColumnButtonClick when a cell of a button column is clicked. Grouping, the filter row, the layouts and the
+// other display settings are kept only.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -30,6 +31,7 @@ namespace Janus.Windows.GridEX
             this.grid.MultiSelect = false;
             this.grid.AutoGenerateColumns = true;
             this.grid.KeyDown += (sender, e) => this.OnKeyDown(e);
+            this.grid.DoubleClick += (sender, e) => this.OnDoubleClick(e);
             this.grid.CellContentClick += this.Grid_CellContentClick;
             this.grid.ColumnAdded += this.Grid_ColumnAdded;
             this.grid.ColumnHeaderMouseClick += this.Grid_ColumnHeaderMouseClick;
@@ -98,6 +100,16 @@ namespace Janus.Windows.GridEX
         {
             GridEXRow row = this.CurrentRow;
             return row == null ? null : row.Cells[column].Value;
+        }
+
+        /// <summary>The part of the grid under the mouse pointer: a cell of a row, a column header, or nowhere.</summary>
+        public GridArea HitTest()
+        {
+            System.Drawing.Point point = this.grid.PointToClient(Control.MousePosition);
+            DataGridViewHitTestType type = this.grid.HitTest(point.X, point.Y).Type;
+            if (type == DataGridViewHitTestType.Cell)
+                return GridArea.Cell;
+            return type == DataGridViewHitTestType.ColumnHeader ? GridArea.ColumnHeader : GridArea.Nowhere;
         }
 
         #endregion

@@ -1,9 +1,11 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
+using BELLERIA.Interface.WindowsForms;
 using BELLERIA.Tests.Janela;
 using DevExpress.XtraEditors;
 using Global = BELLERIA.Framework.Global;
@@ -66,15 +68,20 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Equal(0, Convert.ToInt32(linha_compra["VenGerCod"]));
             Assert.Equal(25000m, Convert.ToDecimal(linha_venda["VeiSaiValVen"]));
             Assert.Equal(18500m, Convert.ToDecimal(linha_compra["VeiEntVal"]));
-            var abertas = Controle<BELLERIA.Interface.WindowsForms.JanusGridPadrao>(Apoio.Abrir(janela, "Janela", "Tela inicial"), "gdt_pesquisa").GetRows().Select(l => Convert.ToInt32(l.Cells["NegCod"].Value));
+            var lista = Controle<JanusGridPadrao>(Apoio.Abrir(janela, "Janela", "Tela inicial"), "gdt_pesquisa");
+            var abertas = lista.GetRows().Select(l => Convert.ToInt32(l.Cells["NegCod"].Value)).ToList();
             Assert.Contains(Convert.ToInt32(linha_venda["NegCod"]), abertas);
             Assert.Contains(Convert.ToInt32(linha_compra["NegCod"]), abertas);
+            // A double-click on the list's header, where no deal is, opens nothing.
+            Form[] antes = janela.MdiChildren;
+            DuploClique(lista, -1);
+            Assert.Equal(antes, janela.MdiChildren);
 
+            // Each deal is opened again by a double-click on its row of the list.
             foreach (var (linha, tipo, venda_val, entrada_val, vendedor) in new[] { (linha_venda, (byte)1, 25000m, 0m, (object)7), (linha_compra, (byte)2, 0m, 18500m, null) })
             {
                 Form[] filhos = janela.MdiChildren;
-                janela.AbrirNegociacao(Convert.ToInt32(linha["NegCod"]), tipo);
-                Application.DoEvents();
+                DuploClique(lista, abertas.IndexOf(Convert.ToInt32(linha["NegCod"])));
                 frm_negociacao reaberta = (frm_negociacao)Assert.Single(janela.MdiChildren.Except(filhos));
 
                 Assert.Equal("Negociação " + linha["NegCod"], reaberta.Text);
@@ -199,6 +206,26 @@ namespace BELLERIA.Tests.Negociacoes
         internal static frm_negociacao Abrir(frm_principal_mdi janela, string entrada)
         {
             return (frm_negociacao)Apoio.Abrir(janela, "Negociações", entrada);
+        }
+
+        /// <summary>
+        /// Double-clicks the list as a user would: the row (none for -1) brought into view by
+        /// selecting it, then the pointer on its first cell (the header's for -1) clicked twice.
+        /// </summary>
+        private static void DuploClique(JanusGridPadrao lista, int linha)
+        {
+            var grade = (DataGridView)lista.Controls[0];
+            if (linha >= 0)
+                grade.CurrentCell = grade.Rows[linha].Cells[0];
+            Application.DoEvents();
+            Rectangle celula = grade.GetCellDisplayRectangle(0, linha, false);
+            Point ponto = new Point(celula.X + celula.Width / 2, celula.Y + celula.Height / 2);
+            Cursor.Position = grade.PointToScreen(ponto);
+            var clique = new MouseEventArgs(MouseButtons.Left, 1, ponto.X, ponto.Y, 0);
+            Chamar(grade, "OnMouseDown", clique);
+            Chamar(grade, "OnMouseUp", clique);
+            Chamar(grade, "OnDoubleClick", EventArgs.Empty);
+            Application.DoEvents();
         }
 
         private static void Preencher(frm_negociacao negociacao, int cliente, string valor_venda, string valor_entrada)
