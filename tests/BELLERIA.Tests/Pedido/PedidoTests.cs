@@ -138,13 +138,16 @@ namespace BELLERIA.Tests.Pedido
             Assert.Contains(555.25m.ToString("n2"), financiamentos);
         }
         [Fact]
-        public void Comissao_do_vendedor_em_negociacao_concluida_sai_no_relatorio_de_comissoes()
+        public void Comissoes_saem_sob_o_cabecalho_de_cada_vendedor_com_as_somas_do_grupo()
         {
             Apoio.Entrar();
-            int negociacao = 93040, cliente = 93040;
+            int cliente = 93040;
             Executar("INSERT INTO fdiCliente (AgeCod, CliCod, CliNomPri, CliNomUlt) VALUES (1, @p0, 'Ana', 'Lima')", cliente);
-            Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatCon, CliCod, AgeCliCod, VenCod, AgeVenCod, VenComValBas, VenComPer, VenComVal) " +
-                     "VALUES (1, @p0, 1, 2, @p1, @p2, 1, 7, 1, 2000, 5, 100)", negociacao, DateTime.Today.AddHours(10), cliente);
+            foreach (var (vendedor, nome) in new[] { (9301, "Carlos"), (9302, "Beatriz") })
+                Executar("INSERT INTO fdiVendedor (AgeCod, VenCod, VenApe) VALUES (1, @p0, @p1)", vendedor, nome);
+            foreach (var (negociacao, vendedor, valor_base, comissao) in new[] { (93040, 9301, "45900", "688.50"), (93041, 9302, "38500", "770.00"), (93042, 9301, "20000", "200.00") })
+                Executar("INSERT INTO fdiNegociacao (AgeCod, NegCod, NegTipCod, NegStaCod, NegDatCon, CliCod, AgeCliCod, VenCod, AgeVenCod, VenComValBas, VenComPer, VenComVal) " +
+                         "VALUES (1, @p0, 1, 2, @p1, @p2, 1, @p3, 1, " + valor_base + ", 1.5, " + comissao + ")", negociacao, DateTime.Today.AddHours(10), cliente, vendedor);
             var principal = Principal();
 
             // The program runs in Brazilian Portuguese: the report's SQL writes its dates in that culture.
@@ -160,9 +163,18 @@ namespace BELLERIA.Tests.Pedido
                 System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
             }
 
-            Assert.Contains(negociacao.ToString(), comissoes);
-            Assert.Contains("Ana Lima", comissoes);
-            Assert.Contains("100,00", comissoes);
+            // Each salesperson's deals under that salesperson's own header, the group closed with its sums.
+            var linhas = comissoes.Split('\n').Select(l => l.Trim()).ToList();
+            int carlos = linhas.FindIndex(l => l.EndsWith("9301 - Carlos")), beatriz = linhas.FindIndex(l => l.EndsWith("9302 - Beatriz"));
+            Assert.Single(linhas, l => l.EndsWith("9301 - Carlos"));
+            var grupo_carlos = linhas.Skip(carlos).Take(beatriz - carlos).ToList();
+            var grupo_beatriz = linhas.Skip(beatriz).TakeWhile(l => !l.StartsWith("Comissão:")).ToList();
+            Assert.Equal(new[] { "93040", "93042" }, grupo_carlos.Where(l => l.StartsWith("9304") && !l.Contains(" ")));
+            Assert.Contains("93040 Ana Lima", grupo_carlos);
+            Assert.Equal(new[] { "Valor base: 65.900,00", "Comissão: 888,50" }, grupo_carlos.Skip(grupo_carlos.Count - 2));
+            Assert.Equal(new[] { "93041" }, grupo_beatriz.Where(l => l.StartsWith("9304") && !l.Contains(" ")));
+            Assert.Equal("Valor base: 38.500,00", grupo_beatriz.Last());
+            Assert.Equal("Comissão: 770,00", linhas[beatriz + grupo_beatriz.Count]);
         }
     }
 }

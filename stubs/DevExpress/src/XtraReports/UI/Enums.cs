@@ -54,6 +54,7 @@ namespace DevExpress.XtraReports.UI
     {
         Count,
         RecordNumber,
+        Sum,
     }
 
     public enum SummaryRunning

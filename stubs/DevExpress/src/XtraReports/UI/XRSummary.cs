@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraReports.UI.XRSummary (DevExpress reports): a running value of a label
-// (the record number or the row count, over the group or the whole report) that
+// (the record number, the row count or the sum of its bound column, over the group or the whole report) that
 // XtraReport.CreateDocument computes and prints with FormatString. Until Running is set the summary
 // is off and the label prints its own text.
 namespace DevExpress.XtraReports.UI

@@ -629,6 +629,21 @@ namespace DevExpress.XtraReports.UI
             }
 
             XRBinding textBinding = control.DataBindings["Text"];
+            if (summary.Func == SummaryFunc.Sum && textBinding != null)
+            {
+                decimal sum = 0m;
+                for (int i = start; i < end; i++)
+                {
+                    object value = ColumnValue(this.rows[i], textBinding.DataMember);
+                    if (!BoundValues.IsEmpty(value))
+                    {
+                        sum += Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+                    }
+                }
+
+                return sum;
+            }
+
             if (!summary.IgnoreNullValues || textBinding == null)
             {
                 return end - start;
