@@ -19,11 +19,11 @@ namespace BELLERIA.Desktop
         /// <summary>Tipo do lançamento: 'R' receber, 'P' pagar.</summary>
         public char chr_lan_tip;
 
-        /// <summary>Valor recebido do documento que o recibo imprime agora.</summary>
-        public decimal valor_recebido;
+        /// <summary>Valor recebido do documento que o recibo imprime agora; nenhum sem documento de pagamento.</summary>
+        public decimal? valor_recebido;
 
-        /// <summary>Valor da forma de pagamento do documento que o recibo imprime agora.</summary>
-        public decimal valor_forma_pagamento;
+        /// <summary>Valor da forma de pagamento do documento que o recibo imprime agora; nenhum sem documento de pagamento.</summary>
+        public decimal? valor_forma_pagamento;
 
         /// <summary>
         /// As formas de pagamento: uma linha por documento baixado (agrupador, pessoa, ccb_num,
@@ -90,8 +90,10 @@ namespace BELLERIA.Desktop
 
         private void rpt_conta_recibo_BeforePrint(object sender, CancelEventArgs e)
         {
-            this.lbl_valor_recebido.Text = "Valor recebido: " + this.valor_recebido.ToString("n2");
-            this.lbl_valor_forma_pagamento.Text = "Forma de pagamento: " + this.valor_forma_pagamento.ToString("n2");
+            this.lbl_valor_recebido.Visible = this.valor_recebido.HasValue;
+            this.lbl_valor_forma_pagamento.Visible = this.valor_forma_pagamento.HasValue;
+            this.lbl_valor_recebido.Text = "Valor recebido: " + this.valor_recebido.GetValueOrDefault().ToString("n2");
+            this.lbl_valor_forma_pagamento.Text = "Forma de pagamento: " + this.valor_forma_pagamento.GetValueOrDefault().ToString("n2");
             this.lbl_valor_total.Text = "Total: " + this.dc_valor_total.ToString("n2");
         }
 

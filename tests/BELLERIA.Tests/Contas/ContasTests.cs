@@ -164,6 +164,8 @@ namespace BELLERIA.Tests.Contas
             Assert.True(recibo.Any(l => l.Contains(baixa.ToString())) && recibo.Any(l => l.Contains("Serviços " + marca) && l.Contains("Revisão " + marca) && l.Contains("85")), string.Join("\n", recibo));
             Assert.Single(recibo, l => l.Contains("Alinhamento " + marca) && l.Contains("40"));
             Assert.Contains(recibo, l => l.EndsWith("Total: " + 120m.ToString("n2")));
+            // The menu hands the receipt no payment document: no received or payment-way value prints.
+            Assert.DoesNotContain(recibo, l => l.Contains("Valor recebido:") || l.Contains("Forma de pagamento:"));
             List<string> pendencias = Relatorio(janela, "Financeiro", "Pendências financeiras");
             Assert.Contains("Conta de luz " + marca, pendencias);
             Assert.Contains(pendencias, l => l.Contains("33.00") || l.Contains("33,00"));
