@@ -139,9 +139,9 @@ namespace BELLERIA.Desktop
             // Um grupo por pessoa, fechado com as somas do valor base e da comissão das suas linhas.
             this.GroupHeader1.GroupFields.Add(new DevExpress.XtraReports.UI.GroupField("y7q1WCJmAc1g11Xu4ke2s31CWuX"));
             this.lbl_total_4.DataBindings.Add("Text", null, "dbl_valor_a_fechar");
-            this.lbl_total_4.Summary = new DevExpress.XtraReports.UI.XRSummary { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum, Running = DevExpress.XtraReports.UI.SummaryRunning.Group, FormatString = "Valor base: {0:n2}" };
+            this.lbl_total_4.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Group, FormatString = "Valor base: {0:n2}" };
             this.lbl_total_5.DataBindings.Add("Text", null, "dbl_valor_comissao");
-            this.lbl_total_5.Summary = new DevExpress.XtraReports.UI.XRSummary { Func = DevExpress.XtraReports.UI.SummaryFunc.Sum, Running = DevExpress.XtraReports.UI.SummaryRunning.Group, FormatString = "Comissão: {0:n2}" };
+            this.lbl_total_5.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Group, FormatString = "Comissão: {0:n2}" };
             this.lbl_coluna_1.Text = "Documento";
             this.lbl_coluna_2.Text = "Cliente";
             this.lbl_coluna_3.Text = "Data";

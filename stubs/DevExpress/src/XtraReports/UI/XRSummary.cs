@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraReports.UI.XRSummary (DevExpress reports): a running value of a label
-// (the record number, the row count or the sum of its bound column, over the group or the whole report) that
+// (by default the sum of its bound column; or the record number or the row count; over the group or the whole report) that
 // XtraReport.CreateDocument computes and prints with FormatString. Until Running is set the summary
 // is off and the label prints its own text.
 namespace DevExpress.XtraReports.UI
@@ -8,7 +8,8 @@ namespace DevExpress.XtraReports.UI
     {
         private SummaryRunning? running;
 
-        public SummaryFunc Func { get; set; }
+        /// <summary>What the summary computes; a sum unless the report says otherwise.</summary>
+        public SummaryFunc Func { get; set; } = SummaryFunc.Sum;
 
         public SummaryRunning Running
         {
