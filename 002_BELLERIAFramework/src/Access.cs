@@ -387,12 +387,12 @@ namespace BELLERIA.Framework
             // The list always starts with the entry "'' = ''", so the Not In list is never empty
             // even when the first cell is an empty string.
             string lstTemp = "'' = '',";
-            // The first cell is cut into pieces of at most 64 characters, each quoted and followed
+            // The first cell is cut into pieces of at most 64 characters, each followed
             // by a comma. For example, a 150-character value gives pieces of 64, 64 and 22
             // characters.
             for (int i = 0; i < tabelasSql.Length; i += 64)
             {
-                lstTemp += "'" + tabelasSql.Substring(i, Math.Min(64, tabelasSql.Length - i)) + "',";
+                lstTemp += tabelasSql.Substring(i, Math.Min(64, tabelasSql.Length - i)) + ",";
             }
             lstTemp = lstTemp.Substring(0, lstTemp.Length - 1);
 
@@ -421,7 +421,7 @@ namespace BELLERIA.Framework
 
             // Tables named with the trn_canhoto_, trn_imagem_ or pub_v prefixes are excluded, as
             // is any name in the parameter list.
-            string comandoOrigem = @"select @PNome as Name from MSysObjects " +
+            string comandoOrigem = @"select Name, @PNome as PNome from MSysObjects " +
                 "where cast(Flags as int) = 0" + // cast feito porque existem campos com valor(4611686122115AEE0) maior que o suportado por Int32
                 "   and not Name regexp '^trn_canhoto_'" +
                 "   and not Name regexp '^trn_imagem_'" +
