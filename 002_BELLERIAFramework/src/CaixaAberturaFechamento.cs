@@ -179,6 +179,10 @@ namespace BELLERIA.Framework {
                             scmdSql = scmdSql + ") ";
 
                             this._dtb_CaixaAberturaFechamento = TCaixaAberturaFechamento.Select(scmdSql, oSession);
+                            if (this._dtb_CaixaAberturaFechamento.Rows.Count > 0)
+                            {
+                                this._str_erro = "já Existe fechamento de caixa operador '" + Conversor.StringPorObject(this._dtb_CaixaAberturaFechamento.Rows[0]["CaiAbeFecUsuAtu"]) + "'!";
+                            }
                         }
 
                     }
@@ -190,7 +194,7 @@ namespace BELLERIA.Framework {
                 { this._dat_CaiAbeFecDatAtu = System.DateTime.Now; }
 
                 if (this._str_error == "")
-                { this._str_CaiAbeFecUsuAtu = Session.ItfSession.Login; }
+                { this._str_CaiAbeFecUsuAtu = Session.ItfSession.UsuCod.ToString(); }
 
                 if (this._str_error == "")
                 {
@@ -213,8 +217,9 @@ namespace BELLERIA.Framework {
 
                             scmdSql = TCaixaAberturaFechamento.Update_str_ccvValDifLanCod;
                             scmdSql = Conversor.Replace(scmdSql, "'23:59:00','di'", "'" + Conversor.dtbDotTime(this._dat_CaiAbeDat) + "','di'");
-                            scmdSql = Conversor.Replace(scmdSql, "1000", this._int_AgeCod.ToString());
+                            scmdSql = Conversor.Replace(scmdSql, "1000", "\u0001");
                             scmdSql = Conversor.Replace(scmdSql, "100", this._sht_CaiAbeFecCod.ToString());
+                            scmdSql = Conversor.Replace(scmdSql, "\u0001", this._int_AgeCod.ToString());
                             if (this._str_error == "")
                             { DataBase.ExecuteSQL(scmdSql); }
                         }
@@ -252,8 +257,9 @@ namespace BELLERIA.Framework {
                             scmdSql = TCaixaAberturaFechamento.Update_str_ccvValDifLanCod;
                             scmdSql = Conversor.Replace(scmdSql, Conversor.ctConstComma + Conversor.Quoted(Conversor. 
                                 dtbDotTimeSql(this._dat_CaiAbeDat)) + Conversor.ctConstComma, Conversor.ctConstComma + scon_dat_CaiAbeDat + Conversor.ctConstComma);
-                            scmdSql = Conversor.Replace(scmdSql, Conversor.ctConstComma + "1000" + Conversor.ctConstComma, Conversor.ctConstComma + this._int_AgeCod.ToString() + Conversor.ctConstComma);
+                            scmdSql = Conversor.Replace(scmdSql, Conversor.ctConstComma + "1000" + Conversor.ctConstComma, Conversor.ctConstComma + "\u0001" + Conversor.ctConstComma);
                             scmdSql = Conversor.Replace(scmdSql, Conversor.ctConstComma + "100" + Conversor.ctConstComma, Conversor.ctConstComma + this._sht_CaiAbeFecCod.ToString() + Conversor.ctConstComma);
+                            scmdSql = Conversor.Replace(scmdSql, "\u0001", this._int_AgeCod.ToString());
                             if (this._str_error == "")
                             { _itf_data_base_transacao.ExecuteSQL(scmdSql); }
                         }
@@ -391,11 +397,11 @@ namespace BELLERIA.Framework {
             }
 
             if (this._dec_CaiAbeDinVal != TCaixaAberturaFechamento.ctConstDecimal) {
-                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiAbeDinVal=" + this._dec_CaiAbeDinVal + " ";
+                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiAbeDinVal=" + this._dec_CaiAbeDinVal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
 
             if (this._dec_CaiAbeVal != TCaixaAberturaFechamento.ctConstDecimal) {
-                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiAbeVal=" + this._dec_CaiAbeVal + " ";
+                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiAbeVal=" + this._dec_CaiAbeVal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
 
             if (this._str_CaiFecUsu != TCaixaAberturaFechamento.ctConstEmpty) {
@@ -407,19 +413,19 @@ namespace BELLERIA.Framework {
             }
 
             if (this._dec_CaiFecDinVal != TCaixaAberturaFechamento.ctConstDecimal) {
-                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiFecDinVal=" + this._dec_CaiFecDinVal + " ";
+                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiFecDinVal=" + this._dec_CaiFecDinVal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
 
             if (this._dec_CaiFecVal != TCaixaAberturaFechamento.ctConstDecimal) {
-                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiFecVal=" + this._dec_CaiFecVal + " ";
+                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiFecVal=" + this._dec_CaiFecVal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
 
             if (this._dec_CaiSaiVal != TCaixaAberturaFechamento.ctConstDecimal) {
-                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiSaiVal=" + this._dec_CaiSaiVal + " ";
+                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiSaiVal=" + this._dec_CaiSaiVal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
 
             if (this._dec_CaiEntVal != TCaixaAberturaFechamento.ctConstDecimal) {
-                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiEntVal=" + this._dec_CaiEntVal + " ";
+                scmdSql = scmdSql + "and CaixaAberturaFechamento.CaiEntVal=" + this._dec_CaiEntVal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
 
             if (this._str_CaiAbeFecUsuAtu != TCaixaAberturaFechamento.ctConstEmpty) {
