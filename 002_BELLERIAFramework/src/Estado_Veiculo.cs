@@ -167,7 +167,7 @@ namespace BELLERIA.Framework
         {
             set
             {
-                BD.SetNum("est_vei_sig", value);
+                BD.SetString("est_vei_sig", value);
             }
             get
             {
