@@ -273,7 +273,7 @@ namespace BELLERIA.Framework
                " GAR_NEG_COD, " +
                " GAR_FOR_COD_AGE, " +
                " GAR_FOR_COD, " +
-               " GAR_STA_COD, " +
+               " GARANTIA.GAR_STA_COD, " +
                " GAR_DEF, " +
                " GAR_SOL, " +
                " GAR_VAL, " +
@@ -812,11 +812,6 @@ namespace BELLERIA.Framework
                         "CLI_FIS.CLI_COD_AGE = CLIENTE.CLI_COD_AGE AND " +
                         "CLI_FIS.G_EMP_FIL = CLIENTE.G_EMP_FIL " +
 
-                        "LEFT JOIN FONES ON CLIENTE.CLI_COD=FONES.FON_COD_TAB AND " +
-                        "(FONES.FON_TIP_COD=6 or FONES.FON_TIP_COD=3) AND FONES.FON_TAB='CLI' AND " +
-                        "CLIENTE.G_EMP_FIL=FONES.F_EMP_FIL AND " +
-                        "CLIENTE.CLI_COD_AGE=FONES.FON_AGE_TAB " +
-
                         "LEFT JOIN CLI_JUR on CLI_JUR.CLI_COD = CLIENTE.CLI_COD AND " +
                         "CLI_JUR.CLI_COD_AGE = CLIENTE.CLI_COD_AGE AND " +
                         "CLI_JUR.G_EMP_FIL = CLIENTE.G_EMP_FIL, " +
@@ -880,13 +875,13 @@ namespace BELLERIA.Framework
             if (str_ref == "Venda")
             {
 
-                str_criteriosql = "WHERE GARANTIA.GAR_DAT_ABE != '  /  /    ' ";
+                str_criteriosql = "WHERE GARANTIA.GAR_DAT_ABE IS NOT NULL ";
 
             }
             else
             {
 
-                str_criteriosql = "WHERE GARANTIA.GAR_DAT_CON != '  /  /    ' ";
+                str_criteriosql = "WHERE GARANTIA.GAR_DAT_CON IS NOT NULL ";
             }
 
             // Counts claims per month and year of str_ref, ordered chronologically.
@@ -900,6 +895,8 @@ namespace BELLERIA.Framework
                       "FROM GARANTIA " +
 
                       str_criteriosql +
+
+                      "AND GARANTIA.G_EMP_FIL = " + GER_EMP.NUM(_idb_dataBase) + " " +
 
                       "GROUP BY Mes,Ano " +
                       "ORDER BY Ano,Mes";
