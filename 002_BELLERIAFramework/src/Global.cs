@@ -232,22 +232,24 @@ namespace BELLERIA.Framework
 
                     int intTotalValidar = 0;
                     int intTotalValidar2 = 0;
-                    // This pass weights the first nine characters by 2 through 10. A non-digit
-                    // character makes Int16.Parse throw instead of returning false.
+                    // This pass weights the first nine characters by 10 down to 2 and by 11 down
+                    // to 3. A non-digit character makes Int16.Parse throw instead of returning false.
                     for (intRegCpf = 2; intRegCpf < 11; intRegCpf++)
                     {
-                        cpfValidador2 = cpfValidador2 + Int16.Parse(str_cpf.Substring(intTotalValidar, 1)) * intRegCpf;
+                        cpfValidador2 = cpfValidador2 + Int16.Parse(str_cpf.Substring(intTotalValidar, 1)) * (13 - intRegCpf);
 
-                        cpfValidador1 = cpfValidador1 + Int16.Parse(str_cpf.Substring(intTotalValidar2, 1)) * intRegCpf;
+                        cpfValidador1 = cpfValidador1 + Int16.Parse(str_cpf.Substring(intTotalValidar2, 1)) * (12 - intRegCpf);
                         intTotalValidar++;
                         intTotalValidar2++;
                     }
 
-                    result = cpfValidador1 % 11;
-                    divider = cpfValidador2 % 11;
+                    divider = cpfValidador1 % 11;
+                    divider = divider < 2 ? 0 : 11 - divider;
+                    result = (cpfValidador2 + divider * 2) % 11;
+                    result = result < 2 ? 0 : 11 - result;
 
-                    // The remainder of the first sum is compared with the character at index 10,
-                    // and the second with the character at index 9. Both must match for the result
+                    // The second check digit is compared with the character at index 10, and the
+                    // first with the character at index 9. Both must match for the result
                     // to be true.
                     checker = Int16.Parse(str_cpf.Substring(10, 1));
                     if (result == checker)
@@ -409,22 +411,22 @@ namespace BELLERIA.Framework
         /// <returns>A imagem redimencionada</returns>
         public Bitmap ResizeBitmapProporcional(Bitmap b, int nWidth, int nHeight)
         {
-            // The result keeps the source's pixel dimensions. The scaled copy is drawn at the
-            // top-left corner over an unscaled copy of the source.
-            Bitmap novaImagem = new Bitmap(b.Width, b.Height);
-            Image image = (Image)b;
-            using (Graphics graphics = Graphics.FromImage(novaImagem))
-            {
-                graphics.DrawImage(image, 0, 0, image.Width, image.Height);
-                double ratioX = (double)nWidth / novaImagem.Width;
-                double ratioY = (double)nHeight / novaImagem.Height;
+            // The result takes the scaled pixel dimensions, and the scaled copy is drawn at the
+            // top-left corner.
+            double ratioX = (double)nWidth / b.Width;
+            double ratioY = (double)nHeight / b.Height;
                 // The smaller ratio makes the image fit both bounds. For example, 800x600 into
                 // 400x400 gives ratioX 0.5 and ratioY 0.667, so ratio 0.5 and a scaled size of
                 // 400x300.
-                double ratio = Math.Min(ratioX, ratioY);
+            double ratio = Math.Min(ratioX, ratioY);
 
-                int width = (int)(novaImagem.Width * ratio);
-                int height = (int)(novaImagem.Height * ratio);
+            int width = (int)(b.Width * ratio);
+            int height = (int)(b.Height * ratio);
+            Bitmap novaImagem = new Bitmap(Math.Max(1, width), Math.Max(1, height));
+            Image image = (Image)b;
+            using (Graphics graphics = Graphics.FromImage(novaImagem))
+            {
+                graphics.Clear(Color.Transparent);
 
                 novaImagem.SetResolution(b.HorizontalResolution / 2, b.VerticalResolution / 2);                
 
