@@ -56,7 +56,7 @@ namespace BELLERIA.Framework
                                 // EstCod is written only for locations of type Estado. Every other
                                 // type stores NULL, so any value left in _byt_EstCod is discarded.
                                 str_main = "INSERT INTO Localizacao (LocCod, AgeCod, LocTipCod, LocNom, LocAti, LocUsuAtu, LocDatAtu, LocSig, EstCod) " +
-                                           "VALUES (" + _sht_LocCod + ", " + _int_AgeCod + ", " + _byt_LocTipCod + ", " + FormatarTexto(_str_LocNom) + ", " + gobj_padrao.ConvertBoolToString(_bln_LocAti) + ", " + FormatarTexto(_str_LocUsuAtu) + ", GetDate(), " + FormatarTexto(_str_LocSig) + ", " + ((_byt_LocTipCod == Convert.ToByte(enmLocalizacaoTipo.Estado)) ? _byt_EstCod.ToString() : "NULL") + ")";
+                                           "VALUES (" + _sht_LocCod + ", " + _int_AgeCod + ", " + _byt_LocTipCod + ", " + FormatarTexto(_str_LocNom) + ", " + gobj_padrao.ConvertBoolToString(_bln_LocAti) + ", " + FormatarTexto(_str_LocUsuAtu) + ", GetDate(), " + FormatarTexto(_str_LocSig) + ", " + ((_byt_LocTipCod == Convert.ToByte(enmLocalizacaoTipo.Estado) && _byt_EstCod.HasValue) ? _byt_EstCod.ToString() : "NULL") + ")";
                                 dt_base.AddList(str_main);
                             }
                             else
@@ -153,7 +153,7 @@ namespace BELLERIA.Framework
                                     // The UPDATE follows the same EstCod rule as Incluir: the
                                     // state code is kept only for type Estado, otherwise it is set
                                     // to NULL.
-                                    str_main = "UPDATE Localizacao SET AgeCod = " + _int_AgeCod.ToString() + ", LocTipCod = " + _byt_LocTipCod + ", LocNom = " + FormatarTexto(_str_LocNom) + ", LocAti = " + gobj_padrao.ConvertBoolToString(_bln_LocAti) + ", LocUsuAtu = " + FormatarTexto(_str_LocUsuAtu) + ", LocDatAtu = GetDate(), LocSig = " + FormatarTexto(_str_LocSig) + ", EstCod = " + ((_byt_LocTipCod == Convert.ToByte(enmLocalizacaoTipo.Estado)) ? _byt_EstCod.ToString() : "NULL") + " WHERE LocCod = " + _sht_LocCod;
+                                    str_main = "UPDATE Localizacao SET AgeCod = " + _int_AgeCod.ToString() + ", LocTipCod = " + _byt_LocTipCod + ", LocNom = " + FormatarTexto(_str_LocNom) + ", LocAti = " + gobj_padrao.ConvertBoolToString(_bln_LocAti) + ", LocUsuAtu = " + FormatarTexto(_str_LocUsuAtu) + ", LocDatAtu = GetDate(), LocSig = " + FormatarTexto(_str_LocSig) + ", EstCod = " + ((_byt_LocTipCod == Convert.ToByte(enmLocalizacaoTipo.Estado) && _byt_EstCod.HasValue) ? _byt_EstCod.ToString() : "NULL") + " WHERE LocCod = " + _sht_LocCod;
                                     dt_base.AddList(str_main);
                                 }
                                 else
