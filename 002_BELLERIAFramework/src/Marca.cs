@@ -80,7 +80,7 @@ namespace BELLERIA.Framework {
 
                 if (dataRow == null) return null;
 
-                return (string)dataRow["mar_nom"];
+                return dataRow["mar_nom"] as string;
             }
             set {
                 if (value == null) {
@@ -126,7 +126,7 @@ namespace BELLERIA.Framework {
 
                 if (dataRow == null) return null;
 
-                return (string)dataRow["mar_usu_atu"];
+                return dataRow["mar_usu_atu"] as string;
             }
             set {
                 if (value == null) {
@@ -204,14 +204,14 @@ namespace BELLERIA.Framework {
 
             this.error = "";
 
-            dataRow = null;
-
             string sql = @"
                 SELECT  *
                 FROM    marca (nolock)
                 WHERE   mar_cod = 0" + this._int_mar_cod + @"
             ";
                                 
+            dataRow = null;
+
             dataRow = (this.dataBase == null ? new DataBase(Global._str_database) : this.dataBase).Get_DataRow(sql);
 			
 			// Overwrites error whether or not the row was found. This also stops the getters from

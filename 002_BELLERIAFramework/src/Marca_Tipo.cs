@@ -44,7 +44,7 @@ namespace BELLERIA.Framework {
             get {
                 if (dataRow == null) return null;
 
-                return (string)dataRow["tip_vei_sig"];
+                return dataRow["tip_vei_sig"] as string;
             }
             set {
                 if (value == null) {
@@ -69,7 +69,7 @@ namespace BELLERIA.Framework {
             get {
                 if (dataRow == null) return null;
 
-                return (string)dataRow["mar_tip_usu_atu"];
+                return dataRow["mar_tip_usu_atu"] as string;
             }
             set {
                 if (value == null) {

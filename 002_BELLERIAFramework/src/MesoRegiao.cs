@@ -58,7 +58,7 @@ namespace BELLERIA.Framework {
 
                 if (dataRow == null) return null;
 
-                return (string)dataRow["mes_reg_des"];
+                return dataRow["mes_reg_des"] as string;
             }
             set {
                 if (dataRow == null) CriarNova();
@@ -75,7 +75,7 @@ namespace BELLERIA.Framework {
 
                 if (dataRow == null) return null;
 
-                return (string)dataRow["mes_reg_des_abr"];
+                return dataRow["mes_reg_des_abr"] as string;
             }
             set {
                 if (value == null) {
@@ -102,7 +102,7 @@ namespace BELLERIA.Framework {
 
                 if (dataRow == null) return null;
 
-                return (string)dataRow["mes_reg_usu_atu"];
+                return dataRow["mes_reg_usu_atu"] as string;
             }
             set {
                 if (value == null) {
@@ -146,7 +146,7 @@ namespace BELLERIA.Framework {
                 
                 if (dataRow == null) return null;
 
-                return (string)dataRow["uf_sig"];
+                return dataRow["uf_sig"] as string;
             }
             set {
                 if (dataRow == null) CriarNova();
@@ -180,8 +180,6 @@ namespace BELLERIA.Framework {
 
             this.error = "";
 
-            dataRow = null;
-
             // Reading _int_mes_reg_cod here while error is "" does not run Detalhe again, so there
             // is no recursion.
             string sql = @"
@@ -190,6 +188,8 @@ namespace BELLERIA.Framework {
                 WHERE   mes_reg_cod = 0" + this._int_mes_reg_cod + @"
             ";
                                 
+            dataRow = null;
+
             dataRow = (this.dataBase == null ? new DataBase(Global._str_database) : this.dataBase).Get_DataRow(sql);
             
 			this.error = "Erro: Registro não encontrado";
