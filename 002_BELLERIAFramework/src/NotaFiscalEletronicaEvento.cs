@@ -65,7 +65,14 @@ namespace BELLERIA.Framework
         {
             // AgeCod is always overwritten from the first row of emp, so any value set by the
             // caller before Incluir is ignored.
-            this.int_AgeCod = Convert.ToInt32(this.trans.ExecScalar(@"SELECT TOP 1 AgeCod FROM emp"));
+            if (this.trans != null)
+            {
+                this.int_AgeCod = Convert.ToInt32(this.trans.ExecScalar(@"SELECT TOP 1 AgeCod FROM emp"));
+            }
+            else
+            {
+                this.int_AgeCod = Convert.ToInt32(DMBD.ConsultaValorDB(new SqlCommand(@"SELECT TOP 1 AgeCod FROM emp")));
+            }
 
             //Verifica se existe o codigo, caso não exista insere uma nota
             if (this.Exists() == false)
@@ -74,7 +81,23 @@ namespace BELLERIA.Framework
                 // events it is 0 + 1 = 1, with events 1..3 it is 4. MAX + 1 is read before the
                 // insert, so two concurrent inserts for the same invoice can compute the same
                 // value.
-                this.sht_NfeEveCod = Convert.ToInt16(this.trans.ExecScalar("SELECT ISNULL(MAX(NfeEveCod),0) + 1 FROM nfe_emissao_evento WHERE AgeCod = @AgeCod AND NfeEmiCod = @NfeEmiCod AND NfeSer = @NfeSer AND NfeNum = @NfeNum", int_AgeCod, this.sht_NfeEmiCod, this.sht_NfeSer, this.int_NfeNum));
+                if (this.trans != null)
+                {
+                    this.sht_NfeEveCod = Convert.ToInt16(this.trans.ExecScalar("SELECT ISNULL(MAX(NfeEveCod),0) + 1 FROM nfe_emissao_evento WHERE AgeCod = @AgeCod AND NfeEmiCod = @NfeEmiCod AND NfeSer = @NfeSer AND NfeNum = @NfeNum", int_AgeCod, this.sht_NfeEmiCod, this.sht_NfeSer, this.int_NfeNum));
+                }
+                else
+                {
+                    SqlCommand sqc_max = new SqlCommand("SELECT ISNULL(MAX(NfeEveCod),0) + 1 FROM nfe_emissao_evento WHERE AgeCod = @AgeCod AND NfeEmiCod = @NfeEmiCod AND NfeSer = @NfeSer AND NfeNum = @NfeNum");
+                    sqc_max.Parameters.Add("@AgeCod", System.Data.SqlDbType.Int);
+                    sqc_max.Parameters["@AgeCod"].Value = this.int_AgeCod;
+                    sqc_max.Parameters.Add("@NfeEmiCod", System.Data.SqlDbType.TinyInt);
+                    sqc_max.Parameters["@NfeEmiCod"].Value = this.sht_NfeEmiCod;
+                    sqc_max.Parameters.Add("@NfeSer", System.Data.SqlDbType.TinyInt);
+                    sqc_max.Parameters["@NfeSer"].Value = this.sht_NfeSer;
+                    sqc_max.Parameters.Add("@NfeNum", System.Data.SqlDbType.Int);
+                    sqc_max.Parameters["@NfeNum"].Value = this.int_NfeNum;
+                    this.sht_NfeEveCod = Convert.ToInt16(DMBD.ConsultaValorDB(sqc_max));
+                }
                 // Event date and update date come from the server clock via GETDATE, so
                 // _dat_NfeEveDat and _dat_NfeEveDatAtu set on the object are not saved.
                 // NfeEveDatAut and NfeEveXml are not written here.
