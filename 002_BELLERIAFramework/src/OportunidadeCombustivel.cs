@@ -66,7 +66,7 @@ namespace BELLERIA.Framework
                 this.itfDataBase.CommandText(this.strCommandText);
 
                 // Define Parâmetros
-                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int16, _int_AgeCod);
+                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
                 this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
                 // A null _str_ComSig is passed to the AddInParameter call as it stands.
                 this.itfDataBase.AddInParameter("@_str_ComSig", DbType.String, _str_ComSig);

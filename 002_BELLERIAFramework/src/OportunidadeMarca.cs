@@ -67,7 +67,7 @@ namespace BELLERIA.Framework
                 this.itfDataBase.CommandText(this.strCommandText);
 
                 // Define Parâmetros
-                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int16, _int_AgeCod);
+                this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
                 // Parameter order follows the column list in the INSERT.
                 this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
                 this.itfDataBase.AddInParameter("@_sht_MarCod", DbType.Int16, _sht_MarCod);
