@@ -74,7 +74,7 @@ namespace BELLERIA.Framework
                     this.itfDataBase.CommandText(this.strCommandText);
 
                     // Define Parâmetros
-                    this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int16, _int_AgeCod);
+                    this.itfDataBase.AddInParameter("@_int_AgeCod", DbType.Int32, _int_AgeCod);
                     this.itfDataBase.AddInParameter("@_sht_OpoCod", DbType.Int16, _sht_OpoCod);
                     this.itfDataBase.AddInParameter("@_str_OpoModDes", DbType.String, _str_OpoModDes);
 
