@@ -259,8 +259,7 @@ namespace BELLERIA.Framework
 
             var requestTable = new[] { dtb_pedidos };
 
-            // When Update fails, the method returns without rolling back or committing, so the
-            // transaction opened above stays open on objDB.
+            // When Update fails, the transaction opened above is rolled back before returning.
             if (objDB.Update(ref requestTable, "SPT_250_A01"))
             {
                 // After a sale is saved as Concretizado, SPT_540_P19 runs inside the same
@@ -275,6 +274,7 @@ namespace BELLERIA.Framework
             else
             {
                 _str_erro = objDB._str_error;
+                objDB.RollbackTransaction();
                 return false;
             }
         }
@@ -363,9 +363,10 @@ namespace BELLERIA.Framework
             #region Estorno
 
             // Each listed document is reversed in turn: its invoice is cancelled, its launch is
-            // reloaded, and an opposite launch is posted. Any failure returns at once without
-            // rolling back, so earlier iterations and the invoice cancellation stay pending inside
-            // the open transaction.
+            // reloaded, and an opposite launch is posted. Any failure rolls the transaction back
+            // and returns at once.
+            try
+            {
             if (dtb_lancamento_documento_estorno.Rows.Count > 0)
             {
                 foreach (DataRow dtr_item in dtb_lancamento_documento_estorno.Rows)
@@ -379,6 +380,7 @@ namespace BELLERIA.Framework
                     if (!itf_nota_fiscal.Cancelar())
                     {
                         _str_erro = itf_nota_fiscal._str_error;
+                        objDB.RollbackTransaction();
                         return false;
                     }
 
@@ -391,6 +393,7 @@ namespace BELLERIA.Framework
                     if (!itf_lancamento.DetalheDocumento(new DataTable(), false))
                     {
                         _str_erro = itf_lancamento._str_error;
+                        objDB.RollbackTransaction();
                         return false;
                     }
 
@@ -412,6 +415,7 @@ namespace BELLERIA.Framework
                     if (!itf_lancamento.ListarPagamento(true, true))
                     {
                         _str_erro = itf_lancamento._str_error;
+                        objDB.RollbackTransaction();
                         return false;
                     }
 
@@ -440,7 +444,7 @@ namespace BELLERIA.Framework
 
                     // char.Parse and int.Parse throw when the account type, species type, bank or
                     // agency is null, empty, or longer than one character for the char fields.
-                    // Those exceptions escape this method with the transaction still open.
+                    // Those exceptions roll the transaction back and escape this method.
                     if (!itf_lancamento.EditarReverter(
                                 dtb_lancamento_pagamento,
                                 null,
@@ -474,9 +478,16 @@ namespace BELLERIA.Framework
                             ))
                     {
                         _str_erro = itf_lancamento._str_error;
+                        objDB.RollbackTransaction();
                         return false;
                     }
                 }
+            }
+            }
+            catch
+            {
+                objDB.RollbackTransaction();
+                throw;
             }
 
             #endregion
@@ -542,6 +553,7 @@ namespace BELLERIA.Framework
             else
             {
                 _str_erro = objDB._str_error;
+                objDB.RollbackTransaction();
                 return false;
             }
         }
@@ -549,8 +561,8 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Reverses each launch document on the current connection and records a vehicle movement
         /// for it. Rows need lan_doc_cod, ped_tip_cod, vei_cod, est_cod and the vehicle description
-        /// columns. A null or empty table does nothing. A failed movement throws, while a failed
-        /// launch procedure is ignored.
+        /// columns. A null or empty table does nothing. A failed load, launch procedure or
+        /// movement throws.
         /// </summary>
         public void Reverter(DataTable dtb_lancamento_documento)
         {
@@ -564,9 +576,12 @@ namespace BELLERIA.Framework
                     itf_lancamento.Codigo = int.Parse(dtr_item["lan_doc_cod"].ToString());
                     itf_lancamento.Pedido = new Pedido { _int_PedCod = _int_PedCod };
 
-                    // The boolean result is ignored, so a failed load still goes on to post a
-                    // reversal with whatever fields are left on the object.
-                    itf_lancamento.DetalheDocumento(new DataTable(), false);
+                    // A failed load throws before any reversal is posted.
+                    if (!itf_lancamento.DetalheDocumento(new DataTable(), false))
+                    {
+                        _str_erro = itf_lancamento._str_error;
+                        throw new Exception(_str_erro);
+                    }
                     itf_lancamento.Tipo = (enmLancamentoTipo)Convert.ToByte(dtr_item["ped_tip_cod"]);
                     itf_lancamento.Status = enmLancamentoStatus.Normal;
                     itf_lancamento.Observacao = string.Empty;
@@ -614,9 +629,12 @@ namespace BELLERIA.Framework
                         Convert.ToString(itf_lancamento.ContaBancaria == null ? (object)null : itf_lancamento.ContaBancaria.Numero)
                     };
 
-                    // The result of SPT_260_P01 is discarded, so a failed launch reversal still
-                    // goes on to the vehicle movement below.
-                    _ = itf_lancamento._itf_data_base.ExecuteProcedure("SPT_260_P01", aryRequest);
+                    // A failed launch reversal throws before the vehicle movement below.
+                    if (!itf_lancamento._itf_data_base.ExecuteProcedure("SPT_260_P01", aryRequest))
+                    {
+                        _str_erro = itf_lancamento._itf_data_base._str_error;
+                        throw new Exception(_str_erro);
+                    }
 
                     itf_veiculo_movimentacao.Destino = null;
                     itf_veiculo_movimentacao.Pedido = this;
