@@ -156,7 +156,6 @@ namespace BELLERIA.Framework {
             string s = "select * from pedido_lancamento pl "+
                         "join tipo_lancamento tl on pl.tip_lan_cod = tl.tip_lan_cod "+
                         "join recebimento_despesa d on tl.rec_des_cod = d.rec_des_cod "+
-                        "join pedido_veiculo pv on pl.ped_cod = pv.ped_cod "+
                         "where pl.ped_cod = "+int_ped_cod+" "+
                         "and d.rec_des_ass_aut = 1 "+
                         "and d.rec_des_deb_cre_tip = 'D'";
@@ -174,7 +173,6 @@ namespace BELLERIA.Framework {
             string s = "select * from pedido_lancamento pl "+
                         "join tipo_lancamento tl on pl.tip_lan_cod = tl.tip_lan_cod "+
                         "join recebimento_despesa d on tl.rec_des_cod = d.rec_des_cod "+
-                        "join pedido_veiculo pv on pl.ped_cod = pv.ped_cod "+
                         "where pl.ped_cod = "+int_ped_cod+" "+
                         "and d.rec_des_ass_aut = 1 "+
                         "and d.rec_des_deb_cre_tip = 'D'";
