@@ -201,9 +201,20 @@ namespace BELLERIA.Framework
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ReceitaDiversa(IDataBase itf_data_base_transacao)
         {
-            // The table starts with no columns. Until columns named as in the properties are
-            // added, every property access on this row throws ArgumentException.
+            // The table gets one column for each property, named as in the properties, before the
+            // row is created.
             this._dtbReceitaDiversa = new DataTable();
+            this._dtbReceitaDiversa.Columns.Add("age_cod", typeof(int));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_cod", typeof(int));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_dat", typeof(DateTime));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_des", typeof(string));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_val", typeof(decimal));
+            this._dtbReceitaDiversa.Columns.Add("age_gru_des_rec_cod", typeof(int));
+            this._dtbReceitaDiversa.Columns.Add("gru_des_rec_cod", typeof(short));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_bai", typeof(bool));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_usu_atu", typeof(string));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_dat_atu", typeof(DateTime));
+            this._dtbReceitaDiversa.Columns.Add("rec_div_ati", typeof(bool));
             // NewRow creates a detached row that is not in the table's Rows collection. Its values
             // live only in this object until they are added or copied somewhere.
             this._drwReceitaDiversa = this._dtbReceitaDiversa.NewRow();
@@ -226,19 +237,6 @@ namespace BELLERIA.Framework
         /// </summary>
         public ReceitaDiversa() : this((IDataBase)null)
         {
-            DataColumnCollection colunas = this._dtbReceitaDiversa.Columns;
-            colunas.Add("age_cod", typeof(int));
-            colunas.Add("rec_div_cod", typeof(int));
-            colunas.Add("rec_div_dat", typeof(DateTime));
-            colunas.Add("rec_div_des", typeof(string));
-            colunas.Add("rec_div_val", typeof(decimal));
-            colunas.Add("age_gru_des_rec_cod", typeof(int));
-            colunas.Add("gru_des_rec_cod", typeof(short));
-            colunas.Add("rec_div_bai", typeof(bool));
-            colunas.Add("rec_div_usu_atu", typeof(string));
-            colunas.Add("rec_div_dat_atu", typeof(DateTime));
-            colunas.Add("rec_div_ati", typeof(bool));
-            this._drwReceitaDiversa = this._dtbReceitaDiversa.NewRow();
         }
 
         /// <summary>A record over a row already read from the table.</summary>
