@@ -92,9 +92,12 @@ namespace BELLERIA.Framework
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Regiao(IDataBase itf_data_base_transacao)
         {
-            // The table is created without columns. Any property access throws ArgumentException
-            // until matching columns exist.
+            // The table is created with the reg_* columns that the properties map to.
             this._dtbRegiao = new DataTable();
+            this._dtbRegiao.Columns.Add("reg_cod", typeof(int));
+            this._dtbRegiao.Columns.Add("reg_nom", typeof(string));
+            this._dtbRegiao.Columns.Add("reg_usu_atu", typeof(string));
+            this._dtbRegiao.Columns.Add("reg_dat_atu", typeof(DateTime));
             // A detached row that is never added to the table's Rows collection here.
             this._drwRegiao = this._dtbRegiao.NewRow();
             this._itfDataBaseTransacao = itf_data_base_transacao;
