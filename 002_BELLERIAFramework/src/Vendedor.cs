@@ -329,6 +329,12 @@ namespace BELLERIA.Framework
                     if (detalhe["ven_com_dia"].ToString() != "")
                         this._byt_VenComDia = Convert.ToByte(detalhe["ven_com_dia"]);
 
+                    if (detalhe["age_cod"].ToString() != "")
+                        this._int_AgeCod = Convert.ToInt32(detalhe["age_cod"]);
+
+                    if (detalhe["ven_ret_per_ger"].ToString() != "")
+                        this._dec_VenRetPerGer = Convert.ToDecimal(detalhe["ven_ret_per_ger"]);
+
                     if (detalhe["ven_ret_per"].ToString() != "")
                         this._dec_VenRetPer = Convert.ToDecimal(detalhe["ven_ret_per"]);
 
@@ -427,6 +433,12 @@ namespace BELLERIA.Framework
 
                     if (detalhe["ven_com_dia"].ToString() != "")
                         this._byt_VenComDia = Convert.ToByte(detalhe["ven_com_dia"]);
+
+                    if (detalhe["age_cod"].ToString() != "")
+                        this._int_AgeCod = Convert.ToInt32(detalhe["age_cod"]);
+
+                    if (detalhe["ven_ret_per_ger"].ToString() != "")
+                        this._dec_VenRetPerGer = Convert.ToDecimal(detalhe["ven_ret_per_ger"]);
 
                     if (detalhe["ven_ret_per"].ToString() != "")
                         this._dec_VenRetPer = Convert.ToDecimal(detalhe["ven_ret_per"]);
