@@ -60,7 +60,7 @@ namespace BELLERIA.Framework
         /// <param name="itf_data_base_transacao">
         /// Interface de banco de dados de transação.
         /// </param>
-        public ProtocoloItem(IDataBase itf_data_base_transacao) 
+        public ProtocoloItem(IDataBase itf_data_base_transacao) : this()
         {
             //Recebe os parâmetros
             this._itf_data_base_transacao = itf_data_base_transacao;

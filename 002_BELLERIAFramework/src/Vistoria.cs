@@ -52,7 +52,7 @@ namespace BELLERIA.Framework
             }
         }
 
-        public Vistoria(IDataBase itf_data_base_transacao)
+        public Vistoria(IDataBase itf_data_base_transacao) : this()
         {
             try
             {
