@@ -17,7 +17,7 @@ namespace BELLERIA.Framework
         private string sql_alterar;
 
 
-        public VistoriaEquipamento(IDataBase itf_data_base_transacao)
+        public VistoriaEquipamento(IDataBase itf_data_base_transacao) : this()
         {
             try
             {
