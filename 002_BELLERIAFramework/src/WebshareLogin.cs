@@ -249,14 +249,13 @@ namespace BELLERIA.Framework
 			//BANCO LOG 
 			try
 			{
-				// A failure while logging rolls back the whole transaction and returns false. When
-				// the transaction belongs to the caller, that rollback undoes the caller's work as
-				// well.
+				// A failure while logging records the message in str_error and returns false. The
+				// rollback is left to whoever owns the transaction.
 				this.itf_data_base.LogAlteracaoDados(dtr_item_anterior,this.dtr_dados,"sis_webshalogin","AgeCod,WebShaCod");
 			}
-			catch
+			catch (Exception excp)
 			{
-				this.itf_data_base.DesfazerTransacao();
+				this.str_error += "<li>" + excp.Message + "</li>";
 				return false;
 			}
 			return true;
@@ -312,9 +311,9 @@ namespace BELLERIA.Framework
 				// from the row loaded by Detalhe.
 				this.itf_data_base.LogAlteracaoDados(this.dtr_dados,null,"sis_webshalogin","AgeCod,WebShaCod");
 			}
-			catch
+			catch (Exception excp)
 			{
-				this.itf_data_base.DesfazerTransacao();
+				this.str_error += "<li>" + excp.Message + "</li>";
 				return false;
 			}
 			return true;
