@@ -536,16 +536,14 @@ namespace BELLERIA.Framework
 							break;
 					}
 
-				// ORDER BY is left open here. Its column is appended only in the else branch
-				// below.
+				// ORDER BY is left open here. Its column is appended in each branch below.
 				itf_data_base.AdicionarComandoSql("ORDER BY", ComandosSql.SELECIONAR);
 
-				// In this mode the open query is never executed. The result is a copy of
-				// dtb_agencia, which must already have been filled, or Copy throws and the error
-				// is only recorded.
+				// In this mode the query is executed and each row also receives its branch groups.
 				if (Enviroment._sht_tipo_registro_agencia == 1)
 				{
-					dtb_result = dtb_agencia.Copy();
+					itf_data_base.AdicionarComandoSql("AGE_COD", ComandosSql.SELECIONAR);
+					dtb_result = itf_data_base.ExecutarSqlDataTable();
 
                     // Adds a text column that PreencherGrupos fills for each row with the groups
                     // of that row's branch.
