@@ -224,8 +224,10 @@ namespace BELLERIA.Desktop
 		private void btn_visualizar_Click(object b, EventArgs c)
 		{
 			// The stored document of the focused row is passed to the viewer; with no row focused
-			// GetDataRow yields no row and the lookup fails.
-			frm_cai_docOpenFileDialog frm_Doc = new frm_cai_docOpenFileDialog(grv_documentos.GetDataRow(grv_documentos.FocusedRowHandle)["bigblob_cai_doc"], false);
+			// there is nothing to show and the handler returns.
+			DataRow dtr_Doc = grv_documentos.GetDataRow(grv_documentos.FocusedRowHandle);
+			if (dtr_Doc == null) return;
+			frm_cai_docOpenFileDialog frm_Doc = new frm_cai_docOpenFileDialog(dtr_Doc["bigblob_cai_doc"], false);
 			frm_Doc.ShowDialog();
 			// Close after ShowDialog releases the modal viewer, which ShowDialog leaves
 			// undisposed.
