@@ -45,7 +45,16 @@ namespace BELLERIA.Desktop
             // The first text change is only used to arm the flag, so it is never validated; every
             // later change is validated with a warning to the user.
             if (flgControlarTextChanged)
-                validar(true);
+            {
+                try
+                {
+                    validar(true);
+                }
+                catch (FormValidationException)
+                {
+                    // The user has already been warned by validar.
+                }
+            }
             else
             {
                 flgControlarTextChanged = true;
