@@ -152,9 +152,9 @@ namespace BELLERIA.Desktop
 
       private void gridEX_1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
       {  
-          // Enter is left to the grid. Every other key moves the focused record's position up by
+          // Other keys are left to the grid. Enter moves the focused record's position up by
           // one and reloads.
-          if (e.KeyCode == Keys.Enter)
+          if (e.KeyCode != Keys.Enter)
               return;
 
         int id = p_grade.gridEX_1.GetValue("Id").ToInt32();
