@@ -100,8 +100,8 @@ namespace BELLERIA.Desktop
 
         #region Atualizar tabela de produtos
         /// <summary>
-        /// Only blanks the Gecko view and drops references; nothing is disposed or rebuilt here,
-        /// and every OAuth and login field ends up null.
+        /// Blanks the Gecko view and drops the OAuth and login fields; nothing is disposed here.
+        /// Conectar builds the OAuth fields again.
         /// </summary>
         public void Atualizar()
         {
@@ -113,10 +113,6 @@ namespace BELLERIA.Desktop
             }
             //Destruir Página para liberação de memoria;
             this.components = null;
-            //Resetar Componentes para forçar re-displays;
-            this.gck_compartilhar = null;
-            //O componente ira chamar o método para criar oauth e atribuir a pagina da web;
-            this.brw_compartilhar = null;
             //Limpar Variaveis relacionado a OAUTH;
             this._str_url_Page = null;
             // After this, CarregarPaginaAdmin puts an empty token parameter in the URL, and
