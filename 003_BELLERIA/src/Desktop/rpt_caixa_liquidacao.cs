@@ -139,6 +139,7 @@ namespace BELLERIA.Desktop
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(8f, 4.166626f);
             this.xrLabel2.Name = "xrLabel2";
             this.xrLabel2.Text = "www.joalheriaexemplo.example";
+            this.ReportFooter.Controls.AddRange(new XRControl[] { this.xrPanel2, this.xrPanel1 });
             this.ReportFooter.HeightF = 816f;
             this.ReportFooter.KeepTogether = true;
             this.ReportFooter.Name = "ReportFooter";
