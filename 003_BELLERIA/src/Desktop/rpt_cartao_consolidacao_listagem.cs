@@ -179,6 +179,8 @@ namespace BELLERIA.Desktop
             // 
             this.pnl_cabecalho.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.pnl_cabecalho.BorderWidth = 1F;
+            this.pnl_cabecalho.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.lbl_funcionario});
             this.pnl_cabecalho.ForeColor = System.Drawing.Color.White;
             this.pnl_cabecalho.LocationFloat = new DevExpress.Utils.PointFloat(1F, 0F);
             this.pnl_cabecalho.Name = "pnl_cabecalho";
