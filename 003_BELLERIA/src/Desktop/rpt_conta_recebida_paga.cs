@@ -13,6 +13,7 @@ namespace BELLERIA.Desktop
         private System.Data.DataTable dtb_impressao;
         private System.Drawing.Point px3;
         private System.Drawing.Point px1;
+        private System.Drawing.Point? px_inicial;
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
         private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
@@ -826,10 +827,14 @@ namespace BELLERIA.Desktop
         {
 
             // vai começar pegando do label no ínicio da página 
-            px1 = lbl_debito.Location;
+            if (px_inicial == null)
+            {
+                px_inicial = lbl_debito.Location;
+            }
+            px1 = px_inicial.Value;
 
             // label debito é o primeiro que  faz a verificação , acima disso o codigo tem a função de deixar o lebel no ponto INICIAL! 
-            px1.X = lbl_debito.Location.X + 30;
+            px1.X = px_inicial.Value.X + 30;
 
             // cor de fundo do label caixa
             pnl_debito.BackColor = Color.White;
