@@ -66,7 +66,7 @@ namespace BELLERIA.Desktop
       // The connection lives only for this using block and is disposed right after the listing
       // call. That call must therefore finish its work with conexao.CreateCmd inside the block.
       using (Connection conexao = new Connection())
-        new despesa_diversaDA().Listar_despesa_diversa(dat_de, dat_ate, str_des_div_sit, (string) null, 0.0M, 0.0M, "97px", "100px", "0", long.MaxValue, conexao.CreateCmd, "SQL_GEN_COL");
+        this.DataSource = new despesa_diversaDA().Listar_despesa_diversa(dat_de, dat_ate, str_des_div_sit, (string) null, 0.0M, 0.0M, "97px", "100px", "0", long.MaxValue, conexao.CreateCmd, "SQL_GEN_COL");
     }
 
     protected override void Dispose(bool disposing)
