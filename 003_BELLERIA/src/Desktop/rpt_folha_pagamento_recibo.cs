@@ -628,19 +628,18 @@ namespace BELLERIA.Desktop
                     var objEmpresa = udt_Cad_Empresa.LerRegistro("");
                     if (objEmpresa != null)
                     {
-                        // Indexing [0] on a string yields its first character, so only one
-                        // character of each such field is shown, e.g. a name "ACME" prints as "A".
-                        titulo.Text = objEmpresa.des_razaosocial[0].ToString();
+                        // Each such field is shown in full, e.g. a name "ACME" prints as "ACME".
+                        titulo.Text = objEmpresa.des_razaosocial.ToString();
 
                         if (objNegociacao_.nom_social != null)
                         {
-                            this.Razao_social.Text = objNegociacao_.num_cgc_fonte_pagadora[0].ToString() + " - " + objNegociacao_.nom_social[0].ToString();
+                            this.Razao_social.Text = objNegociacao_.num_cgc_fonte_pagadora.ToString() + " - " + objNegociacao_.nom_social.ToString();
                         }
                         else
                         {
-                            // Concatenating null adds nothing, so this prints the first character
+                            // Concatenating null adds nothing, so this prints the payer CNPJ
                             // followed by " - ".
-                            this.Razao_social.Text = objNegociacao_.num_cgc_fonte_pagadora[0].ToString() + " - " + null;
+                            this.Razao_social.Text = objNegociacao_.num_cgc_fonte_pagadora.ToString() + " - " + null;
                         }
                         if (objNegociacao_.nom_endereco != null)
                         {
@@ -670,7 +669,7 @@ namespace BELLERIA.Desktop
                             this.Cidade.Text = null;
                             if (objNegociacao_.num_cgc != null)
                             {
-                                this.CNPJ.Text = "CNPJ: " + objNegociacao_.num_cgc[0].ToString() + "       Inscrição Estadual: " + objNegociacao_.num_insc_estadual[0].ToString();
+                                this.CNPJ.Text = "CNPJ: " + objNegociacao_.num_cgc.ToString() + "       Inscrição Estadual: " + objNegociacao_.num_insc_estadual;
                             }
                             else
                             {
