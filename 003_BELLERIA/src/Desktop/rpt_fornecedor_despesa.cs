@@ -748,7 +748,7 @@ namespace BELLERIA.Desktop
 				this.topMarginBand1,
 				this.bottomMarginBand1
 			});
-			this.DataMember = "ds";
+			this.DataMember = "";
 			styleNormal.BorderColor = System.Drawing.Color.Transparent;
 			styleNormal.BorderWidth = 0.08f;
 			styleNormal.Borders = (DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom);
