@@ -285,11 +285,15 @@ namespace BELLERIA.Desktop
             // PageHeader
             // 
             resources.ApplyResources(this.PageHeader, "PageHeader");
+            this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.pnl_cabecalho});
             this.PageHeader.Name = "PageHeader";
             // 
             // PageFooter
             // 
             resources.ApplyResources(this.PageFooter, "PageFooter");
+            this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.pnl_rodape});
             this.PageFooter.Name = "PageFooter";
             // 
             // GroupHeader1
