@@ -255,7 +255,7 @@ namespace BELLERIA.Desktop
             this.lbl_financeira_status_negociacao.BackColor = System.Drawing.Color.White;
             this.lbl_financeira_status_negociacao.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold);
             this.lbl_financeira_status_negociacao.ForeColor = System.Drawing.Color.Black;
-            this.lbl_financeira_status_negociacao.LocationFloat = new DevExpress.Utils.PointFloat(121F, 22F);
+            this.lbl_financeira_status_negociacao.LocationFloat = new DevExpress.Utils.PointFloat(727F, 22F);
             this.lbl_financeira_status_negociacao.Name = "lbl_financeira_status_negociacao";
             this.lbl_financeira_status_negociacao.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lbl_financeira_status_negociacao.SizeF = new System.Drawing.SizeF(44F, 44F);
