@@ -70,6 +70,7 @@ namespace BELLERIA.Desktop
         /// </summary>
         public void DataBinding(DataTable dtb_binding)
         {
+            DataSource = dtb_binding;
             foreach (DataRow row in dtb_binding.Rows)
             {                
                 // Detail.Controls[0] must exist. The index computed here only seeds the recursion,
