@@ -429,7 +429,7 @@ namespace BELLERIA.Desktop {
             // 
             Bands.AddRange(new Band[] { Detail, PageHeader, PageFooter, ReportFooter, topMarginBand1, bottomMarginBand1 });
             Landscape = true;
-            Margins = new DevExpress.Drawing.DXMargins(-22, 0, 22, 0);
+            Margins = new DevExpress.Drawing.DXMargins(0, 0, 22, 0);
             PageHeight = 1100;
             PageWidth = 850;
             PaperKind = DevExpress.Drawing.Printing.DXPaperKind.Custom;
