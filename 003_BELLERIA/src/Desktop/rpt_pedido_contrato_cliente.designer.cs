@@ -222,7 +222,7 @@ namespace BELLERIA.Desktop {
             lbl_quantidade_horas_titulo.Borders = BorderSide.All;
             lbl_quantidade_horas_titulo.CanGrow = false;
             lbl_quantidade_horas_titulo.Font = new System.Drawing.Font("Verdana", 12F);
-            lbl_quantidade_horas_titulo.LocationFloat = new PointFloat(6.250035F, 68.75001F);
+            lbl_quantidade_horas_titulo.LocationFloat = new PointFloat(437.4999F, 68.75001F);
             lbl_quantidade_horas_titulo.Name = "lbl_quantidade_horas_titulo";
             lbl_quantidade_horas_titulo.Padding = new PaddingInfo(5, 5, 5, 5, 96F);
             lbl_quantidade_horas_titulo.SizeF = new SizeF(181.25F, 25F);
