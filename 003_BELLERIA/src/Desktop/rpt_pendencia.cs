@@ -548,6 +548,8 @@ namespace BELLERIA.Desktop
             {
                 try
                 {
+                    DataBindingControl(dtb_binding, item.Controls, int_coluna);
+
                     // Controls without a binding keep their static text and layout untouched.
                     if (item.DataBindings.Count == 0)
                         continue;
