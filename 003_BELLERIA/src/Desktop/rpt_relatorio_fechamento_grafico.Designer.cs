@@ -220,10 +220,10 @@ namespace BELLERIA.Desktop
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataBinding(System.Data.DataTable dtb_binding)
         {
-            this.lbl_total_debito.DataBindings.Add("Text", "", "total_debito");
-            this.lbl_total_credito.DataBindings.Add("Text", "", "total_credito");
-            this.lbl_total_saldo.DataBindings.Add("Text", "", "total_saldo");
-            this.lbl_total_qtd.DataBindings.Add("Text", "", "total_qtd");
+            this.lbl_total_debito.DataBindings.Add("Text", dtb_binding, "total_debito");
+            this.lbl_total_credito.DataBindings.Add("Text", dtb_binding, "total_credito");
+            this.lbl_total_saldo.DataBindings.Add("Text", dtb_binding, "total_saldo");
+            this.lbl_total_qtd.DataBindings.Add("Text", dtb_binding, "total_qtd");
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, System.Data.DataTable dtb_binding, int int_coluna)
@@ -236,7 +236,7 @@ namespace BELLERIA.Desktop
                     {
                         with_1.Add(new DevExpress.XtraReports.UI.XRLabel());
                         var with_2 = (DevExpress.XtraReports.UI.XRLabel)with_1[with_1.Count - 1];
-                        with_2.DataBindings.Add("Text", "DataSource", dtb_binding.Columns[int_coluna].ColumnName);
+                        with_2.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
                         break;
                     }
 
@@ -244,7 +244,7 @@ namespace BELLERIA.Desktop
                     {
                         with_1.Add(new DevExpress.XtraReports.UI.XRLabel());
                         var with_3 = (DevExpress.XtraReports.UI.XRLabel)with_1[with_1.Count - 1];
-                        with_3.DataBindings.Add("Text", "DataSource", dtb_binding.Columns[int_coluna].ColumnName);
+                        with_3.DataBindings.Add("Text", dtb_binding, dtb_binding.Columns[int_coluna].ColumnName);
                         break;
                     }
             }
