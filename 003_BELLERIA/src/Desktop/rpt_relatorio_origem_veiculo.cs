@@ -453,6 +453,13 @@ namespace BELLERIA.Desktop {
       // 
       // Detail
       // 
+      this.Detail.Controls.Add(this.pnl_detalhe);
+      this.Detail.Controls.Add(this.lbl_placa);
+      this.Detail.Controls.Add(this.lbl_comprimento);
+      this.Detail.Controls.Add(this.lbl_preco_unitario);
+      this.Detail.Controls.Add(this.lbl_poda);
+      this.Detail.Controls.Add(this.lbl_venda_m3);
+      this.Detail.Controls.Add(this.lbl_volume);
       this.Detail.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
       this.Detail.HeightF = 16F;
       this.Detail.Name = "Detail";
@@ -698,7 +705,6 @@ namespace BELLERIA.Desktop {
       this.grp_cabecalho_colunas.Controls.Add(this.lbl_titulo_adicional);
       this.grp_cabecalho_colunas.Controls.Add(this.lbl_titulo_venda_m3_total);
       this.grp_cabecalho_colunas.Controls.Add(this.lbl_titulo_comprimento_2);
-      this.grp_cabecalho_colunas.Controls.Add(this.lbl_placa);
       this.grp_cabecalho_colunas.GroupUnion = DevExpress.XtraReports.UI.GroupUnion.WithLast;
       this.grp_cabecalho_colunas.KeepTogether = true;
       this.grp_cabecalho_colunas.Name = "grp_cabecalho_colunas";
@@ -710,9 +716,6 @@ namespace BELLERIA.Desktop {
       this.grp_cabecalho_origem.Controls.Add(this.pnl_origem_2);
       this.grp_cabecalho_origem.Controls.Add(this.pnl_origem_3);
       this.grp_cabecalho_origem.Controls.Add(this.lbl_titulo_placa_2);
-      this.grp_cabecalho_origem.Controls.Add(this.lbl_comprimento);
-      this.grp_cabecalho_origem.Controls.Add(this.lbl_volume);
-      this.grp_cabecalho_origem.Controls.Add(this.pnl_detalhe);
       this.grp_cabecalho_origem.GroupUnion = DevExpress.XtraReports.UI.GroupUnion.WithLast;
       this.grp_cabecalho_origem.KeepTogether = true;
       this.grp_cabecalho_origem.Name = "grp_cabecalho_origem";
