@@ -129,7 +129,7 @@ namespace BELLERIA.Desktop
             this.xrPanelCliente});
 			this.Detail.Dpi = 254F;
 			this.Detail.Expanded = false;
-			this.Detail.HeightF = 63F;
+			this.Detail.HeightF = 177F;
 			this.Detail.Name = "Detail";
 			// 
 			// xrPanelPassagem
@@ -225,7 +225,7 @@ namespace BELLERIA.Desktop
             this.xrLabelComissaoTaxa,
             this.xrLabelTipo});
 			this.xrPanelComissao.Dpi = 254F;
-			this.xrPanelComissao.LocationFloat = new DevExpress.Utils.PointFloat(3F, 0F);
+			this.xrPanelComissao.LocationFloat = new DevExpress.Utils.PointFloat(3F, 57F);
 			this.xrPanelComissao.Name = "xrPanelComissao";
 			this.xrPanelComissao.SizeF = new System.Drawing.SizeF(2164F, 57F);
 			// 
@@ -327,7 +327,7 @@ namespace BELLERIA.Desktop
             this.xrLabelNrCliente,
             this.xrLabelClientePassagemBruta});
 			this.xrPanelCliente.Dpi = 254F;
-			this.xrPanelCliente.Location = new System.Drawing.Point(0, 0);
+			this.xrPanelCliente.Location = new System.Drawing.Point(0, 114);
 			this.xrPanelCliente.Name = "xrPanelCliente";
 			this.xrPanelCliente.Size = new System.Drawing.Size(2168, 57);
 			this.xrPanelCliente.StyleName = "xrStyleCabecalho";
