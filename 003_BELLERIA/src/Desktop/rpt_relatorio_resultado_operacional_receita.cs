@@ -297,7 +297,7 @@ namespace BELLERIA.Desktop
 		public void DataBinding(System.Data.DataTable dtb_binding)
 		{
 			this.DataSource = dtb_binding;
-			DataBindingControl(this.Bands, dtb_binding, 0);
+			DataBindingControl(this.Detail.Controls, dtb_binding, 0);
 		}
 
 		/// <summary>
