@@ -229,7 +229,8 @@ namespace BELLERIA.Desktop
             this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrPageInfo1,
             this.xrLabel16,
-            this.lbl_dh_impressao});
+            this.lbl_dh_impressao,
+            this.lbl_total_nre});
             this.PageFooter.HeightF = 22.91666F;
             this.PageFooter.Name = "PageFooter";
             this.PageFooter.Style.FontName = "Times New Roman";
