@@ -317,11 +317,10 @@ namespace BELLERIA.Desktop
                                                 
                                                 string value_str = Convert.ToString(dtb_binding.Rows[int_row][xrb_binding.DataMember]);
 
-                                                // "FontName" and "ForeColor" are read by name
-                                                // without a column check. If either column is
-                                                // missing, the row's text is never set because the
-                                                // exception is swallowed.
-                                                string str_font = Convert.ToString(dtb_binding.Rows[int_row]["FontName"]);
+                                                // "FontName" and "ForeColor" are read only when the
+                                                // table has those columns. A missing column is
+                                                // treated as an empty value.
+                                                string str_font = dtb_binding.Columns.Contains("FontName") ? Convert.ToString(dtb_binding.Rows[int_row]["FontName"]) : "";
 
                                                 // The size is the text between "Size=" and "Style=",
                                                 // trimmed of spaces and commas. For "Font:
@@ -378,7 +377,7 @@ namespace BELLERIA.Desktop
                                                         }
                                                     }
                                                        
-                                                string str_color = Convert.ToString(dtb_binding.Rows[int_row]["ForeColor"]);
+                                                string str_color = dtb_binding.Columns.Contains("ForeColor") ? Convert.ToString(dtb_binding.Rows[int_row]["ForeColor"]) : "";
 
                                                 // The colour text is split on line breaks after
                                                 // "ARGB" and read as alpha, red, green, blue in that

@@ -296,10 +296,9 @@ namespace BELLERIA.Desktop
                                                 
                                                 string value_str = Convert.ToString(dtb_binding.Rows[int_row][xrb_binding.DataMember]);
 
-                                                // The style columns are read by name without a
-                                                // column check. A missing one throws, and the row's
-                                                // text is left blank.
-                                                string str_font = Convert.ToString(dtb_binding.Rows[int_row]["FontName"]);
+                                                // The style columns are read only when the table
+                                                // has them. A missing one counts as empty.
+                                                string str_font = dtb_binding.Columns.Contains("FontName") ? Convert.ToString(dtb_binding.Rows[int_row]["FontName"]) : "";
 
                                                 if ((str_font.Contains("Font:")))
                                                     if (str_font.Split(new[] { "Size=" }, StringSplitOptions.RemoveEmptyEntries).Length >= 2)
@@ -348,7 +347,7 @@ namespace BELLERIA.Desktop
                                                         }
                                                     }
                                                        
-                                                string str_color = Convert.ToString(dtb_binding.Rows[int_row]["ForeColor"]);
+                                                string str_color = dtb_binding.Columns.Contains("ForeColor") ? Convert.ToString(dtb_binding.Rows[int_row]["ForeColor"]) : "";
 
                                                 if (str_color.Contains("ARGB"))
                                                 {
