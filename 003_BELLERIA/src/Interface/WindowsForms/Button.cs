@@ -45,7 +45,11 @@ namespace BELLERIA.Interface.WindowsForms
         /// Registering with the container lets the container dispose this control along with its
         /// other components.
         /// </summary>
-        public Button(IContainer container) => container.Add(this);
+        public Button(IContainer container)
+        {
+            container.Add(this);
+            this.InitializeComponent();
+        }
 
         public Button() => this.InitializeComponent();
 
@@ -57,7 +61,13 @@ namespace BELLERIA.Interface.WindowsForms
             base.Dispose(disposing);
         }
 
-        private void InitializeComponent() => this.components = new Container();
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.MouseEnter += new EventHandler(this.Button_MouseEnter);
+            this.MouseLeave += new EventHandler(this.Button_MouseLeave);
+            this.EnabledChanged += new EventHandler(this.Button_EnabledChanged);
+        }
 
         /// <summary>
         /// Shows the hover image; a null ImagemComFoco clears the picture.
