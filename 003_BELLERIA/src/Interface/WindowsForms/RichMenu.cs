@@ -35,7 +35,7 @@ namespace BELLERIA.Interface.WindowsForms
 			// The check column is the system check width plus 5. A 13 px check gives 18 here and
 			// 23 for textOffset.
 			menumtw=sz.Width + 5;
-			recreate=false;
+			recreate=true;
 			iconSize=16;
 			textOffset=menumtw + 5;
 		}
@@ -188,9 +188,10 @@ namespace BELLERIA.Interface.WindowsForms
 				SizeF size=e.Graphics.MeasureString(text, SystemInformation.MenuFont,
 								new SizeF(1000,
 								  SystemInformation.MenuFont.GetHeight(e.Graphics)));
-				// ToSize truncates the fractions, so a measured width of 52.7 becomes 52.
-				e.ItemWidth=size.ToSize().Width;
-				e.ItemHeight=size.ToSize().Height;
+				// Ceiling rounds the fractions up, so a measured width of 52.7 becomes 53. The width
+				// also covers the text shift and margins applied when drawing.
+				e.ItemWidth=Size.Ceiling(size).Width + 20 + textOffset;
+				e.ItemHeight=Size.Ceiling(size).Height;
 			}
 			catch {}
 		}
@@ -201,6 +202,9 @@ namespace BELLERIA.Interface.WindowsForms
 
 		protected override void OnDrawItem(DrawItemEventArgs e)
 		{
+			bool selected=(e.State & DrawItemState.Selected)==DrawItemState.Selected;
+			DrawBackground(e.Graphics, e.Bounds, e.State, (Parent is MainMenu), img!=null, Enabled);
+			DrawIcon(e.Graphics, img, e.Bounds, selected, Enabled, Checked);
 			DrawMenuText(e.Graphics, e.Bounds, Text, ssk, Enabled, (Parent is MainMenu), e.State);
 		}
 
