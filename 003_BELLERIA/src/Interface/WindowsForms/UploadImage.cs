@@ -463,7 +463,11 @@ private void UploadImage_Load(object sender, System.EventArgs e)
 
 			// Waits five seconds so the browser can finish rendering before the screenshot is
 			// taken.
-			Thread.Sleep(5000);
+			this.Enabled = false;
+
+			WaitProcessingMessages(5000);
+
+			this.Enabled = true;
 
 
 
@@ -525,6 +529,16 @@ private void UploadImage_Load(object sender, System.EventArgs e)
 	/// Each orientation has a preset size: 200 wide by 98 high for horizontal, and the reverse for
 	/// vertical.
 	/// </summary>
+	private void WaitProcessingMessages(int milliseconds)
+	{
+		DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+		while (DateTime.Now < end)
+		{
+			Application.DoEvents();
+			Thread.Sleep(10);
+		}
+	}
+
 	private void RadioButton_CheckedChanged(object sender, EventArgs e)
 	{
 		if (radioButton_Horizontal.Checked == true)
