@@ -331,7 +331,7 @@ namespace BELLERIA.Interface.WindowsForms
         {
             string regularExpressionPattern = "$%$";
             Regex lineBreakRegex = new Regex(regularExpressionPattern);
-            string regularExpressionPattern2 = "<\\b(.|\n)(?<=?)>";
+            string regularExpressionPattern2 = "<\\b(.|\n)*?>";
             Regex tagBreakRegex = new Regex(regularExpressionPattern2);
             Regex regex = new Regex("<.*?>");
             string regularExpressionPattern4 = "((?<=>)()|(?<=\n))(.+?)(?=((<</)|(<)))";
