@@ -92,7 +92,7 @@ namespace MyDownloader.Extension.Protocols
 					webRequest.AddRange(initialPosition);
 			}
 
-			webRequest.Headers.Set(HttpRequestHeader.AcceptEncoding, "gzip, deflate");
+			webRequest.Headers.Set(HttpRequestHeader.AcceptEncoding, "identity");
 			
 			return HttpStreamHelper.CreateHttpStream(webRequest);						
 		}
