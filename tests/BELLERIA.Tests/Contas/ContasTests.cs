@@ -97,6 +97,13 @@ namespace BELLERIA.Tests.Contas
                 Controle<Button>(documentos, "btn_visualizar").PerformClick();
             Assert.Equal("Comprovante da sangria", texto);
 
+            // A period with no document: Visualizar has nothing to open.
+            ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_inicial")).EditValue = new DateTime(2026, 5, 1);
+            ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_final")).EditValue = new DateTime(2026, 5, 31);
+            Controle<Button>(documentos, "btn_pesquisar").PerformClick();
+            Assert.Equal(0, grade.Rows.Count);
+            Controle<Button>(documentos, "btn_visualizar").PerformClick();
+
             // Both listed again, one ticked under multiple selection: it comes back.
             ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_inicial")).EditValue = null;
             ((DevExpress.XtraEditors.DateEdit)Controle<DateTimePicker>(documentos, "dte_final")).EditValue = null;

@@ -104,10 +104,19 @@ namespace BELLERIA.Tests.ReceitaDespesa
             string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
             int codigo = NovaReceita(DateTime.Today, "Serviço " + marca, 50m, false);
             int outra = NovaReceita(DateTime.Today, "Outro serviço " + marca, 10m, false);
+            int ontem = NovaReceita(DateTime.Today.AddDays(-1), "Serviço de ontem " + marca, 5m, false);
             Form tela = Abrir(this.janela, "Financeiro", "Receitas diversas");
             Controle<TextBox>(tela, "cboFiltro").Text = marca;
             Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btn_consultar").PerformClick();
             DataGridView grade = Grade(tela);
+
+            // An arrow key moves in the list only: the revenue keeps its date (its place).
+            grade.CurrentCell = grade.Rows[Linha(grade, ontem)].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Chamar(grade, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            var receita_ontem = new ReceitaDiversa { Id = ontem };
+            Assert.True(receita_ontem.Carregar());
+            Assert.Equal(DateTime.Today.AddDays(-1), receita_ontem.Data);
+            Executar("DELETE FROM receita_diversa WHERE rec_div_cod = @p0", ontem);
 
             string detalhe = null;
             using (new Dialogo<frm_receita_diversa_detalhe>(d => { detalhe = string.Join("|", d.Controls.Cast<Control>().Select(c => c.Text)); d.Close(); }))
@@ -271,6 +280,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_tip, lan_val, pla_con_cod) VALUES (1, @p0, @p1, 'R', 55.5, @p2)", NovoCodigo(), DateTime.Today, conta);
             string receitas = Relatorio(this.janela, "Resultado operacional", "Receitas");
             Assert.Contains(conta + "  Receita " + marca + "  " + 55.5m.ToString("n2"), receitas);
+            Assert.Contains("RELATÓRIO DEMONSTRATIVO DE RATEIO DE DESPESAS", receitas);  // the title keeps its text
             Executar("INSERT INTO vendedor (ven_cod, age_cod, ven_nom, ven_fix) VALUES (@p0, 1, 'Vendedor Folha', 1500)", vendedor);
             Assert.Contains(vendedor.ToString(), Relatorio(this.janela, "Vendedores", "Folha de pagamento"));
         }
@@ -294,6 +304,7 @@ namespace BELLERIA.Tests.ReceitaDespesa
 
                 Form grupos = Abrir(this.janela, "Cadastros", "Grupos de despesa e receita");
                 Controle<TextBox>(grupos, "txtInicio").Text = "ab";
+                Controle<TextBox>(grupos, "txtInicio").Text = "abc";  // a later change warns and stays in the screen
                 Controle<DevExpress.XtraEditors.SimpleButton>(grupos, "btnBuscar").PerformClick();
                 Assert.Contains("O campo fornecido deve ser numérico", mensagens.Textos.Last());
                 Assert.Null(Grade(grupos).DataSource);
