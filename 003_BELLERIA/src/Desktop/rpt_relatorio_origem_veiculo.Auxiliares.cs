@@ -11,8 +11,8 @@ namespace BELLERIA.Desktop
         /// <summary>
         /// Faz da tabela a fonte de dados do relatório e liga os rótulos de valor às colunas pela
         /// posição, na ordem dos títulos: placa, comprimento, volume, preço unitário, poda e venda
-        /// m³ (colunas 0 a 5). Rótulos além das colunas da tabela ficam sem ligação. Os rótulos vão
-        /// para o detalhe, impresso uma vez por lançamento, e os totais 1 a 3 somam as colunas 1 a 3.
+        /// m³ (colunas 0 a 5). Rótulos além das colunas da tabela ficam sem ligação. Os rótulos estão
+        /// no detalhe, impresso uma vez por lançamento, e os totais 1 a 3 somam as colunas 1 a 3.
         /// </summary>
         public void DataBinding(DataTable dtb_binding)
         {
@@ -20,10 +20,6 @@ namespace BELLERIA.Desktop
             XRLabel[] lbl_totais = { this.lbl_total_1, this.lbl_total_2, this.lbl_total_3 };
 
             this.DataSource = dtb_binding;
-            foreach (XRLabel lbl_valor in lbl_valores)
-                if (lbl_valor.Parent != null)
-                    lbl_valor.Parent.Controls.Remove(lbl_valor);
-            this.Detail.Controls.AddRange(lbl_valores);
 
             if (dtb_binding == null)
                 return;
