@@ -526,8 +526,7 @@ private void UploadImage_Load(object sender, System.EventArgs e)
 	}
 
 	/// <summary>
-	/// Each orientation has a preset size: 200 wide by 98 high for horizontal, and the reverse for
-	/// vertical.
+	/// Waits that long while the form's messages are still handled, so the browser can draw.
 	/// </summary>
 	private void WaitProcessingMessages(int milliseconds)
 	{
@@ -539,6 +538,10 @@ private void UploadImage_Load(object sender, System.EventArgs e)
 		}
 	}
 
+	/// <summary>
+	/// Each orientation has a preset size: 200 wide by 98 high for horizontal, and the reverse for
+	/// vertical.
+	/// </summary>
 	private void RadioButton_CheckedChanged(object sender, EventArgs e)
 	{
 		if (radioButton_Horizontal.Checked == true)
