@@ -32,88 +32,88 @@ namespace BELLERIA.Framework
 
         #region Campos
 
-        private int FcKORf8vLD;             // _int_AgeCod
-        private int A1uOTdaNnY;             // _int_NegCod
-        private DateTime bAaOeW4oWb;        // _dat_NegDatAbe
-        private DateTime YG1OuF7n7B;        // _dat_NegDatCon
-        private DateTime G1AOw17x7i;        // _dat_NegDatCan
-        private DateTime RWgOi1J8x9;        // _dat_NegDatEntVei
-        private DateTime lj2Ol2IWNo;        // _dat_NegDatRecVei
-        private int oEiO6OxtBr;             // _int_QuiRecVei
-        private byte bYUOnneuxV;            // _byt_NegTipCod
-        private byte ANltdKtuh3;            // _byt_NegStaCod
-        private int qFeOe5LyWW;             // _int_AgeVenCod
-        private int EiY2KViwck;             // _int_VenCod
-        private int hUROkJUMVy;             // _int_AgeCliCod
-        private int vfv4Ry7Yc2;             // _int_CliCod
-        private decimal EyV4wGOhPf;         // _dec_NegVal
-        private int ucciF64Tuh;             // _int_AgeVeiCodSai
-        private int OlWioz2gRh;             // _int_VeiCodSai
-        private decimal sz2AKcARYv;         // _dec_VeiSaiValTrf
-        private decimal mGPPvmyqoF;         // _dec_VeiSaiValCom
-        private decimal ACNPPYihq6;         // _dec_VeiSaiValVen
-        private decimal JlcPz2s5No;         // _dec_VeiSaiCsgValDsc
-        private short eo6Pzccf5Z;           // _sht_GarQtdDia
-        private int mARPD2eFuh;             // _int_GarQui
-        private int LdePRlvusM;             // _int_GarQuiEntVei
-        private string d5zP91sPSt;          // _str_GarObs
-        private int nzdPpWdLuX;             // _int_AgeVeiCodEnt
-        private int yfsPQtanx2;             // _int_VeiCodEnt
-        private decimal kuLPE24rtc;         // _dec_VeiEntDivFin
-        private decimal chTPGmGSYL;         // _dec_VeiEntIpva
-        private decimal mSdPmsXmdC;         // _dec_VeiEntDpVat
-        private decimal iebPtIgUBW;         // _dec_VeiEntMul
-        private string YwHPsb1XaG;          // _str_VeiEntDscDes1
-        private decimal PoZPB5DChs;         // _dec_VeiEntDscVal1
-        private string R0qP4N9Qms;          // _str_VeiEntDscDes2
-        private decimal ovCPZWmqXl;         // _dec_VeiEntDscVal2
-        private decimal bghP7uSVQ0;         // _dec_VeiEntVal
-        private decimal c7YPZFtbPG;         // _dec_VeiEntValPar
-        private string KIWPRrJCtJ;          // _str_VeiEntCsgCom
-        private decimal gQsP3p5bbx;         // _dec_VeiEntCsgComPer
-        private short zT0yjRCngE;           // _bln_NegPagDin
-        private decimal xt4PqkOty1;         // _dec_NegPagDinVal
-        private short TAUPBke1WD;           // _bln_NegPagCheTed
-        private short SkoPHEyrWU;           // _bln_NegPagFin
-        private int ntPPeTaqnh;             // _int_AgeNegPagFinCod
-        private int DjTPXbp35t;             // _int_NegPagFinCod
-        private decimal hucPDnIqBT;         // _dec_NegPagFinTac
-        private decimal ZhhPkrvuHE;         // _dec_NegPagFinVal
-        private byte XrFPzT5PCe;            // _byt_NegPagFinPreNum
-        private decimal NUMP1zXti4;         // _dec_NegPagFinCoe
-        private byte? ipRPvm2y7S;           // _byt_NegPagFinRet
-        private decimal JK4P2GtAAf;         // _dec_NegPagFinRetVal
-        private decimal VqcPBdet2h;         // _dec_NegPagFinPreVal
-        private string JsPPJqxtOT;          // _str_NegTrf
-        private decimal TQKWg5SWdm;         // _dec_NegTrfVal
-        private string BqJtrKv4WK;          // _str_NegTrfDocNom
-        private string SFFPCgm1Ws;          // _str_NegTrfDspCon
-        private string sbMPb9vAJK;          // _str_NegTrfDsp
-        private string FilPE9GAOT;          // _str_NegCsgPerVal
-        private decimal Vf4PODGAAK;         // _dec_NegCsgPer
-        private decimal rzWPYUJwJw;         // _dec_NegCsgVal
-        private short aqnP8drHkk;           // _bln_VenComValBasMan
-        private decimal v5LP3jiyKn;         // _dec_VenComValBas
-        private short BKSPpYYMsV;           // _bln_VenComMan
-        private decimal brlPHs2WzT;         // _dec_VenComPer
-        private decimal fpAPAfxJCU;         // _dec_VenComVal
-        private string DZ8PHGnteX;          // _str_VenComTip
-        private decimal aGwPx6O7kp;         // _dec_VenRetPer
-        private int Fx0Poh35TB;             // _int_AgeVenGerCod
-        private int iwJPyC0Un2;             // _int_VenGerCod
-        private short rI7PHwyois;           // _bln_VenGerComMan
-        private decimal NOYPhR2pEI;         // _dec_VenGerComPer
-        private decimal iSSPBaBlhd;         // _dec_VenGerComVal
-        private string I9UPqiiBfx;          // _str_VenGerComTip
-        private decimal shFPnHFncI;         // _dec_VenGerRetPer
-        private decimal keiPzYvhdu;         // _dec_InvVeiParPer
-        private string CZ1PrbLfSZ;          // _str_NegObs
-        private string Yy5PncDy0a;          // _str_NegUsuAtu
-        private DateTime A87PlNgmke;        // _dat_NegDatAtu
-        private byte? jyZPMIKRhJ;           // _byt_FinSitCod
-        private string JWmPsOGGC4;          // _str_NegObsInt
-        private byte[] gVWiqYowT2;          // _abyt_RowVer
-        private string HqOEwNaRSH;          // _str_error
+        private int int_AgeCod;             // _int_AgeCod
+        private int int_NegCod;             // _int_NegCod
+        private DateTime dat_NegDatAbe;     // _dat_NegDatAbe
+        private DateTime dat_NegDatCon;     // _dat_NegDatCon
+        private DateTime dat_NegDatCan;     // _dat_NegDatCan
+        private DateTime dat_NegDatEntVei;  // _dat_NegDatEntVei
+        private DateTime dat_NegDatRecVei;  // _dat_NegDatRecVei
+        private int int_QuiRecVei;          // _int_QuiRecVei
+        private byte byt_NegTipCod;         // _byt_NegTipCod
+        private byte byt_NegStaCod;         // _byt_NegStaCod
+        private int int_AgeVenCod;          // _int_AgeVenCod
+        private int int_VenCod;             // _int_VenCod
+        private int int_AgeCliCod;          // _int_AgeCliCod
+        private int int_CliCod;             // _int_CliCod
+        private decimal dec_NegVal;         // _dec_NegVal
+        private int int_AgeVeiCodSai;       // _int_AgeVeiCodSai
+        private int int_VeiCodSai;          // _int_VeiCodSai
+        private decimal dec_VeiSaiValTrf;   // _dec_VeiSaiValTrf
+        private decimal dec_VeiSaiValCom;   // _dec_VeiSaiValCom
+        private decimal dec_VeiSaiValVen;   // _dec_VeiSaiValVen
+        private decimal dec_VeiSaiCsgValDsc; // _dec_VeiSaiCsgValDsc
+        private short sht_GarQtdDia;        // _sht_GarQtdDia
+        private int int_GarQui;             // _int_GarQui
+        private int int_GarQuiEntVei;       // _int_GarQuiEntVei
+        private string str_GarObs;          // _str_GarObs
+        private int int_AgeVeiCodEnt;       // _int_AgeVeiCodEnt
+        private int int_VeiCodEnt;          // _int_VeiCodEnt
+        private decimal dec_VeiEntDivFin;   // _dec_VeiEntDivFin
+        private decimal dec_VeiEntIpva;     // _dec_VeiEntIpva
+        private decimal dec_VeiEntDpVat;    // _dec_VeiEntDpVat
+        private decimal dec_VeiEntMul;      // _dec_VeiEntMul
+        private string str_VeiEntDscDes1;   // _str_VeiEntDscDes1
+        private decimal dec_VeiEntDscVal1;  // _dec_VeiEntDscVal1
+        private string str_VeiEntDscDes2;   // _str_VeiEntDscDes2
+        private decimal dec_VeiEntDscVal2;  // _dec_VeiEntDscVal2
+        private decimal dec_VeiEntVal;      // _dec_VeiEntVal
+        private decimal dec_VeiEntValPar;   // _dec_VeiEntValPar
+        private string str_VeiEntCsgCom;    // _str_VeiEntCsgCom
+        private decimal dec_VeiEntCsgComPer; // _dec_VeiEntCsgComPer
+        private short bln_NegPagDin;        // _bln_NegPagDin
+        private decimal dec_NegPagDinVal;   // _dec_NegPagDinVal
+        private short bln_NegPagCheTed;     // _bln_NegPagCheTed
+        private short bln_NegPagFin;        // _bln_NegPagFin
+        private int int_AgeNegPagFinCod;    // _int_AgeNegPagFinCod
+        private int int_NegPagFinCod;       // _int_NegPagFinCod
+        private decimal dec_NegPagFinTac;   // _dec_NegPagFinTac
+        private decimal dec_NegPagFinVal;   // _dec_NegPagFinVal
+        private byte byt_NegPagFinPreNum;   // _byt_NegPagFinPreNum
+        private decimal dec_NegPagFinCoe;   // _dec_NegPagFinCoe
+        private byte? byt_NegPagFinRet;     // _byt_NegPagFinRet
+        private decimal dec_NegPagFinRetVal; // _dec_NegPagFinRetVal
+        private decimal dec_NegPagFinPreVal; // _dec_NegPagFinPreVal
+        private string str_NegTrf;          // _str_NegTrf
+        private decimal dec_NegTrfVal;      // _dec_NegTrfVal
+        private string str_NegTrfDocNom;    // _str_NegTrfDocNom
+        private string str_NegTrfDspCon;    // _str_NegTrfDspCon
+        private string str_NegTrfDsp;       // _str_NegTrfDsp
+        private string str_NegCsgPerVal;    // _str_NegCsgPerVal
+        private decimal dec_NegCsgPer;      // _dec_NegCsgPer
+        private decimal dec_NegCsgVal;      // _dec_NegCsgVal
+        private short bln_VenComValBasMan;  // _bln_VenComValBasMan
+        private decimal dec_VenComValBas;   // _dec_VenComValBas
+        private short bln_VenComMan;        // _bln_VenComMan
+        private decimal dec_VenComPer;      // _dec_VenComPer
+        private decimal dec_VenComVal;      // _dec_VenComVal
+        private string str_VenComTip;       // _str_VenComTip
+        private decimal dec_VenRetPer;      // _dec_VenRetPer
+        private int int_AgeVenGerCod;       // _int_AgeVenGerCod
+        private int int_VenGerCod;          // _int_VenGerCod
+        private short bln_VenGerComMan;     // _bln_VenGerComMan
+        private decimal dec_VenGerComPer;   // _dec_VenGerComPer
+        private decimal dec_VenGerComVal;   // _dec_VenGerComVal
+        private string str_VenGerComTip;    // _str_VenGerComTip
+        private decimal dec_VenGerRetPer;   // _dec_VenGerRetPer
+        private decimal dec_InvVeiParPer;   // _dec_InvVeiParPer
+        private string str_NegObs;          // _str_NegObs
+        private string str_NegUsuAtu;       // _str_NegUsuAtu
+        private DateTime dat_NegDatAtu;     // _dat_NegDatAtu
+        private byte? byt_FinSitCod;        // _byt_FinSitCod
+        private string str_NegObsInt;       // _str_NegObsInt
+        private byte[] abyt_RowVer;         // _abyt_RowVer
+        private string str_error;           // _str_error
 
         #endregion
 
@@ -126,88 +126,88 @@ namespace BELLERIA.Framework
         /// </summary>
         private void Iniciar()
         {
-            this.FcKORf8vLD = 0;
-            this.A1uOTdaNnY = 0;
-            this.bAaOeW4oWb = DateTime.MinValue;
-            this.YG1OuF7n7B = DateTime.MinValue;
-            this.G1AOw17x7i = DateTime.MinValue;
-            this.RWgOi1J8x9 = DateTime.MinValue;
-            this.lj2Ol2IWNo = DateTime.MinValue;
-            this.oEiO6OxtBr = 0;
-            this.bYUOnneuxV = 0;
-            this.ANltdKtuh3 = 0;
-            this.qFeOe5LyWW = 0;
-            this.EiY2KViwck = ConstantesPadrao.VaKTmTruFTQ;
-            this.hUROkJUMVy = 0;
-            this.vfv4Ry7Yc2 = 0;
-            this.EyV4wGOhPf = 0m;
-            this.ucciF64Tuh = 0;
-            this.OlWioz2gRh = 0;
-            this.sz2AKcARYv = 0m;
-            this.mGPPvmyqoF = 0m;
-            this.ACNPPYihq6 = 0m;
-            this.JlcPz2s5No = 0m;
-            this.eo6Pzccf5Z = 0;
-            this.mARPD2eFuh = 0;
-            this.LdePRlvusM = 0;
-            this.d5zP91sPSt = "";
-            this.nzdPpWdLuX = 0;
-            this.yfsPQtanx2 = 0;
-            this.kuLPE24rtc = 0m;
-            this.chTPGmGSYL = 0m;
-            this.mSdPmsXmdC = 0m;
-            this.iebPtIgUBW = 0m;
-            this.YwHPsb1XaG = "";
-            this.PoZPB5DChs = 0m;
-            this.R0qP4N9Qms = "";
-            this.ovCPZWmqXl = 0m;
-            this.bghP7uSVQ0 = 0m;
-            this.c7YPZFtbPG = 0m;
-            this.KIWPRrJCtJ = "";
-            this.gQsP3p5bbx = 0m;
-            this.zT0yjRCngE = 0;
-            this.xt4PqkOty1 = 0m;
-            this.TAUPBke1WD = 0;
-            this.SkoPHEyrWU = 0;
-            this.ntPPeTaqnh = 0;
-            this.DjTPXbp35t = 0;
-            this.hucPDnIqBT = 0m;
-            this.ZhhPkrvuHE = 0m;
-            this.XrFPzT5PCe = 0;
-            this.NUMP1zXti4 = 0m;
-            this.ipRPvm2y7S = null;
-            this.JK4P2GtAAf = 0m;
-            this.VqcPBdet2h = 0m;
-            this.JsPPJqxtOT = "";
-            this.TQKWg5SWdm = 0m;
-            this.BqJtrKv4WK = "";
-            this.SFFPCgm1Ws = "";
-            this.sbMPb9vAJK = "";
-            this.FilPE9GAOT = "";
-            this.Vf4PODGAAK = 0m;
-            this.rzWPYUJwJw = 0m;
-            this.aqnP8drHkk = 0;
-            this.v5LP3jiyKn = 0m;
-            this.BKSPpYYMsV = 0;
-            this.brlPHs2WzT = 0m;
-            this.fpAPAfxJCU = 0m;
-            this.DZ8PHGnteX = "";
-            this.aGwPx6O7kp = 0m;
-            this.Fx0Poh35TB = 0;
-            this.iwJPyC0Un2 = 0;
-            this.rI7PHwyois = 0;
-            this.NOYPhR2pEI = 0m;
-            this.iSSPBaBlhd = 0m;
-            this.I9UPqiiBfx = "";
-            this.shFPnHFncI = 0m;
-            this.keiPzYvhdu = 0m;
-            this.CZ1PrbLfSZ = "";
-            this.Yy5PncDy0a = "";
-            this.A87PlNgmke = DateTime.MinValue;
-            this.jyZPMIKRhJ = null;
-            this.JWmPsOGGC4 = "";
-            this.gVWiqYowT2 = null;
-            this.HqOEwNaRSH = "";
+            this.int_AgeCod = 0;
+            this.int_NegCod = 0;
+            this.dat_NegDatAbe = DateTime.MinValue;
+            this.dat_NegDatCon = DateTime.MinValue;
+            this.dat_NegDatCan = DateTime.MinValue;
+            this.dat_NegDatEntVei = DateTime.MinValue;
+            this.dat_NegDatRecVei = DateTime.MinValue;
+            this.int_QuiRecVei = 0;
+            this.byt_NegTipCod = 0;
+            this.byt_NegStaCod = 0;
+            this.int_AgeVenCod = 0;
+            this.int_VenCod = ConstantesPadrao.VaKTmTruFTQ;
+            this.int_AgeCliCod = 0;
+            this.int_CliCod = 0;
+            this.dec_NegVal = 0m;
+            this.int_AgeVeiCodSai = 0;
+            this.int_VeiCodSai = 0;
+            this.dec_VeiSaiValTrf = 0m;
+            this.dec_VeiSaiValCom = 0m;
+            this.dec_VeiSaiValVen = 0m;
+            this.dec_VeiSaiCsgValDsc = 0m;
+            this.sht_GarQtdDia = 0;
+            this.int_GarQui = 0;
+            this.int_GarQuiEntVei = 0;
+            this.str_GarObs = "";
+            this.int_AgeVeiCodEnt = 0;
+            this.int_VeiCodEnt = 0;
+            this.dec_VeiEntDivFin = 0m;
+            this.dec_VeiEntIpva = 0m;
+            this.dec_VeiEntDpVat = 0m;
+            this.dec_VeiEntMul = 0m;
+            this.str_VeiEntDscDes1 = "";
+            this.dec_VeiEntDscVal1 = 0m;
+            this.str_VeiEntDscDes2 = "";
+            this.dec_VeiEntDscVal2 = 0m;
+            this.dec_VeiEntVal = 0m;
+            this.dec_VeiEntValPar = 0m;
+            this.str_VeiEntCsgCom = "";
+            this.dec_VeiEntCsgComPer = 0m;
+            this.bln_NegPagDin = 0;
+            this.dec_NegPagDinVal = 0m;
+            this.bln_NegPagCheTed = 0;
+            this.bln_NegPagFin = 0;
+            this.int_AgeNegPagFinCod = 0;
+            this.int_NegPagFinCod = 0;
+            this.dec_NegPagFinTac = 0m;
+            this.dec_NegPagFinVal = 0m;
+            this.byt_NegPagFinPreNum = 0;
+            this.dec_NegPagFinCoe = 0m;
+            this.byt_NegPagFinRet = null;
+            this.dec_NegPagFinRetVal = 0m;
+            this.dec_NegPagFinPreVal = 0m;
+            this.str_NegTrf = "";
+            this.dec_NegTrfVal = 0m;
+            this.str_NegTrfDocNom = "";
+            this.str_NegTrfDspCon = "";
+            this.str_NegTrfDsp = "";
+            this.str_NegCsgPerVal = "";
+            this.dec_NegCsgPer = 0m;
+            this.dec_NegCsgVal = 0m;
+            this.bln_VenComValBasMan = 0;
+            this.dec_VenComValBas = 0m;
+            this.bln_VenComMan = 0;
+            this.dec_VenComPer = 0m;
+            this.dec_VenComVal = 0m;
+            this.str_VenComTip = "";
+            this.dec_VenRetPer = 0m;
+            this.int_AgeVenGerCod = 0;
+            this.int_VenGerCod = 0;
+            this.bln_VenGerComMan = 0;
+            this.dec_VenGerComPer = 0m;
+            this.dec_VenGerComVal = 0m;
+            this.str_VenGerComTip = "";
+            this.dec_VenGerRetPer = 0m;
+            this.dec_InvVeiParPer = 0m;
+            this.str_NegObs = "";
+            this.str_NegUsuAtu = "";
+            this.dat_NegDatAtu = DateTime.MinValue;
+            this.byt_FinSitCod = null;
+            this.str_NegObsInt = "";
+            this.abyt_RowVer = null;
+            this.str_error = "";
 
             this.m_obj_data_table = null;
             this.m_obj_data_row = null;
@@ -225,7 +225,7 @@ namespace BELLERIA.Framework
         /// Whole-number column. NULL reads as ConstantesPadrao.VaKTmTruFTQ, and that marker is
         /// written back as NULL, the same rule Incluir and Alterar apply to VenCod.
         /// </summary>
-        private void P3SjUEVkf0(ref DataRow obj_data_row, string str_coluna, ref int int_campo, char chr_opcao = C_chr_LER)
+        private void CampoInteiro(ref DataRow obj_data_row, string str_coluna, ref int int_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -239,7 +239,7 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Byte code column (type, status, instalment count). NULL reads as 0.
         /// </summary>
-        private void aKojcHaasR(ref DataRow obj_data_row, string str_coluna, ref byte byt_campo, char chr_opcao = C_chr_LER)
+        private void CampoInteiroCurto(ref DataRow obj_data_row, string str_coluna, ref byte byt_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -253,7 +253,7 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Small whole-number column (GarQtdDia). NULL reads as 0.
         /// </summary>
-        private void aKojcHaasR(ref DataRow obj_data_row, string str_coluna, ref short sht_campo, char chr_opcao = C_chr_LER)
+        private void CampoInteiroCurto(ref DataRow obj_data_row, string str_coluna, ref short sht_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -267,7 +267,7 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Nullable byte column (NegPagFinRet, FinSitCod): NULL and "no value" map to each other.
         /// </summary>
-        private void aKojcHaasR2(ref DataRow obj_data_row, string str_coluna, ref byte? byt_campo, char chr_opcao = C_chr_LER)
+        private void CampoInteiroCurtoNulo(ref DataRow obj_data_row, string str_coluna, ref byte? byt_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -281,7 +281,7 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Money, percentage or coefficient column. NULL reads as 0.
         /// </summary>
-        private void FLRjB7YZtk(ref DataRow obj_data_row, string str_coluna, ref decimal dec_campo, char chr_opcao = C_chr_LER)
+        private void CampoDecimal(ref DataRow obj_data_row, string str_coluna, ref decimal dec_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -296,7 +296,7 @@ namespace BELLERIA.Framework
         /// Text column. NULL reads as an empty string, and a null field is written as an empty
         /// string, as Incluir does.
         /// </summary>
-        private void Gt8j3PjZGc(ref DataRow obj_data_row, string str_coluna, ref string str_campo, char chr_opcao = C_chr_LER)
+        private void CampoTexto(ref DataRow obj_data_row, string str_coluna, ref string str_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -311,7 +311,7 @@ namespace BELLERIA.Framework
         /// Yes/no column kept in a short field as 1 or 0. NULL reads as 0; the column receives
         /// true or false.
         /// </summary>
-        private void msSj0OoMgc(ref DataRow obj_data_row, string str_coluna, ref short sht_campo, char chr_opcao = C_chr_LER)
+        private void CampoSimNao(ref DataRow obj_data_row, string str_coluna, ref short sht_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -326,7 +326,7 @@ namespace BELLERIA.Framework
         /// Date and time column. NULL reads as DateTime.MinValue, and DateTime.MinValue is
         /// written back as NULL.
         /// </summary>
-        private void VGDjHOFFb6(ref DataRow obj_data_row, string str_coluna, ref DateTime dat_campo, char chr_opcao = C_chr_LER)
+        private void CampoData(ref DataRow obj_data_row, string str_coluna, ref DateTime dat_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;
@@ -340,7 +340,7 @@ namespace BELLERIA.Framework
         /// <summary>
         /// Binary column (the row version). NULL and a null array map to each other.
         /// </summary>
-        private void zQYjisVBis(ref DataRow obj_data_row, string str_coluna, ref byte[] abyt_campo, char chr_opcao = C_chr_LER)
+        private void CampoBinario(ref DataRow obj_data_row, string str_coluna, ref byte[] abyt_campo, char chr_opcao = C_chr_LER)
         {
             if (!obj_data_row.Table.Columns.Contains(str_coluna))
                 return;

@@ -284,7 +284,7 @@ namespace BELLERIA.Framework
             // _str_error.
             if (DateTime.Compare(Convert.ToDateTime(this.m_obj_data_row["NegDatAtu"]), this._dat_NegDatAtu) != 0)
             {
-                this.HqOEwNaRSH = "ERRO! Registro foi alterado por outra estação.\nRecupere os dados do registro antes de alterar.";
+                this.str_error = "ERRO! Registro foi alterado por outra estação.\nRecupere os dados do registro antes de alterar.";
                 return false;
             }
 
@@ -393,89 +393,89 @@ namespace BELLERIA.Framework
         /// </summary>
         void CarregarCampos(char chr_opcao)
         {
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatAbe", ref this.bAaOeW4oWb, chr_opcao);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatCon", ref this.YG1OuF7n7B, chr_opcao);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatCan", ref this.G1AOw17x7i, chr_opcao);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatEntVei", ref this.RWgOi1J8x9, chr_opcao);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatRecVei", ref this.lj2Ol2IWNo, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "NegQuiRecVei", ref this.oEiO6OxtBr, chr_opcao);
+            this.CampoData(ref this.m_obj_data_row, "NegDatAbe", ref this.dat_NegDatAbe, chr_opcao);
+            this.CampoData(ref this.m_obj_data_row, "NegDatCon", ref this.dat_NegDatCon, chr_opcao);
+            this.CampoData(ref this.m_obj_data_row, "NegDatCan", ref this.dat_NegDatCan, chr_opcao);
+            this.CampoData(ref this.m_obj_data_row, "NegDatEntVei", ref this.dat_NegDatEntVei, chr_opcao);
+            this.CampoData(ref this.m_obj_data_row, "NegDatRecVei", ref this.dat_NegDatRecVei, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "NegQuiRecVei", ref this.int_QuiRecVei, chr_opcao);
             // NegTipCod and NegStaCod are only handled when the field is already non-zero, so a
             // zero in either field is never touched by this step.
-            if (this._byt_NegTipCod != 0) this.aKojcHaasR(ref this.m_obj_data_row, "NegTipCod", ref this.bYUOnneuxV, chr_opcao);
-            if (this._byt_NegStaCod != 0) this.aKojcHaasR(ref this.m_obj_data_row, "NegStaCod", ref this.ANltdKtuh3, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVenCod", ref this.qFeOe5LyWW, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VenCod", ref this.EiY2KViwck, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeCliCod", ref this.hUROkJUMVy, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "CliCod", ref this.vfv4Ry7Yc2, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegVal", ref this.EyV4wGOhPf, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVeiCodSai", ref this.ucciF64Tuh, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCodSai", ref this.OlWioz2gRh, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValTrf", ref this.sz2AKcARYv, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValCom", ref this.mGPPvmyqoF, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValVen", ref this.ACNPPYihq6, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.JlcPz2s5No, chr_opcao);
-            this.aKojcHaasR(ref this.m_obj_data_row, "GarQtdDia", ref this.eo6Pzccf5Z, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "GarQui", ref this.mARPD2eFuh, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "GarQuiEntVei", ref this.LdePRlvusM, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "GarObs", ref this.d5zP91sPSt, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVeiCodEnt", ref this.nzdPpWdLuX, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCodEnt", ref this.yfsPQtanx2, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDivFin", ref this.kuLPE24rtc, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntIpva", ref this.chTPGmGSYL, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDpVat", ref this.mSdPmsXmdC, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntMul", ref this.iebPtIgUBW, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntDscDes1", ref this.YwHPsb1XaG, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDscVal1", ref this.PoZPB5DChs, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntDscDes2", ref this.R0qP4N9Qms, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDscVal2", ref this.ovCPZWmqXl, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntVal", ref this.bghP7uSVQ0, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntValPar", ref this.c7YPZFtbPG, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntCsgCom", ref this.KIWPRrJCtJ, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntCsgComPer", ref this.gQsP3p5bbx, chr_opcao);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagDin", ref this.zT0yjRCngE, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagDinVal", ref this.xt4PqkOty1, chr_opcao);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagCheTed", ref this.TAUPBke1WD, chr_opcao);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagFin", ref this.SkoPHEyrWU, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeNegPagFinCod", ref this.ntPPeTaqnh, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "NegPagFinCod", ref this.DjTPXbp35t, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinTac", ref this.hucPDnIqBT, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinVal", ref this.ZhhPkrvuHE, chr_opcao);
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.XrFPzT5PCe, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinCoe", ref this.NUMP1zXti4, chr_opcao);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "NegPagFinRet", ref this.ipRPvm2y7S, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.JK4P2GtAAf, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.VqcPBdet2h, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrf", ref this.JsPPJqxtOT, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegTrfVal", ref this.TQKWg5SWdm, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrfDocNom", ref this.BqJtrKv4WK, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrfDspCon", ref this.SFFPCgm1Ws, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrfDsp", ref this.sbMPb9vAJK, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegCsgPerVal", ref this.FilPE9GAOT, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgPer", ref this.Vf4PODGAAK, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgVal", ref this.rzWPYUJwJw, chr_opcao);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComValBasMan", ref this.aqnP8drHkk, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComValBas", ref this.v5LP3jiyKn, chr_opcao);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComMan", ref this.BKSPpYYMsV, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComPer", ref this.brlPHs2WzT, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComVal", ref this.fpAPAfxJCU, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VenComTip", ref this.DZ8PHGnteX, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenRetPer", ref this.aGwPx6O7kp, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVenGerCod", ref this.Fx0Poh35TB, chr_opcao);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VenGerCod", ref this.iwJPyC0Un2, chr_opcao);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenGerComMan", ref this.rI7PHwyois, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenGerComPer", ref this.NOYPhR2pEI, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenGerComVal", ref this.iSSPBaBlhd, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VenGerComTip", ref this.I9UPqiiBfx, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenGerRetPer", ref this.shFPnHFncI, chr_opcao);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "InvVeiParPer", ref this.keiPzYvhdu, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObs", ref this.CZ1PrbLfSZ, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegUsuAtu", ref this.Yy5PncDy0a, chr_opcao);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatAtu", ref this.A87PlNgmke, chr_opcao);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "FinSitCod", ref this.jyZPMIKRhJ, chr_opcao);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObsInt", ref this.JWmPsOGGC4, chr_opcao);
+            if (this._byt_NegTipCod != 0) this.CampoInteiroCurto(ref this.m_obj_data_row, "NegTipCod", ref this.byt_NegTipCod, chr_opcao);
+            if (this._byt_NegStaCod != 0) this.CampoInteiroCurto(ref this.m_obj_data_row, "NegStaCod", ref this.byt_NegStaCod, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVenCod", ref this.int_AgeVenCod, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "VenCod", ref this.int_VenCod, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeCliCod", ref this.int_AgeCliCod, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "CliCod", ref this.int_CliCod, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegVal", ref this.dec_NegVal, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVeiCodSai", ref this.int_AgeVeiCodSai, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCodSai", ref this.int_VeiCodSai, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValTrf", ref this.dec_VeiSaiValTrf, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValCom", ref this.dec_VeiSaiValCom, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValVen", ref this.dec_VeiSaiValVen, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.dec_VeiSaiCsgValDsc, chr_opcao);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "GarQtdDia", ref this.sht_GarQtdDia, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "GarQui", ref this.int_GarQui, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "GarQuiEntVei", ref this.int_GarQuiEntVei, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "GarObs", ref this.str_GarObs, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVeiCodEnt", ref this.int_AgeVeiCodEnt, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCodEnt", ref this.int_VeiCodEnt, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDivFin", ref this.dec_VeiEntDivFin, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntIpva", ref this.dec_VeiEntIpva, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDpVat", ref this.dec_VeiEntDpVat, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntMul", ref this.dec_VeiEntMul, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntDscDes1", ref this.str_VeiEntDscDes1, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDscVal1", ref this.dec_VeiEntDscVal1, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntDscDes2", ref this.str_VeiEntDscDes2, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDscVal2", ref this.dec_VeiEntDscVal2, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntVal", ref this.dec_VeiEntVal, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntValPar", ref this.dec_VeiEntValPar, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntCsgCom", ref this.str_VeiEntCsgCom, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntCsgComPer", ref this.dec_VeiEntCsgComPer, chr_opcao);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagDin", ref this.bln_NegPagDin, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagDinVal", ref this.dec_NegPagDinVal, chr_opcao);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagCheTed", ref this.bln_NegPagCheTed, chr_opcao);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagFin", ref this.bln_NegPagFin, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeNegPagFinCod", ref this.int_AgeNegPagFinCod, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "NegPagFinCod", ref this.int_NegPagFinCod, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinTac", ref this.dec_NegPagFinTac, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinVal", ref this.dec_NegPagFinVal, chr_opcao);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.byt_NegPagFinPreNum, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinCoe", ref this.dec_NegPagFinCoe, chr_opcao);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "NegPagFinRet", ref this.byt_NegPagFinRet, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.dec_NegPagFinRetVal, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.dec_NegPagFinPreVal, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrf", ref this.str_NegTrf, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegTrfVal", ref this.dec_NegTrfVal, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrfDocNom", ref this.str_NegTrfDocNom, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrfDspCon", ref this.str_NegTrfDspCon, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrfDsp", ref this.str_NegTrfDsp, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegCsgPerVal", ref this.str_NegCsgPerVal, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgPer", ref this.dec_NegCsgPer, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgVal", ref this.dec_NegCsgVal, chr_opcao);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComValBasMan", ref this.bln_VenComValBasMan, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComValBas", ref this.dec_VenComValBas, chr_opcao);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComMan", ref this.bln_VenComMan, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComPer", ref this.dec_VenComPer, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComVal", ref this.dec_VenComVal, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "VenComTip", ref this.str_VenComTip, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenRetPer", ref this.dec_VenRetPer, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVenGerCod", ref this.int_AgeVenGerCod, chr_opcao);
+            this.CampoInteiro(ref this.m_obj_data_row, "VenGerCod", ref this.int_VenGerCod, chr_opcao);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenGerComMan", ref this.bln_VenGerComMan, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenGerComPer", ref this.dec_VenGerComPer, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenGerComVal", ref this.dec_VenGerComVal, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "VenGerComTip", ref this.str_VenGerComTip, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenGerRetPer", ref this.dec_VenGerRetPer, chr_opcao);
+            this.CampoDecimal(ref this.m_obj_data_row, "InvVeiParPer", ref this.dec_InvVeiParPer, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObs", ref this.str_NegObs, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegUsuAtu", ref this.str_NegUsuAtu, chr_opcao);
+            this.CampoData(ref this.m_obj_data_row, "NegDatAtu", ref this.dat_NegDatAtu, chr_opcao);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "FinSitCod", ref this.byt_FinSitCod, chr_opcao);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObsInt", ref this.str_NegObsInt, chr_opcao);
             // The row version is carried as a byte array and exposed through _abyt_RowVer. None of
             // the shown update paths compare it; they compare NegDatAtu.
-            this.zQYjisVBis(ref this.m_obj_data_row, "alu_RowVer", ref this.gVWiqYowT2, chr_opcao);
+            this.CampoBinario(ref this.m_obj_data_row, "alu_RowVer", ref this.abyt_RowVer, chr_opcao);
         }
 
         /// <summary>
@@ -530,7 +530,7 @@ namespace BELLERIA.Framework
             // cannot cancel a record edited elsewhere.
             if (DateTime.Compare(Convert.ToDateTime(this.m_obj_data_row["NegDatAtu"]), this._dat_NegDatAtu) != 0)
             {
-                this.HqOEwNaRSH = "ERRO! Registro foi alterado por outra estação.\nRecupere os dados do registro antes de alterar.";
+                this.str_error = "ERRO! Registro foi alterado por outra estação.\nRecupere os dados do registro antes de alterar.";
                 return false;
             }
 
@@ -577,87 +577,87 @@ namespace BELLERIA.Framework
             // deal.
             this.m_obj_data_row = obj_data_table.Rows[0];
 
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatAbe", ref this.bAaOeW4oWb);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatCon", ref this.YG1OuF7n7B);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatCan", ref this.G1AOw17x7i);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatEntVei", ref this.RWgOi1J8x9);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatRecVei", ref this.lj2Ol2IWNo);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "NegQuiRecVei", ref this.oEiO6OxtBr);
+            this.CampoData(ref this.m_obj_data_row, "NegDatAbe", ref this.dat_NegDatAbe);
+            this.CampoData(ref this.m_obj_data_row, "NegDatCon", ref this.dat_NegDatCon);
+            this.CampoData(ref this.m_obj_data_row, "NegDatCan", ref this.dat_NegDatCan);
+            this.CampoData(ref this.m_obj_data_row, "NegDatEntVei", ref this.dat_NegDatEntVei);
+            this.CampoData(ref this.m_obj_data_row, "NegDatRecVei", ref this.dat_NegDatRecVei);
+            this.CampoInteiro(ref this.m_obj_data_row, "NegQuiRecVei", ref this.int_QuiRecVei);
             // Unlike CarregarCampos, NegTipCod and NegStaCod are always read here, whatever the
             // fields held before.
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegTipCod", ref this.bYUOnneuxV);
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegStaCod", ref this.ANltdKtuh3);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVenCod", ref this.qFeOe5LyWW);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VenCod", ref this.EiY2KViwck);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeCliCod", ref this.hUROkJUMVy);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "CliCod", ref this.vfv4Ry7Yc2);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegVal", ref this.EyV4wGOhPf);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVeiCodSai", ref this.ucciF64Tuh);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCodSai", ref this.OlWioz2gRh);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValTrf", ref this.sz2AKcARYv);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValCom", ref this.mGPPvmyqoF);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValVen", ref this.ACNPPYihq6);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.JlcPz2s5No);
-            this.aKojcHaasR(ref this.m_obj_data_row, "GarQtdDia", ref this.eo6Pzccf5Z);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "GarQui", ref this.mARPD2eFuh);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "GarQuiEntVei", ref this.LdePRlvusM);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "GarObs", ref this.d5zP91sPSt);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVeiCodEnt", ref this.nzdPpWdLuX);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCodEnt", ref this.yfsPQtanx2);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDivFin", ref this.kuLPE24rtc);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntIpva", ref this.chTPGmGSYL);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDpVat", ref this.mSdPmsXmdC);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntMul", ref this.iebPtIgUBW);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntDscDes1", ref this.YwHPsb1XaG);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDscVal1", ref this.PoZPB5DChs);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntDscDes2", ref this.R0qP4N9Qms);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDscVal2", ref this.ovCPZWmqXl);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntVal", ref this.bghP7uSVQ0);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntValPar", ref this.c7YPZFtbPG);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntCsgCom", ref this.KIWPRrJCtJ);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntCsgComPer", ref this.gQsP3p5bbx);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagDin", ref this.zT0yjRCngE);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagDinVal", ref this.xt4PqkOty1);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagCheTed", ref this.TAUPBke1WD);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagFin", ref this.SkoPHEyrWU);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeNegPagFinCod", ref this.ntPPeTaqnh);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "NegPagFinCod", ref this.DjTPXbp35t);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinTac", ref this.hucPDnIqBT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinVal", ref this.ZhhPkrvuHE);
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.XrFPzT5PCe);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinCoe", ref this.NUMP1zXti4);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "NegPagFinRet", ref this.ipRPvm2y7S);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.JK4P2GtAAf);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.VqcPBdet2h);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrf", ref this.JsPPJqxtOT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegTrfVal", ref this.TQKWg5SWdm);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrfDocNom", ref this.BqJtrKv4WK);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrfDspCon", ref this.SFFPCgm1Ws);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrfDsp", ref this.sbMPb9vAJK);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegCsgPerVal", ref this.FilPE9GAOT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgPer", ref this.Vf4PODGAAK);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgVal", ref this.rzWPYUJwJw);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComValBasMan", ref this.aqnP8drHkk);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComValBas", ref this.v5LP3jiyKn);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComMan", ref this.BKSPpYYMsV);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComPer", ref this.brlPHs2WzT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComVal", ref this.fpAPAfxJCU);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VenComTip", ref this.DZ8PHGnteX);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenRetPer", ref this.aGwPx6O7kp);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "AgeVenGerCod", ref this.Fx0Poh35TB);
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VenGerCod", ref this.iwJPyC0Un2);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenGerComMan", ref this.rI7PHwyois);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenGerComPer", ref this.NOYPhR2pEI);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenGerComVal", ref this.iSSPBaBlhd);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VenGerComTip", ref this.I9UPqiiBfx);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenGerRetPer", ref this.shFPnHFncI);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "InvVeiParPer", ref this.keiPzYvhdu);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObs", ref this.CZ1PrbLfSZ);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegUsuAtu", ref this.Yy5PncDy0a);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatAtu", ref this.A87PlNgmke);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "FinSitCod", ref this.jyZPMIKRhJ);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObsInt", ref this.JWmPsOGGC4);
-            this.zQYjisVBis(ref this.m_obj_data_row, "alu_RowVer", ref this.gVWiqYowT2);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegTipCod", ref this.byt_NegTipCod);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegStaCod", ref this.byt_NegStaCod);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVenCod", ref this.int_AgeVenCod);
+            this.CampoInteiro(ref this.m_obj_data_row, "VenCod", ref this.int_VenCod);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeCliCod", ref this.int_AgeCliCod);
+            this.CampoInteiro(ref this.m_obj_data_row, "CliCod", ref this.int_CliCod);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegVal", ref this.dec_NegVal);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVeiCodSai", ref this.int_AgeVeiCodSai);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCodSai", ref this.int_VeiCodSai);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValTrf", ref this.dec_VeiSaiValTrf);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValCom", ref this.dec_VeiSaiValCom);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValVen", ref this.dec_VeiSaiValVen);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.dec_VeiSaiCsgValDsc);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "GarQtdDia", ref this.sht_GarQtdDia);
+            this.CampoInteiro(ref this.m_obj_data_row, "GarQui", ref this.int_GarQui);
+            this.CampoInteiro(ref this.m_obj_data_row, "GarQuiEntVei", ref this.int_GarQuiEntVei);
+            this.CampoTexto(ref this.m_obj_data_row, "GarObs", ref this.str_GarObs);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVeiCodEnt", ref this.int_AgeVeiCodEnt);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCodEnt", ref this.int_VeiCodEnt);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDivFin", ref this.dec_VeiEntDivFin);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntIpva", ref this.dec_VeiEntIpva);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDpVat", ref this.dec_VeiEntDpVat);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntMul", ref this.dec_VeiEntMul);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntDscDes1", ref this.str_VeiEntDscDes1);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDscVal1", ref this.dec_VeiEntDscVal1);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntDscDes2", ref this.str_VeiEntDscDes2);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDscVal2", ref this.dec_VeiEntDscVal2);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntVal", ref this.dec_VeiEntVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntValPar", ref this.dec_VeiEntValPar);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntCsgCom", ref this.str_VeiEntCsgCom);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntCsgComPer", ref this.dec_VeiEntCsgComPer);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagDin", ref this.bln_NegPagDin);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagDinVal", ref this.dec_NegPagDinVal);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagCheTed", ref this.bln_NegPagCheTed);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagFin", ref this.bln_NegPagFin);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeNegPagFinCod", ref this.int_AgeNegPagFinCod);
+            this.CampoInteiro(ref this.m_obj_data_row, "NegPagFinCod", ref this.int_NegPagFinCod);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinTac", ref this.dec_NegPagFinTac);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinVal", ref this.dec_NegPagFinVal);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.byt_NegPagFinPreNum);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinCoe", ref this.dec_NegPagFinCoe);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "NegPagFinRet", ref this.byt_NegPagFinRet);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.dec_NegPagFinRetVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.dec_NegPagFinPreVal);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrf", ref this.str_NegTrf);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegTrfVal", ref this.dec_NegTrfVal);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrfDocNom", ref this.str_NegTrfDocNom);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrfDspCon", ref this.str_NegTrfDspCon);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrfDsp", ref this.str_NegTrfDsp);
+            this.CampoTexto(ref this.m_obj_data_row, "NegCsgPerVal", ref this.str_NegCsgPerVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgPer", ref this.dec_NegCsgPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgVal", ref this.dec_NegCsgVal);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComValBasMan", ref this.bln_VenComValBasMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComValBas", ref this.dec_VenComValBas);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComMan", ref this.bln_VenComMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComPer", ref this.dec_VenComPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComVal", ref this.dec_VenComVal);
+            this.CampoTexto(ref this.m_obj_data_row, "VenComTip", ref this.str_VenComTip);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenRetPer", ref this.dec_VenRetPer);
+            this.CampoInteiro(ref this.m_obj_data_row, "AgeVenGerCod", ref this.int_AgeVenGerCod);
+            this.CampoInteiro(ref this.m_obj_data_row, "VenGerCod", ref this.int_VenGerCod);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenGerComMan", ref this.bln_VenGerComMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenGerComPer", ref this.dec_VenGerComPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenGerComVal", ref this.dec_VenGerComVal);
+            this.CampoTexto(ref this.m_obj_data_row, "VenGerComTip", ref this.str_VenGerComTip);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenGerRetPer", ref this.dec_VenGerRetPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "InvVeiParPer", ref this.dec_InvVeiParPer);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObs", ref this.str_NegObs);
+            this.CampoTexto(ref this.m_obj_data_row, "NegUsuAtu", ref this.str_NegUsuAtu);
+            this.CampoData(ref this.m_obj_data_row, "NegDatAtu", ref this.dat_NegDatAtu);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "FinSitCod", ref this.byt_FinSitCod);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObsInt", ref this.str_NegObsInt);
+            this.CampoBinario(ref this.m_obj_data_row, "alu_RowVer", ref this.abyt_RowVer);
 
             return true;
         }
@@ -708,20 +708,20 @@ namespace BELLERIA.Framework
 
             // Only these columns are copied. Other fields keep whatever value they already had, so
             // they are not reset by this call.
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCodEnt", ref this.yfsPQtanx2);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDivFin", ref this.kuLPE24rtc);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntVal", ref this.bghP7uSVQ0);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntValPar", ref this.c7YPZFtbPG);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntIpva", ref this.chTPGmGSYL);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntMul", ref this.iebPtIgUBW);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDpVat", ref this.mSdPmsXmdC);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDscVal1", ref this.PoZPB5DChs);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiEntDscVal2", ref this.ovCPZWmqXl);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VeiEntCsgCom", ref this.KIWPRrJCtJ);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegUsuAtu", ref this.Yy5PncDy0a);
-            this.VGDjHOFFb6(ref this.m_obj_data_row, "NegDatAtu", ref this.A87PlNgmke);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "FinSitCod", ref this.jyZPMIKRhJ);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObsInt", ref this.JWmPsOGGC4);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCodEnt", ref this.int_VeiCodEnt);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDivFin", ref this.dec_VeiEntDivFin);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntVal", ref this.dec_VeiEntVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntValPar", ref this.dec_VeiEntValPar);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntIpva", ref this.dec_VeiEntIpva);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntMul", ref this.dec_VeiEntMul);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDpVat", ref this.dec_VeiEntDpVat);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDscVal1", ref this.dec_VeiEntDscVal1);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiEntDscVal2", ref this.dec_VeiEntDscVal2);
+            this.CampoTexto(ref this.m_obj_data_row, "VeiEntCsgCom", ref this.str_VeiEntCsgCom);
+            this.CampoTexto(ref this.m_obj_data_row, "NegUsuAtu", ref this.str_NegUsuAtu);
+            this.CampoData(ref this.m_obj_data_row, "NegDatAtu", ref this.dat_NegDatAtu);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "FinSitCod", ref this.byt_FinSitCod);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObsInt", ref this.str_NegObsInt);
 
             return true;
         }
@@ -774,38 +774,38 @@ namespace BELLERIA.Framework
 
             this.m_obj_data_row = obj_data_table.Rows[0];
 
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCod", ref this.OlWioz2gRh);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCod", ref this.int_VeiCodSai);
             // Reads NegTipCod from the joined deal, which overwrites the field with the stored
             // type of the matched deal.
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegTipCod", ref this.bYUOnneuxV);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValCom", ref this.mGPPvmyqoF);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValVen", ref this.ACNPPYihq6);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiValTrf", ref this.sz2AKcARYv);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.JlcPz2s5No);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegTipCod", ref this.byt_NegTipCod);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValCom", ref this.dec_VeiSaiValCom);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValVen", ref this.dec_VeiSaiValVen);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValTrf", ref this.dec_VeiSaiValTrf);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.dec_VeiSaiCsgValDsc);
             // GarQtdDia and the later payment, transfer and commission columns are not in the
             // SELECT list. Whether their fields get values depends on how the helper treats a
             // missing column.
-            this.aKojcHaasR(ref this.m_obj_data_row, "GarQtdDia", ref this.eo6Pzccf5Z);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "GarObs", ref this.d5zP91sPSt);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagFin", ref this.SkoPHEyrWU);
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.XrFPzT5PCe);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinCoe", ref this.NUMP1zXti4);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "NegPagFinRet", ref this.ipRPvm2y7S);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.JK4P2GtAAf);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.VqcPBdet2h);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrf", ref this.JsPPJqxtOT);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegCsgPerVal", ref this.FilPE9GAOT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgPer", ref this.Vf4PODGAAK);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgVal", ref this.rzWPYUJwJw);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComValBasMan", ref this.aqnP8drHkk);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComValBas", ref this.v5LP3jiyKn);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComMan", ref this.BKSPpYYMsV);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComPer", ref this.brlPHs2WzT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComVal", ref this.fpAPAfxJCU);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VenComTip", ref this.DZ8PHGnteX);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenRetPer", ref this.aGwPx6O7kp);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "InvVeiParPer", ref this.keiPzYvhdu);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObs", ref this.CZ1PrbLfSZ);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "GarQtdDia", ref this.sht_GarQtdDia);
+            this.CampoTexto(ref this.m_obj_data_row, "GarObs", ref this.str_GarObs);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagFin", ref this.bln_NegPagFin);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.byt_NegPagFinPreNum);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinCoe", ref this.dec_NegPagFinCoe);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "NegPagFinRet", ref this.byt_NegPagFinRet);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.dec_NegPagFinRetVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.dec_NegPagFinPreVal);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrf", ref this.str_NegTrf);
+            this.CampoTexto(ref this.m_obj_data_row, "NegCsgPerVal", ref this.str_NegCsgPerVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgPer", ref this.dec_NegCsgPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgVal", ref this.dec_NegCsgVal);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComValBasMan", ref this.bln_VenComValBasMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComValBas", ref this.dec_VenComValBas);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComMan", ref this.bln_VenComMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComPer", ref this.dec_VenComPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComVal", ref this.dec_VenComVal);
+            this.CampoTexto(ref this.m_obj_data_row, "VenComTip", ref this.str_VenComTip);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenRetPer", ref this.dec_VenRetPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "InvVeiParPer", ref this.dec_InvVeiParPer);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObs", ref this.str_NegObs);
 
 
             return true;
@@ -854,35 +854,35 @@ namespace BELLERIA.Framework
 
             this.m_obj_data_row = obj_data_table.Rows[0];
 
-            this.P3SjUEVkf0(ref this.m_obj_data_row, "VeiCod", ref this.OlWioz2gRh);
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegTipCod", ref this.bYUOnneuxV);
+            this.CampoInteiro(ref this.m_obj_data_row, "VeiCod", ref this.int_VeiCodSai);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegTipCod", ref this.byt_NegTipCod);
             // The list prices are loaded into the deal's outgoing-value fields, so a later Alterar
             // would save them as the deal's outgoing values.
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiValLstCom", ref this.mGPPvmyqoF);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiValLstVen", ref this.ACNPPYihq6);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiValLstTrf", ref this.sz2AKcARYv);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.JlcPz2s5No);
-            this.aKojcHaasR(ref this.m_obj_data_row, "GarQtdDia", ref this.eo6Pzccf5Z);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "GarObs", ref this.d5zP91sPSt);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "NegPagFin", ref this.SkoPHEyrWU);
-            this.aKojcHaasR(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.XrFPzT5PCe);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinCoe", ref this.NUMP1zXti4);
-            this.aKojcHaasR2(ref this.m_obj_data_row, "NegPagFinRet", ref this.ipRPvm2y7S);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.JK4P2GtAAf);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.VqcPBdet2h);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegTrf", ref this.JsPPJqxtOT);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegCsgPerVal", ref this.FilPE9GAOT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgPer", ref this.Vf4PODGAAK);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "NegCsgVal", ref this.rzWPYUJwJw);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComValBasMan", ref this.aqnP8drHkk);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComValBas", ref this.v5LP3jiyKn);
-            this.msSj0OoMgc(ref this.m_obj_data_row, "VenComMan", ref this.BKSPpYYMsV);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComPer", ref this.brlPHs2WzT);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenComVal", ref this.fpAPAfxJCU);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "VenComTip", ref this.DZ8PHGnteX);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "VenRetPer", ref this.aGwPx6O7kp);
-            this.FLRjB7YZtk(ref this.m_obj_data_row, "InvVeiParPer", ref this.keiPzYvhdu);
-            this.Gt8j3PjZGc(ref this.m_obj_data_row, "NegObs", ref this.CZ1PrbLfSZ);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiValLstCom", ref this.dec_VeiSaiValCom);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiValLstVen", ref this.dec_VeiSaiValVen);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiValLstTrf", ref this.dec_VeiSaiValTrf);
+            this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiCsgValDsc", ref this.dec_VeiSaiCsgValDsc);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "GarQtdDia", ref this.sht_GarQtdDia);
+            this.CampoTexto(ref this.m_obj_data_row, "GarObs", ref this.str_GarObs);
+            this.CampoSimNao(ref this.m_obj_data_row, "NegPagFin", ref this.bln_NegPagFin);
+            this.CampoInteiroCurto(ref this.m_obj_data_row, "NegPagFinPreNum", ref this.byt_NegPagFinPreNum);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinCoe", ref this.dec_NegPagFinCoe);
+            this.CampoInteiroCurtoNulo(ref this.m_obj_data_row, "NegPagFinRet", ref this.byt_NegPagFinRet);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinRetVal", ref this.dec_NegPagFinRetVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegPagFinPreVal", ref this.dec_NegPagFinPreVal);
+            this.CampoTexto(ref this.m_obj_data_row, "NegTrf", ref this.str_NegTrf);
+            this.CampoTexto(ref this.m_obj_data_row, "NegCsgPerVal", ref this.str_NegCsgPerVal);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgPer", ref this.dec_NegCsgPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "NegCsgVal", ref this.dec_NegCsgVal);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComValBasMan", ref this.bln_VenComValBasMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComValBas", ref this.dec_VenComValBas);
+            this.CampoSimNao(ref this.m_obj_data_row, "VenComMan", ref this.bln_VenComMan);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComPer", ref this.dec_VenComPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenComVal", ref this.dec_VenComVal);
+            this.CampoTexto(ref this.m_obj_data_row, "VenComTip", ref this.str_VenComTip);
+            this.CampoDecimal(ref this.m_obj_data_row, "VenRetPer", ref this.dec_VenRetPer);
+            this.CampoDecimal(ref this.m_obj_data_row, "InvVeiParPer", ref this.dec_InvVeiParPer);
+            this.CampoTexto(ref this.m_obj_data_row, "NegObs", ref this.str_NegObs);
 
 
             return true;
@@ -1932,236 +1932,236 @@ namespace BELLERIA.Framework
 
         public int _int_AgeCod
         {
-            get { return this.FcKORf8vLD; }
-            set { this.FcKORf8vLD = value; }
+            get { return this.int_AgeCod; }
+            set { this.int_AgeCod = value; }
         }
 
         public int _int_NegCod
         {
-            get { return this.A1uOTdaNnY; }
-            set { this.A1uOTdaNnY = value; }
+            get { return this.int_NegCod; }
+            set { this.int_NegCod = value; }
         }
 
         public DateTime _dat_NegDatAbe
         {
-            get { return this.bAaOeW4oWb; }
-            set { this.bAaOeW4oWb = value; }
+            get { return this.dat_NegDatAbe; }
+            set { this.dat_NegDatAbe = value; }
         }
 
         public DateTime _dat_NegDatCon
         {
-            get { return this.YG1OuF7n7B; }
-            set { this.YG1OuF7n7B = value; }
+            get { return this.dat_NegDatCon; }
+            set { this.dat_NegDatCon = value; }
         }
 
         public DateTime _dat_NegDatCan
         {
-            get { return this.G1AOw17x7i; }
-            set { this.G1AOw17x7i = value; }
+            get { return this.dat_NegDatCan; }
+            set { this.dat_NegDatCan = value; }
         }
 
         public DateTime _dat_NegDatEntVei
         {
-            get { return this.RWgOi1J8x9; }
-            set { this.RWgOi1J8x9 = value; }
+            get { return this.dat_NegDatEntVei; }
+            set { this.dat_NegDatEntVei = value; }
         }
 
         public DateTime _dat_NegDatRecVei
         {
-            get { return this.lj2Ol2IWNo; }
-            set { this.lj2Ol2IWNo = value; }
+            get { return this.dat_NegDatRecVei; }
+            set { this.dat_NegDatRecVei = value; }
         }
 
         public int _int_QuiRecVei
         {
-            get { return this.oEiO6OxtBr; }
-            set { this.oEiO6OxtBr = value; }
+            get { return this.int_QuiRecVei; }
+            set { this.int_QuiRecVei = value; }
         }
 
         public byte _byt_NegTipCod
         {
-            get { return this.bYUOnneuxV; }
-            set { this.bYUOnneuxV = value; }
+            get { return this.byt_NegTipCod; }
+            set { this.byt_NegTipCod = value; }
         }
 
         public byte _byt_NegStaCod
         {
-            get { return this.ANltdKtuh3; }
-            set { this.ANltdKtuh3 = value; }
+            get { return this.byt_NegStaCod; }
+            set { this.byt_NegStaCod = value; }
         }
 
         public int _int_AgeVenCod
         {
-            get { return this.qFeOe5LyWW; }
-            set { this.qFeOe5LyWW = value; }
+            get { return this.int_AgeVenCod; }
+            set { this.int_AgeVenCod = value; }
         }
 
         public int _int_VenCod
         {
-            get { return this.EiY2KViwck; }
-            set { this.EiY2KViwck = value; }
+            get { return this.int_VenCod; }
+            set { this.int_VenCod = value; }
         }
 
         public int _int_AgeCliCod
         {
-            get { return this.hUROkJUMVy; }
-            set { this.hUROkJUMVy = value; }
+            get { return this.int_AgeCliCod; }
+            set { this.int_AgeCliCod = value; }
         }
 
         public int _int_CliCod
         {
-            get { return this.vfv4Ry7Yc2; }
-            set { this.vfv4Ry7Yc2 = value; }
+            get { return this.int_CliCod; }
+            set { this.int_CliCod = value; }
         }
 
         public decimal _dec_NegVal
         {
-            get { return this.EyV4wGOhPf; }
-            set { this.EyV4wGOhPf = value; }
+            get { return this.dec_NegVal; }
+            set { this.dec_NegVal = value; }
         }
 
         public int _int_AgeVeiCodSai
         {
-            get { return this.ucciF64Tuh; }
-            set { this.ucciF64Tuh = value; }
+            get { return this.int_AgeVeiCodSai; }
+            set { this.int_AgeVeiCodSai = value; }
         }
 
         public int _int_VeiCodSai
         {
-            get { return this.OlWioz2gRh; }
-            set { this.OlWioz2gRh = value; }
+            get { return this.int_VeiCodSai; }
+            set { this.int_VeiCodSai = value; }
         }
 
         public decimal _dec_VeiSaiValTrf
         {
-            get { return this.sz2AKcARYv; }
-            set { this.sz2AKcARYv = value; }
+            get { return this.dec_VeiSaiValTrf; }
+            set { this.dec_VeiSaiValTrf = value; }
         }
 
         public decimal _dec_VeiSaiValCom
         {
-            get { return this.mGPPvmyqoF; }
-            set { this.mGPPvmyqoF = value; }
+            get { return this.dec_VeiSaiValCom; }
+            set { this.dec_VeiSaiValCom = value; }
         }
 
         public decimal _dec_VeiSaiValVen
         {
-            get { return this.ACNPPYihq6; }
-            set { this.ACNPPYihq6 = value; }
+            get { return this.dec_VeiSaiValVen; }
+            set { this.dec_VeiSaiValVen = value; }
         }
 
         public decimal _dec_VeiSaiCsgValDsc
         {
-            get { return this.JlcPz2s5No; }
-            set { this.JlcPz2s5No = value; }
+            get { return this.dec_VeiSaiCsgValDsc; }
+            set { this.dec_VeiSaiCsgValDsc = value; }
         }
 
         public short _sht_GarQtdDia
         {
-            get { return this.eo6Pzccf5Z; }
-            set { this.eo6Pzccf5Z = value; }
+            get { return this.sht_GarQtdDia; }
+            set { this.sht_GarQtdDia = value; }
         }
 
         public int _int_GarQui
         {
-            get { return this.mARPD2eFuh; }
-            set { this.mARPD2eFuh = value; }
+            get { return this.int_GarQui; }
+            set { this.int_GarQui = value; }
         }
 
         public int _int_GarQuiEntVei
         {
-            get { return this.LdePRlvusM; }
-            set { this.LdePRlvusM = value; }
+            get { return this.int_GarQuiEntVei; }
+            set { this.int_GarQuiEntVei = value; }
         }
 
         public string _str_GarObs
         {
-            get { return this.d5zP91sPSt; }
-            set { this.d5zP91sPSt = value; }
+            get { return this.str_GarObs; }
+            set { this.str_GarObs = value; }
         }
 
         public int _int_AgeVeiCodEnt
         {
-            get { return this.nzdPpWdLuX; }
-            set { this.nzdPpWdLuX = value; }
+            get { return this.int_AgeVeiCodEnt; }
+            set { this.int_AgeVeiCodEnt = value; }
         }
 
         public int _int_VeiCodEnt
         {
-            get { return this.yfsPQtanx2; }
-            set { this.yfsPQtanx2 = value; }
+            get { return this.int_VeiCodEnt; }
+            set { this.int_VeiCodEnt = value; }
         }
 
         public decimal _dec_VeiEntDivFin
         {
-            get { return this.kuLPE24rtc; }
-            set { this.kuLPE24rtc = value; }
+            get { return this.dec_VeiEntDivFin; }
+            set { this.dec_VeiEntDivFin = value; }
         }
 
         public decimal _dec_VeiEntIpva
         {
-            get { return this.chTPGmGSYL; }
-            set { this.chTPGmGSYL = value; }
+            get { return this.dec_VeiEntIpva; }
+            set { this.dec_VeiEntIpva = value; }
         }
 
         public decimal _dec_VeiEntDpVat
         {
-            get { return this.mSdPmsXmdC; }
-            set { this.mSdPmsXmdC = value; }
+            get { return this.dec_VeiEntDpVat; }
+            set { this.dec_VeiEntDpVat = value; }
         }
 
         public decimal _dec_VeiEntMul
         {
-            get { return this.iebPtIgUBW; }
-            set { this.iebPtIgUBW = value; }
+            get { return this.dec_VeiEntMul; }
+            set { this.dec_VeiEntMul = value; }
         }
 
         public string _str_VeiEntDscDes1
         {
-            get { return this.YwHPsb1XaG; }
-            set { this.YwHPsb1XaG = value; }
+            get { return this.str_VeiEntDscDes1; }
+            set { this.str_VeiEntDscDes1 = value; }
         }
 
         public decimal _dec_VeiEntDscVal1
         {
-            get { return this.PoZPB5DChs; }
-            set { this.PoZPB5DChs = value; }
+            get { return this.dec_VeiEntDscVal1; }
+            set { this.dec_VeiEntDscVal1 = value; }
         }
 
         public string _str_VeiEntDscDes2
         {
-            get { return this.R0qP4N9Qms; }
-            set { this.R0qP4N9Qms = value; }
+            get { return this.str_VeiEntDscDes2; }
+            set { this.str_VeiEntDscDes2 = value; }
         }
 
         public decimal _dec_VeiEntDscVal2
         {
-            get { return this.ovCPZWmqXl; }
-            set { this.ovCPZWmqXl = value; }
+            get { return this.dec_VeiEntDscVal2; }
+            set { this.dec_VeiEntDscVal2 = value; }
         }
 
         public decimal _dec_VeiEntVal
         {
-            get { return this.bghP7uSVQ0; }
-            set { this.bghP7uSVQ0 = value; }
+            get { return this.dec_VeiEntVal; }
+            set { this.dec_VeiEntVal = value; }
         }
 
         public decimal _dec_VeiEntValPar
         {
-            get { return this.c7YPZFtbPG; }
-            set { this.c7YPZFtbPG = value; }
+            get { return this.dec_VeiEntValPar; }
+            set { this.dec_VeiEntValPar = value; }
         }
 
         public string _str_VeiEntCsgCom
         {
-            get { return this.KIWPRrJCtJ; }
-            set { this.KIWPRrJCtJ = value; }
+            get { return this.str_VeiEntCsgCom; }
+            set { this.str_VeiEntCsgCom = value; }
         }
 
         public decimal _dec_VeiEntCsgComPer
         {
-            get { return this.gQsP3p5bbx; }
-            set { this.gQsP3p5bbx = value; }
+            get { return this.dec_VeiEntCsgComPer; }
+            set { this.dec_VeiEntCsgComPer = value; }
         }
 
         /// <summary>
@@ -2169,62 +2169,62 @@ namespace BELLERIA.Framework
         /// </summary>
         public bool _bln_NegPagDin
         {
-            get { return Convert.ToBoolean(this.zT0yjRCngE); }
-            set { this.zT0yjRCngE = Convert.ToInt16(value); }
+            get { return Convert.ToBoolean(this.bln_NegPagDin); }
+            set { this.bln_NegPagDin = Convert.ToInt16(value); }
         }
 
         public decimal _dec_NegPagDinVal
         {
-            get { return this.xt4PqkOty1; }
-            set { this.xt4PqkOty1 = value; }
+            get { return this.dec_NegPagDinVal; }
+            set { this.dec_NegPagDinVal = value; }
         }
 
         public bool _bln_NegPagCheTed
         {
-            get { return Convert.ToBoolean(this.TAUPBke1WD); }
-            set { this.TAUPBke1WD = Convert.ToInt16(value); }
+            get { return Convert.ToBoolean(this.bln_NegPagCheTed); }
+            set { this.bln_NegPagCheTed = Convert.ToInt16(value); }
         }
 
         public bool _bln_NegPagFin
         {
-            get { return Convert.ToBoolean(this.SkoPHEyrWU); }
-            set { this.SkoPHEyrWU = Convert.ToInt16(value); }
+            get { return Convert.ToBoolean(this.bln_NegPagFin); }
+            set { this.bln_NegPagFin = Convert.ToInt16(value); }
         }
 
         public int _int_AgeNegPagFinCod
         {
-            get { return this.ntPPeTaqnh; }
-            set { this.ntPPeTaqnh = value; }
+            get { return this.int_AgeNegPagFinCod; }
+            set { this.int_AgeNegPagFinCod = value; }
         }
 
         public int _int_NegPagFinCod
         {
-            get { return this.DjTPXbp35t; }
-            set { this.DjTPXbp35t = value; }
+            get { return this.int_NegPagFinCod; }
+            set { this.int_NegPagFinCod = value; }
         }
 
         public decimal _dec_NegPagFinTac
         {
-            get { return this.hucPDnIqBT; }
-            set { this.hucPDnIqBT = value; }
+            get { return this.dec_NegPagFinTac; }
+            set { this.dec_NegPagFinTac = value; }
         }
 
         public decimal _dec_NegPagFinVal
         {
-            get { return this.ZhhPkrvuHE; }
-            set { this.ZhhPkrvuHE = value; }
+            get { return this.dec_NegPagFinVal; }
+            set { this.dec_NegPagFinVal = value; }
         }
 
         public byte _byt_NegPagFinPreNum
         {
-            get { return this.XrFPzT5PCe; }
-            set { this.XrFPzT5PCe = value; }
+            get { return this.byt_NegPagFinPreNum; }
+            set { this.byt_NegPagFinPreNum = value; }
         }
 
         public decimal _dec_NegPagFinCoe
         {
-            get { return this.NUMP1zXti4; }
-            set { this.NUMP1zXti4 = value; }
+            get { return this.dec_NegPagFinCoe; }
+            set { this.dec_NegPagFinCoe = value; }
         }
 
         /// <summary>
@@ -2232,170 +2232,170 @@ namespace BELLERIA.Framework
         /// </summary>
         public byte? _byt_NegPagFinRet
         {
-            get { return this.ipRPvm2y7S; }
-            set { this.ipRPvm2y7S = value; }
+            get { return this.byt_NegPagFinRet; }
+            set { this.byt_NegPagFinRet = value; }
         }
 
         public decimal _dec_NegPagFinRetVal
         {
-            get { return this.JK4P2GtAAf; }
-            set { this.JK4P2GtAAf = value; }
+            get { return this.dec_NegPagFinRetVal; }
+            set { this.dec_NegPagFinRetVal = value; }
         }
 
         public decimal _dec_NegPagFinPreVal
         {
-            get { return this.VqcPBdet2h; }
-            set { this.VqcPBdet2h = value; }
+            get { return this.dec_NegPagFinPreVal; }
+            set { this.dec_NegPagFinPreVal = value; }
         }
 
         public string _str_NegTrf
         {
-            get { return this.JsPPJqxtOT; }
-            set { this.JsPPJqxtOT = value; }
+            get { return this.str_NegTrf; }
+            set { this.str_NegTrf = value; }
         }
 
         public decimal _dec_NegTrfVal
         {
-            get { return this.TQKWg5SWdm; }
-            set { this.TQKWg5SWdm = value; }
+            get { return this.dec_NegTrfVal; }
+            set { this.dec_NegTrfVal = value; }
         }
 
         public string _str_NegTrfDocNom
         {
-            get { return this.BqJtrKv4WK; }
-            set { this.BqJtrKv4WK = value; }
+            get { return this.str_NegTrfDocNom; }
+            set { this.str_NegTrfDocNom = value; }
         }
 
         public string _str_NegTrfDspCon
         {
-            get { return this.SFFPCgm1Ws; }
-            set { this.SFFPCgm1Ws = value; }
+            get { return this.str_NegTrfDspCon; }
+            set { this.str_NegTrfDspCon = value; }
         }
 
         public string _str_NegTrfDsp
         {
-            get { return this.sbMPb9vAJK; }
-            set { this.sbMPb9vAJK = value; }
+            get { return this.str_NegTrfDsp; }
+            set { this.str_NegTrfDsp = value; }
         }
 
         public string _str_NegCsgPerVal
         {
-            get { return this.FilPE9GAOT; }
-            set { this.FilPE9GAOT = value; }
+            get { return this.str_NegCsgPerVal; }
+            set { this.str_NegCsgPerVal = value; }
         }
 
         public decimal _dec_NegCsgPer
         {
-            get { return this.Vf4PODGAAK; }
-            set { this.Vf4PODGAAK = value; }
+            get { return this.dec_NegCsgPer; }
+            set { this.dec_NegCsgPer = value; }
         }
 
         public decimal _dec_NegCsgVal
         {
-            get { return this.rzWPYUJwJw; }
-            set { this.rzWPYUJwJw = value; }
+            get { return this.dec_NegCsgVal; }
+            set { this.dec_NegCsgVal = value; }
         }
 
         public bool _bln_VenComValBasMan
         {
-            get { return Convert.ToBoolean(this.aqnP8drHkk); }
-            set { this.aqnP8drHkk = Convert.ToInt16(value); }
+            get { return Convert.ToBoolean(this.bln_VenComValBasMan); }
+            set { this.bln_VenComValBasMan = Convert.ToInt16(value); }
         }
 
         public decimal _dec_VenComValBas
         {
-            get { return this.v5LP3jiyKn; }
-            set { this.v5LP3jiyKn = value; }
+            get { return this.dec_VenComValBas; }
+            set { this.dec_VenComValBas = value; }
         }
 
         public bool _bln_VenComMan
         {
-            get { return Convert.ToBoolean(this.BKSPpYYMsV); }
-            set { this.BKSPpYYMsV = Convert.ToInt16(value); }
+            get { return Convert.ToBoolean(this.bln_VenComMan); }
+            set { this.bln_VenComMan = Convert.ToInt16(value); }
         }
 
         public decimal _dec_VenComPer
         {
-            get { return this.brlPHs2WzT; }
-            set { this.brlPHs2WzT = value; }
+            get { return this.dec_VenComPer; }
+            set { this.dec_VenComPer = value; }
         }
 
         public decimal _dec_VenComVal
         {
-            get { return this.fpAPAfxJCU; }
-            set { this.fpAPAfxJCU = value; }
+            get { return this.dec_VenComVal; }
+            set { this.dec_VenComVal = value; }
         }
 
         public string _str_VenComTip
         {
-            get { return this.DZ8PHGnteX; }
-            set { this.DZ8PHGnteX = value; }
+            get { return this.str_VenComTip; }
+            set { this.str_VenComTip = value; }
         }
 
         public decimal _dec_VenRetPer
         {
-            get { return this.aGwPx6O7kp; }
-            set { this.aGwPx6O7kp = value; }
+            get { return this.dec_VenRetPer; }
+            set { this.dec_VenRetPer = value; }
         }
 
         public int _int_AgeVenGerCod
         {
-            get { return this.Fx0Poh35TB; }
-            set { this.Fx0Poh35TB = value; }
+            get { return this.int_AgeVenGerCod; }
+            set { this.int_AgeVenGerCod = value; }
         }
 
         public int _int_VenGerCod
         {
-            get { return this.iwJPyC0Un2; }
-            set { this.iwJPyC0Un2 = value; }
+            get { return this.int_VenGerCod; }
+            set { this.int_VenGerCod = value; }
         }
 
         public bool _bln_VenGerComMan
         {
-            get { return Convert.ToBoolean(this.rI7PHwyois); }
-            set { this.rI7PHwyois = Convert.ToInt16(value); }
+            get { return Convert.ToBoolean(this.bln_VenGerComMan); }
+            set { this.bln_VenGerComMan = Convert.ToInt16(value); }
         }
 
         public decimal _dec_VenGerComPer
         {
-            get { return this.NOYPhR2pEI; }
-            set { this.NOYPhR2pEI = value; }
+            get { return this.dec_VenGerComPer; }
+            set { this.dec_VenGerComPer = value; }
         }
 
         public decimal _dec_VenGerComVal
         {
-            get { return this.iSSPBaBlhd; }
-            set { this.iSSPBaBlhd = value; }
+            get { return this.dec_VenGerComVal; }
+            set { this.dec_VenGerComVal = value; }
         }
 
         public string _str_VenGerComTip
         {
-            get { return this.I9UPqiiBfx; }
-            set { this.I9UPqiiBfx = value; }
+            get { return this.str_VenGerComTip; }
+            set { this.str_VenGerComTip = value; }
         }
 
         public decimal _dec_VenGerRetPer
         {
-            get { return this.shFPnHFncI; }
-            set { this.shFPnHFncI = value; }
+            get { return this.dec_VenGerRetPer; }
+            set { this.dec_VenGerRetPer = value; }
         }
 
         public decimal _dec_InvVeiParPer
         {
-            get { return this.keiPzYvhdu; }
-            set { this.keiPzYvhdu = value; }
+            get { return this.dec_InvVeiParPer; }
+            set { this.dec_InvVeiParPer = value; }
         }
 
         public string _str_NegObs
         {
-            get { return this.CZ1PrbLfSZ; }
-            set { this.CZ1PrbLfSZ = value; }
+            get { return this.str_NegObs; }
+            set { this.str_NegObs = value; }
         }
 
         public string _str_NegUsuAtu
         {
-            get { return this.Yy5PncDy0a; }
-            set { this.Yy5PncDy0a = value; }
+            get { return this.str_NegUsuAtu; }
+            set { this.str_NegUsuAtu = value; }
         }
 
         /// <summary>
@@ -2404,8 +2404,8 @@ namespace BELLERIA.Framework
         /// </summary>
         public DateTime _dat_NegDatAtu
         {
-            get { return this.A87PlNgmke; }
-            set { this.A87PlNgmke = value; }
+            get { return this.dat_NegDatAtu; }
+            set { this.dat_NegDatAtu = value; }
         }
 
         /// <summary>
@@ -2414,20 +2414,20 @@ namespace BELLERIA.Framework
         /// </summary>
         public byte? _byt_FinSitCod
         {
-            get { return this.jyZPMIKRhJ; }
-            set { this.jyZPMIKRhJ = value; }
+            get { return this.byt_FinSitCod; }
+            set { this.byt_FinSitCod = value; }
         }
 
         public string _str_NegObsInt
         {
-            get { return this.JWmPsOGGC4; }
-            set { this.JWmPsOGGC4 = value; }
+            get { return this.str_NegObsInt; }
+            set { this.str_NegObsInt = value; }
         }
 
         public byte[] _abyt_RowVer
         {
-            get { return this.gVWiqYowT2; }
-            set { this.gVWiqYowT2 = value; }
+            get { return this.abyt_RowVer; }
+            set { this.abyt_RowVer = value; }
         }
 
         /// <summary>
@@ -2436,7 +2436,7 @@ namespace BELLERIA.Framework
         /// </summary>
         public string _str_error
         {
-            get { return this.HqOEwNaRSH; }
+            get { return this.str_error; }
         }
 
         private System.Data.DataTable m_obj_data_table;
