@@ -17,7 +17,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacaoTermoAgenciamento()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             DataTable obj_data_table = null;
 
@@ -55,7 +55,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacaoFinanceira()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             DataTable obj_data_table = null;
 
@@ -78,7 +78,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacaoContratoFinanceira()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             DataTable obj_data_table = null;
 

@@ -93,7 +93,7 @@ namespace BELLERIA.Framework
         public void incluir()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             if (this._int_AgeCod <= 0)
                 this._int_AgeCod = Global.int_age_cod;
@@ -123,7 +123,7 @@ namespace BELLERIA.Framework
         public void preencheCampos()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             if (this._int_AgeCod <= 0)
                 this._int_AgeCod = Global.int_age_cod;
@@ -149,7 +149,7 @@ namespace BELLERIA.Framework
         public decimal TotalEmAberto(byte[] abyt_tipos)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             if (abyt_tipos == null || abyt_tipos.Length == 0)
                 return 0;

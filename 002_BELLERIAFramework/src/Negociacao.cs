@@ -59,7 +59,7 @@ namespace BELLERIA.Framework
             // An object passed to the constructor is therefore reused for every call on this
             // instance.
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -256,7 +256,7 @@ namespace BELLERIA.Framework
         public bool Alterar()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -485,7 +485,7 @@ namespace BELLERIA.Framework
         public bool Excluir()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -506,7 +506,7 @@ namespace BELLERIA.Framework
         public bool Cancelar()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -557,7 +557,7 @@ namespace BELLERIA.Framework
         public bool Detalhe()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -670,7 +670,7 @@ namespace BELLERIA.Framework
         public bool DetalheVeiculoEntrada(bool bln_somente_concretizada)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -733,7 +733,7 @@ namespace BELLERIA.Framework
         public bool DetalheVeiculoSaida(bool bln_somente_concretizada)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -819,7 +819,7 @@ namespace BELLERIA.Framework
         public bool DetalheVeiculoSaidaFechamentoConsignacao(bool bln_somente_concretizada)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -895,7 +895,7 @@ namespace BELLERIA.Framework
         public int DetalheClienteUltimaNegociacao()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -928,7 +928,7 @@ namespace BELLERIA.Framework
         String str_vei_pla, String str_ven_cod, String str_vei_nom, String str_vei_cha, String str_fin_sit_cod)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1102,7 +1102,7 @@ namespace BELLERIA.Framework
         public DataTable Pesquisar(String str_neg_dat_de, String str_neg_dat_ate)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1142,7 +1142,7 @@ namespace BELLERIA.Framework
         public DataTable PesquisarNotaFiscalEletronica(char chr_nfe_tip, bool bln_somente_sem_vinculo)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1208,7 +1208,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacao()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1236,7 +1236,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacaoVeiculoEntrada()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1271,7 +1271,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacaoVeiculoSaida()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1305,7 +1305,7 @@ namespace BELLERIA.Framework
         public DataTable RptNegociacaoChequeTed()
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1330,7 +1330,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoVenda(DateTime dat_de, DateTime dat_ate, byte byt_neg_tip_cod)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1371,7 +1371,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoVendaTroca(DateTime dat_de, DateTime dat_ate)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1408,7 +1408,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoCompra(DateTime dat_de, DateTime dat_ate, byte byt_neg_tip_cod)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1445,7 +1445,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoCompraTroca(DateTime dat_de, DateTime dat_ate)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1483,7 +1483,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoConsignacao(DateTime dat_de, DateTime dat_ate)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1522,7 +1522,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoCabecalho(DateTime dat_de, DateTime dat_ate)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1553,7 +1553,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoGraficoReceitaVenda(string str_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1620,7 +1620,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoGraficoReceitaConsignacao(string str_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1646,7 +1646,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoGraficoDespesaTransferencia(string str_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1674,7 +1674,7 @@ namespace BELLERIA.Framework
         public DataTable RptVisaoGraficoDespesaAquisicao(string str_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1702,7 +1702,7 @@ namespace BELLERIA.Framework
         public DataTable RptFechamentoMensalFolhaPagamento(DateTime dat_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1737,7 +1737,7 @@ namespace BELLERIA.Framework
         public DataTable RptFechamentoMensalTransferencia(DateTime dat_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1761,7 +1761,7 @@ namespace BELLERIA.Framework
         public DataTable RptFechamentoMensalAquisicao(DateTime dat_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1785,7 +1785,7 @@ namespace BELLERIA.Framework
         public DataTable RptFechamentoMensalVenda(DateTime dat_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1811,7 +1811,7 @@ namespace BELLERIA.Framework
         public DataTable RptFechamentoMensalConsignacao(DateTime dat_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1840,7 +1840,7 @@ namespace BELLERIA.Framework
         public DataTable RptFechamentoMensalRetorno(DateTime dat_ref)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1871,7 +1871,7 @@ namespace BELLERIA.Framework
         public DataTable RptComissao(DateTime dat_de, DateTime dat_ate, int int_ven_cod)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 
@@ -1904,7 +1904,7 @@ namespace BELLERIA.Framework
         public DataTable RptFolhaPagamento(DateTime dat_ref, int int_ven_cod)
         {
             if (this.m_itf_data_base == null)
-                this.m_itf_data_base = new Juy57Ey6egA.lNz28UlsCG();
+                this.m_itf_data_base = new NegociacaoDataBase();
 
             String str_sql;
 

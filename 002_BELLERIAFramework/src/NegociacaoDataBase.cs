@@ -1,9 +1,9 @@
 using BELLERIA.Framework;
 
-namespace Juy57Ey6egA
+namespace BELLERIA.Framework
 {
     /// <summary>The data-access object that Negociacao opens when no caller hands it one.</summary>
-    public class lNz28UlsCG : DataBase
+    public class NegociacaoDataBase : DataBase
     {
     }
 }
