@@ -9,6 +9,6 @@ namespace BELLERIA.Framework
         /// Marker for a whole-number field that holds no value. Negociacao stores a VenCod equal
         /// to it as NULL, and reads a NULL whole-number column back as this value.
         /// </summary>
-        public const int VaKTmTruFTQ = -1073751830;
+        public const int InteiroVazio = -1073751830;
     }
 }

@@ -137,7 +137,7 @@ namespace BELLERIA.Framework
             this.byt_NegTipCod = 0;
             this.byt_NegStaCod = 0;
             this.int_AgeVenCod = 0;
-            this.int_VenCod = ConstantesPadrao.VaKTmTruFTQ;
+            this.int_VenCod = ConstantesPadrao.InteiroVazio;
             this.int_AgeCliCod = 0;
             this.int_CliCod = 0;
             this.dec_NegVal = 0m;
@@ -222,7 +222,7 @@ namespace BELLERIA.Framework
         // so the field keeps its value when a query does not select that column.
 
         /// <summary>
-        /// Whole-number column. NULL reads as ConstantesPadrao.VaKTmTruFTQ, and that marker is
+        /// Whole-number column. NULL reads as ConstantesPadrao.InteiroVazio, and that marker is
         /// written back as NULL, the same rule Incluir and Alterar apply to VenCod.
         /// </summary>
         private void CampoInteiro(ref DataRow obj_data_row, string str_coluna, ref int int_campo, char chr_opcao = C_chr_LER)
@@ -231,9 +231,9 @@ namespace BELLERIA.Framework
                 return;
 
             if (chr_opcao == C_chr_GRAVAR)
-                obj_data_row[str_coluna] = (int_campo == ConstantesPadrao.VaKTmTruFTQ) ? (object)DBNull.Value : int_campo;
+                obj_data_row[str_coluna] = (int_campo == ConstantesPadrao.InteiroVazio) ? (object)DBNull.Value : int_campo;
             else
-                int_campo = Convert.IsDBNull(obj_data_row[str_coluna]) ? ConstantesPadrao.VaKTmTruFTQ : Convert.ToInt32(obj_data_row[str_coluna]);
+                int_campo = Convert.IsDBNull(obj_data_row[str_coluna]) ? ConstantesPadrao.InteiroVazio : Convert.ToInt32(obj_data_row[str_coluna]);
         }
 
         /// <summary>

@@ -162,7 +162,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + " " + Convert.ToString(this._byt_NegStaCod) + ", ";
             str_sql = str_sql + " " + Convert.ToString(this._int_AgeVenCod) + ", ";
             // A VenCod equal to this fixed marker value is stored as NULL instead of as a number.
-            // Alterar does the same against ConstantesPadrao.VaKTmTruFTQ.
+            // Alterar does the same against ConstantesPadrao.InteiroVazio.
             str_sql = str_sql + " " + Convert.ToString((this._int_VenCod != -1073751830 ? "" + Convert.ToString(this._int_VenCod) + "" : "NULL")) + ", ";
             str_sql = str_sql + " " + Convert.ToString(this._int_AgeCliCod) + ", ";
             str_sql = str_sql + " " + Convert.ToString(this._int_CliCod) + ", ";
@@ -303,7 +303,7 @@ namespace BELLERIA.Framework
             // The marker value is compared through ConstantesPadrao here, whereas Incluir compares
             // it against a literal. Both must stay equal for insert and update to store NULL for
             // the same input.
-            str_sql = str_sql + ", VenCod = " + ((this._int_VenCod != ConstantesPadrao.VaKTmTruFTQ) ? "" + this._int_VenCod + "" : "NULL");
+            str_sql = str_sql + ", VenCod = " + ((this._int_VenCod != ConstantesPadrao.InteiroVazio) ? "" + this._int_VenCod + "" : "NULL");
             str_sql = str_sql + ", AgeCliCod = " + Convert.ToString(this._int_AgeCliCod);
             str_sql = str_sql + ", CliCod = " + Convert.ToString(this._int_CliCod);
             str_sql = str_sql + ", NegVal = " + Convert.ToString(this._dec_NegVal);

@@ -128,10 +128,10 @@ namespace BELLERIA.Desktop
             if (Enum.IsDefined(typeof(enmPedidoTipo), itf_negociacao._byt_NegTipCod))
                 cbo_ped_tip_cod.SelectedItem = (enmPedidoTipo)itf_negociacao._byt_NegTipCod;
             txt_cli_pes_cod.Text = itf_negociacao._int_CliCod.ToString();
-            txt_ven_pes_cod.Text = itf_negociacao._int_VenCod == ConstantesPadrao.VaKTmTruFTQ ? string.Empty : itf_negociacao._int_VenCod.ToString();
+            txt_ven_pes_cod.Text = itf_negociacao._int_VenCod == ConstantesPadrao.InteiroVazio ? string.Empty : itf_negociacao._int_VenCod.ToString();
             txt_ped_val.Text = itf_negociacao._dec_NegVal.ToString("n2");
             int int_vei_cod = itf_negociacao._byt_NegTipCod == (byte)enmPedidoTipo.Compra ? itf_negociacao._int_VeiCodEnt : itf_negociacao._int_VeiCodSai;
-            txt_vei_cod.Text = int_vei_cod == 0 || int_vei_cod == ConstantesPadrao.VaKTmTruFTQ ? string.Empty : int_vei_cod.ToString();
+            txt_vei_cod.Text = int_vei_cod == 0 || int_vei_cod == ConstantesPadrao.InteiroVazio ? string.Empty : int_vei_cod.ToString();
             txt_ped_obs_ext.Text = itf_negociacao._str_NegObs;
         }
 
