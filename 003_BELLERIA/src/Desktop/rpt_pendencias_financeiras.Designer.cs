@@ -52,7 +52,7 @@ namespace BELLERIA.Desktop {
         public rpt_pendencias_financeiras(System.Data.DataView dtv_pendecia_financeira) {           
 			this.InitializeComponent();
 			{ 
-				if(BELLERIA.Framework.GlobalInfo.DECIMAIS == -1 ){ BELLERIA.Framework.GlobalInfo.DECIMAIS = 2; } edf.wicCDHh4mn(this,GlobalInfo.DECIMAIS); MRj.eS5eceh4dS(this,GlobalInfo.DECIMAIS); HbS.wc2CxLh4qO(this,GlobalInfo.DECIMAIS); 
+				if(BELLERIA.Framework.GlobalInfo.DECIMAIS == -1 ){ BELLERIA.Framework.GlobalInfo.DECIMAIS = 2; } CasasDecimaisRotulos.FormatarRotulosValor(this,GlobalInfo.DECIMAIS); CasasDecimaisCelulas.FormatarCelulasValor(this,GlobalInfo.DECIMAIS); CasasDecimaisTotais.FormatarTotaisValor(this,GlobalInfo.DECIMAIS); 
 			} 
 
 			System.Data.DataTable dtb_pendencia_financeira = dtv_pendecia_financeira.ToTable();

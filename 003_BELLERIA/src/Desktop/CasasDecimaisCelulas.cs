@@ -5,15 +5,15 @@ namespace BELLERIA.Desktop
     /// <summary>
     /// Casas decimais das células de valor de um relatório.
     /// </summary>
-    internal static class MRj
+    internal static class CasasDecimaisCelulas
     {
         /// <summary>
         /// As células de tabela (XRTableCell) de valor do relatório, as que têm "vlr" no nome,
         /// passam a imprimir o número com int_decimais casas.
         /// </summary>
-        public static void eS5eceh4dS(XtraReport rpt_relatorio, int int_decimais)
+        public static void FormatarCelulasValor(XtraReport rpt_relatorio, int int_decimais)
         {
-            foreach (XRControl xrc_controle in edf.ControlesDeValor(rpt_relatorio))
+            foreach (XRControl xrc_controle in CasasDecimaisRotulos.ControlesDeValor(rpt_relatorio))
             {
                 if (xrc_controle is XRTableCell)
                     xrc_controle.TextFormatString = "{0:N" + int_decimais + "}";

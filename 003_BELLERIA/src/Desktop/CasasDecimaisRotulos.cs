@@ -6,13 +6,13 @@ namespace BELLERIA.Desktop
     /// <summary>
     /// Casas decimais dos rótulos de valor de um relatório.
     /// </summary>
-    internal static class edf
+    internal static class CasasDecimaisRotulos
     {
         /// <summary>
         /// Os rótulos (XRLabel) de valor do relatório, os que têm "vlr" no nome, passam a imprimir
         /// o número com int_decimais casas ("{0:N2}" para 2).
         /// </summary>
-        public static void wicCDHh4mn(XtraReport rpt_relatorio, int int_decimais)
+        public static void FormatarRotulosValor(XtraReport rpt_relatorio, int int_decimais)
         {
             foreach (XRControl xrc_controle in ControlesDeValor(rpt_relatorio))
             {
