@@ -6,37 +6,37 @@ namespace BELLERIA.Desktop
 {
 	public partial class rpt_relatorio_resultado_operacional_antigo_venda : DevExpress.XtraReports.UI.XtraReport
 	{
-		private DevExpress.XtraReports.UI.DetailBand uOHs3VIeGNr;
-		private DevExpress.XtraReports.UI.PageHeaderBand Wals3GJfwcp;
-		private DevExpress.XtraReports.UI.PageFooterBand uYos3yrFCcV;
-		private DevExpress.XtraReports.UI.ReportFooterBand wlVs3E3khoi;
-		private System.ComponentModel.Container iBms3FPNV9e = null;
-		private DevExpress.XtraReports.UI.XRControlStyle kQes3B2qUte;
-		private DevExpress.XtraReports.UI.XRControlStyle PqPs3AMAToR;
-		private DevExpress.XtraReports.UI.TopMarginBand pfns3utPTcg;
-		private DevExpress.XtraReports.UI.BottomMarginBand nG2s3TppBr6;
-		private DevExpress.XtraReports.UI.XRPanel meis3rqcGHX;
-		private DevExpress.XtraReports.UI.XRLabel bpFs3wPsTUV;
-		private DevExpress.XtraReports.UI.XRLabel DJ1s3C1fDWK;
-		private DevExpress.XtraReports.UI.XRPanel tUGs3c7Vk20;
-		private DevExpress.XtraReports.UI.XRLabel ViJs3Nw8yAM;
-		private DevExpress.XtraReports.UI.XRLabel LmFs3kNNaRy;
-		private DevExpress.XtraReports.UI.XRLabel p1Ks3dUkNlO;
-		private DevExpress.XtraReports.UI.XRPanel rGHs3hVeevK;
-		private DevExpress.XtraReports.UI.XRLabel GSVs3vxG36G;
-		private DevExpress.XtraReports.UI.XRLabel jKWs38yCvCv;
-		private DevExpress.XtraReports.UI.XRLabel aiJs3SIsq8R;
-		private DevExpress.XtraReports.UI.XRLabel KZls3QqomiH;
-		private DevExpress.XtraReports.UI.XRLabel MA9s3mINjT1;
-		private DevExpress.XtraReports.UI.XRLabel VrCs35mZxwp;
-		private DevExpress.XtraReports.UI.XRLabel Lt8s3aaM3lO;
-		private DevExpress.XtraReports.UI.XRLabel pUws3eiNtah;
-		private DevExpress.XtraReports.UI.XRLabel D5Zs3KuKGnm;
-		private DevExpress.XtraReports.UI.XRLabel TuSs3bOY77P;
-		private DevExpress.XtraReports.UI.XRLabel nlQs3qlh0rd;
-		private DevExpress.XtraReports.UI.XRLabel Dehs3jvEWcs;
-		private DevExpress.XtraReports.UI.XRLabel k9Qs3oJAN4G;
-		private DevExpress.XtraReports.UI.XRPanel GaCs3Y5IQfs;
+		private DevExpress.XtraReports.UI.DetailBand Detail;
+		private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
+		private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
+		private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
+		private System.ComponentModel.Container components = null;
+		private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle1;
+		private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle2;
+		private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+		private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+		private DevExpress.XtraReports.UI.XRPanel xrPanel1;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelPedido;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelDataConclusao;
+		private DevExpress.XtraReports.UI.XRPanel xrPanel2;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelCliente;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelVendedor;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelValorPedido;
+		private DevExpress.XtraReports.UI.XRPanel xrPanel3;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelDespesa;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelResultado;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel1;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel3;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel5;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel6;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel7;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel8;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel9;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel10;
+		private DevExpress.XtraReports.UI.XRLabel xrLabel11;
+		private DevExpress.XtraReports.UI.XRPanel xrPanel4;
 		
 		public rpt_relatorio_resultado_operacional_antigo_venda(DataView dtv_resultado_venda)
 		{
@@ -48,9 +48,9 @@ namespace BELLERIA.Desktop
 			// DataTable.
 			this.DataSource = dtv_resultado_venda;
 			// Each detail label shows the column of its own position.
-			for (int int_coluna = 0; int_coluna < dtv_resultado_venda.Table.Columns.Count && int_coluna < this.uOHs3VIeGNr.Controls.Count; int_coluna++)
-				if (this.uOHs3VIeGNr.Controls[int_coluna] is DevExpress.XtraReports.UI.XRLabel)
-					DataBindingControl(this.uOHs3VIeGNr.Controls, dtv_resultado_venda.Table, int_coluna);
+			for (int int_coluna = 0; int_coluna < dtv_resultado_venda.Table.Columns.Count && int_coluna < this.Detail.Controls.Count; int_coluna++)
+				if (this.Detail.Controls[int_coluna] is DevExpress.XtraReports.UI.XRLabel)
+					DataBindingControl(this.Detail.Controls, dtv_resultado_venda.Table, int_coluna);
 			
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 		}
@@ -64,8 +64,8 @@ namespace BELLERIA.Desktop
 			{
 				// The container is only created when the designer adds components needing it, so
 				// it may be null.
-				if(iBms3FPNV9e != null)
-					iBms3FPNV9e.Dispose();
+				if(components != null)
+					components.Dispose();
 			}
 			base.Dispose(disposing);
 		}		
