@@ -33,31 +33,31 @@ namespace BELLERIA.Desktop {
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel2;
         
-        private DevExpress.XtraReports.UI.XRLabel mEYfnSqaFAQ;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
         
-        private DevExpress.XtraReports.UI.XRLabel WdifnQBkqm9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabelDetalhe;
         
-        private DevExpress.XtraReports.UI.XRLabel xYnfnmByjiS;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
         
-        private DevExpress.XtraReports.UI.XRLabel cN8fn5nKjf6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
         
-        private DevExpress.XtraReports.UI.XRLabel TojfnaRDYaR;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel3;
         
-        private DevExpress.XtraReports.UI.XRLabel TSMfnKRTIB4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel5;
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel4;
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel5;
         
-        private DevExpress.XtraReports.UI.XRLine AdIfnjbcJoN;
+        private DevExpress.XtraReports.UI.XRLine xrLine1;
         
-        private DevExpress.XtraReports.UI.XRLabel AXGfnoK4ylf;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
         
-        private DevExpress.XtraReports.UI.XRPanel MRcfnYHeNdq;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel14;
         
-        private DevExpress.XtraReports.UI.XRLabel ssIfnRxU6xL;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel6;
         
@@ -73,7 +73,7 @@ namespace BELLERIA.Desktop {
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel12;
         
-        private DevExpress.XtraReports.UI.XRLabel pQ4fnnk3mKN;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel8;
         
         private DevExpress.XtraReports.UI.XRPanel xrPanel13;
         
@@ -90,10 +90,10 @@ namespace BELLERIA.Desktop {
         }
         
         private void InitializeComponent() {
-            this.AdIfnjbcJoN = new DevExpress.XtraReports.UI.XRLine();
-            this.AXGfnoK4ylf = new DevExpress.XtraReports.UI.XRLabel();
-            this.MRcfnYHeNdq = new DevExpress.XtraReports.UI.XRPanel();
-            this.ssIfnRxU6xL = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            this.xrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrPanel14 = new DevExpress.XtraReports.UI.XRPanel();
+            this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrPanel6 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel7 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel8 = new DevExpress.XtraReports.UI.XRPanel();
@@ -101,16 +101,16 @@ namespace BELLERIA.Desktop {
             this.xrPanel10 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel11 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel12 = new DevExpress.XtraReports.UI.XRPanel();
-            this.pQ4fnnk3mKN = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel8 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrPanel13 = new DevExpress.XtraReports.UI.XRPanel();
-            this.mEYfnSqaFAQ = new DevExpress.XtraReports.UI.XRLabel();
-            this.WdifnQBkqm9 = new DevExpress.XtraReports.UI.XRLabel();
-            this.xYnfnmByjiS = new DevExpress.XtraReports.UI.XRLabel();
-            this.cN8fn5nKjf6 = new DevExpress.XtraReports.UI.XRLabel();
-            this.TojfnaRDYaR = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabelDetalhe = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrPanel1 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel2 = new DevExpress.XtraReports.UI.XRPanel();
-            this.TSMfnKRTIB4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrPanel3 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel5 = new DevExpress.XtraReports.UI.XRPanel();
             this.xrPanel4 = new DevExpress.XtraReports.UI.XRPanel();
@@ -124,39 +124,39 @@ namespace BELLERIA.Desktop {
             this.xrControlStyle2 = new DevExpress.XtraReports.UI.XRControlStyle();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
-            // AdIfnjbcJoN
+            // xrLine1
             // 
-            this.AdIfnjbcJoN.LineWidth = 2;
-            this.AdIfnjbcJoN.Name = "AdIfnjbcJoN";
+            this.xrLine1.LineWidth = 2;
+            this.xrLine1.Name = "AdIfnjbcJoN";
             // 
-            // AXGfnoK4ylf
+            // xrLabel6
             // 
-            this.AXGfnoK4ylf.BackColor = System.Drawing.Color.Transparent;
-            this.AXGfnoK4ylf.CanGrow = false;
-            this.AXGfnoK4ylf.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
-            this.AXGfnoK4ylf.Location = new Point(0, 6);
-            this.AXGfnoK4ylf.Name = "AXGfnoK4ylf";
-            this.AXGfnoK4ylf.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.AXGfnoK4ylf.StylePriority.UseBackColor = false;
-            this.AXGfnoK4ylf.StylePriority.UseBorders = false;
-            this.AXGfnoK4ylf.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel6.CanGrow = false;
+            this.xrLabel6.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
+            this.xrLabel6.Location = new Point(0, 6);
+            this.xrLabel6.Name = "AXGfnoK4ylf";
+            this.xrLabel6.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel6.StylePriority.UseBackColor = false;
+            this.xrLabel6.StylePriority.UseBorders = false;
+            this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // MRcfnYHeNdq
+            // xrPanel14
             // 
-            this.MRcfnYHeNdq.BackColor = System.Drawing.Color.Transparent;
-            this.MRcfnYHeNdq.Name = "MRcfnYHeNdq";
+            this.xrPanel14.BackColor = System.Drawing.Color.Transparent;
+            this.xrPanel14.Name = "MRcfnYHeNdq";
             // 
-            // ssIfnRxU6xL
+            // xrLabel7
             // 
-            this.ssIfnRxU6xL.BackColor = System.Drawing.Color.Transparent;
-            this.ssIfnRxU6xL.CanGrow = false;
-            this.ssIfnRxU6xL.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
-            this.ssIfnRxU6xL.Location = new Point(0, 6);
-            this.ssIfnRxU6xL.Name = "ssIfnRxU6xL";
-            this.ssIfnRxU6xL.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.ssIfnRxU6xL.StylePriority.UseBackColor = false;
-            this.ssIfnRxU6xL.StylePriority.UseBorders = false;
-            this.ssIfnRxU6xL.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel7.CanGrow = false;
+            this.xrLabel7.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
+            this.xrLabel7.Location = new Point(0, 6);
+            this.xrLabel7.Name = "ssIfnRxU6xL";
+            this.xrLabel7.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel7.StylePriority.UseBackColor = false;
+            this.xrLabel7.StylePriority.UseBorders = false;
+            this.xrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrPanel6
             // 
@@ -193,83 +193,83 @@ namespace BELLERIA.Desktop {
             this.xrPanel12.BackColor = System.Drawing.Color.Transparent;
             this.xrPanel12.Name = "xrPanel12";
             // 
-            // pQ4fnnk3mKN
+            // xrLabel8
             // 
-            this.pQ4fnnk3mKN.BackColor = System.Drawing.Color.Transparent;
-            this.pQ4fnnk3mKN.CanGrow = false;
-            this.pQ4fnnk3mKN.Font = new Font("Trebuchet MS", 9F);
-            this.pQ4fnnk3mKN.Location = new Point(0, 6);
-            this.pQ4fnnk3mKN.Name = "pQ4fnnk3mKN";
-            this.pQ4fnnk3mKN.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.pQ4fnnk3mKN.Size = new Size(638, 23);
-            this.pQ4fnnk3mKN.StylePriority.UseBackColor = false;
-            this.pQ4fnnk3mKN.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel8.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel8.CanGrow = false;
+            this.xrLabel8.Font = new Font("Trebuchet MS", 9F);
+            this.xrLabel8.Location = new Point(0, 6);
+            this.xrLabel8.Name = "pQ4fnnk3mKN";
+            this.xrLabel8.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel8.Size = new Size(638, 23);
+            this.xrLabel8.StylePriority.UseBackColor = false;
+            this.xrLabel8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrPanel13
             // 
             this.xrPanel13.BackColor = System.Drawing.Color.Transparent;
             this.xrPanel13.Name = "xrPanel13";
             // 
-            // mEYfnSqaFAQ
+            // xrLabel1
             // 
-            this.mEYfnSqaFAQ.BackColor = System.Drawing.Color.Transparent;
-            this.mEYfnSqaFAQ.CanGrow = false;
-            this.mEYfnSqaFAQ.Font = new Font("Trebuchet MS", 9F);
-            this.mEYfnSqaFAQ.Location = new Point(0, 6);
-            this.mEYfnSqaFAQ.Name = "mEYfnSqaFAQ";
-            this.mEYfnSqaFAQ.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.mEYfnSqaFAQ.StylePriority.UseBackColor = false;
-            this.mEYfnSqaFAQ.StylePriority.UseBorders = false;
-            this.mEYfnSqaFAQ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel1.CanGrow = false;
+            this.xrLabel1.Font = new Font("Trebuchet MS", 9F);
+            this.xrLabel1.Location = new Point(0, 6);
+            this.xrLabel1.Name = "mEYfnSqaFAQ";
+            this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel1.StylePriority.UseBackColor = false;
+            this.xrLabel1.StylePriority.UseBorders = false;
+            this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // WdifnQBkqm9
+            // xrLabelDetalhe
             // 
-            this.WdifnQBkqm9.BackColor = System.Drawing.Color.Transparent;
-            this.WdifnQBkqm9.CanGrow = false;
-            this.WdifnQBkqm9.Font = new Font("Trebuchet MS", 9F);
-            this.WdifnQBkqm9.Location = new Point(0, 6);
-            this.WdifnQBkqm9.Name = "WdifnQBkqm9";
-            this.WdifnQBkqm9.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.WdifnQBkqm9.Size = new Size(638, 23);
-            this.WdifnQBkqm9.StylePriority.UseBackColor = false;
-            this.WdifnQBkqm9.StylePriority.UseBorders = false;
-            this.WdifnQBkqm9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabelDetalhe.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabelDetalhe.CanGrow = false;
+            this.xrLabelDetalhe.Font = new Font("Trebuchet MS", 9F);
+            this.xrLabelDetalhe.Location = new Point(0, 6);
+            this.xrLabelDetalhe.Name = "WdifnQBkqm9";
+            this.xrLabelDetalhe.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabelDetalhe.Size = new Size(638, 23);
+            this.xrLabelDetalhe.StylePriority.UseBackColor = false;
+            this.xrLabelDetalhe.StylePriority.UseBorders = false;
+            this.xrLabelDetalhe.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // xYnfnmByjiS
+            // xrLabel2
             // 
-            this.xYnfnmByjiS.BackColor = System.Drawing.Color.Transparent;
-            this.xYnfnmByjiS.CanGrow = false;
-            this.xYnfnmByjiS.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
-            this.xYnfnmByjiS.Location = new Point(0, 6);
-            this.xYnfnmByjiS.Name = "xYnfnmByjiS";
-            this.xYnfnmByjiS.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.xYnfnmByjiS.StylePriority.UseBackColor = false;
-            this.xYnfnmByjiS.StylePriority.UseBorders = false;
-            this.xYnfnmByjiS.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel2.CanGrow = false;
+            this.xrLabel2.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
+            this.xrLabel2.Location = new Point(0, 6);
+            this.xrLabel2.Name = "xYnfnmByjiS";
+            this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel2.StylePriority.UseBackColor = false;
+            this.xrLabel2.StylePriority.UseBorders = false;
+            this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // cN8fn5nKjf6
+            // xrLabel3
             // 
-            this.cN8fn5nKjf6.BackColor = System.Drawing.Color.Transparent;
-            this.cN8fn5nKjf6.CanGrow = false;
-            this.cN8fn5nKjf6.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
-            this.cN8fn5nKjf6.Location = new Point(0, 6);
-            this.cN8fn5nKjf6.Name = "cN8fn5nKjf6";
-            this.cN8fn5nKjf6.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.cN8fn5nKjf6.StylePriority.UseBackColor = false;
-            this.cN8fn5nKjf6.StylePriority.UseBorders = false;
-            this.cN8fn5nKjf6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel3.CanGrow = false;
+            this.xrLabel3.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
+            this.xrLabel3.Location = new Point(0, 6);
+            this.xrLabel3.Name = "cN8fn5nKjf6";
+            this.xrLabel3.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel3.StylePriority.UseBackColor = false;
+            this.xrLabel3.StylePriority.UseBorders = false;
+            this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // TojfnaRDYaR
+            // xrLabel4
             // 
-            this.TojfnaRDYaR.BackColor = System.Drawing.Color.Transparent;
-            this.TojfnaRDYaR.CanGrow = false;
-            this.TojfnaRDYaR.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
-            this.TojfnaRDYaR.Location = new Point(0, 6);
-            this.TojfnaRDYaR.Name = "TojfnaRDYaR";
-            this.TojfnaRDYaR.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.TojfnaRDYaR.StylePriority.UseBackColor = false;
-            this.TojfnaRDYaR.StylePriority.UseBorders = false;
-            this.TojfnaRDYaR.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel4.CanGrow = false;
+            this.xrLabel4.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
+            this.xrLabel4.Location = new Point(0, 6);
+            this.xrLabel4.Name = "TojfnaRDYaR";
+            this.xrLabel4.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel4.StylePriority.UseBackColor = false;
+            this.xrLabel4.StylePriority.UseBorders = false;
+            this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrPanel1
             // 
@@ -281,18 +281,18 @@ namespace BELLERIA.Desktop {
             this.xrPanel2.BackColor = System.Drawing.Color.Transparent;
             this.xrPanel2.Name = "xrPanel2";
             // 
-            // TSMfnKRTIB4
+            // xrLabel5
             // 
-            this.TSMfnKRTIB4.BackColor = System.Drawing.Color.Transparent;
-            this.TSMfnKRTIB4.CanGrow = false;
-            this.TSMfnKRTIB4.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
-            this.TSMfnKRTIB4.Location = new Point(0, 6);
-            this.TSMfnKRTIB4.Name = "TSMfnKRTIB4";
-            this.TSMfnKRTIB4.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
-            this.TSMfnKRTIB4.StylePriority.UseBackColor = false;
-            this.TSMfnKRTIB4.StylePriority.UseBorders = false;
-            this.TSMfnKRTIB4.StylePriority.UseTextAlignment = false;
-            this.TSMfnKRTIB4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.xrLabel5.CanGrow = false;
+            this.xrLabel5.Font = new Font("Trebuchet MS", 9F, FontStyle.Bold);
+            this.xrLabel5.Location = new Point(0, 6);
+            this.xrLabel5.Name = "TSMfnKRTIB4";
+            this.xrLabel5.Padding = new DevExpress.XtraPrinting.PaddingInfo(5,5,0,0,100F);
+            this.xrLabel5.StylePriority.UseBackColor = false;
+            this.xrLabel5.StylePriority.UseBorders = false;
+            this.xrLabel5.StylePriority.UseTextAlignment = false;
+            this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrPanel3
             // 
@@ -312,7 +312,7 @@ namespace BELLERIA.Desktop {
             // Detail
             // 
             // Each row prints its line (the label the data's column 37 names) in the detail.
-            this.xrPanel1.Controls.Add(this.WdifnQBkqm9);
+            this.xrPanel1.Controls.Add(this.xrLabelDetalhe);
             this.xrPanel1.SizeF = new System.Drawing.SizeF(650F, 30F);
             this.Detail.Controls.Add(this.xrPanel1);
             this.Detail.HeightF = 0F;
@@ -375,17 +375,17 @@ namespace BELLERIA.Desktop {
                 DevExpress.XtraReports.UI.XRControlCollection xr_PageHeader = new DevExpress.XtraReports.UI.XRControlCollection();
                 if (int_leitura == 0) {
                     xr_PageHeader.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-                                this.cN8fn5nKjf6,
-                                this.TojfnaRDYaR,
-                                this.WdifnQBkqm9,
-                                this.mEYfnSqaFAQ,
-                                this.pQ4fnnk3mKN,
-                                this.xYnfnmByjiS,
-                                this.AXGfnoK4ylf,
-                                this.ssIfnRxU6xL,
-                                this.AdIfnjbcJoN,
-                                this.MRcfnYHeNdq,
-                                this.TSMfnKRTIB4});
+                                this.xrLabel3,
+                                this.xrLabel4,
+                                this.xrLabelDetalhe,
+                                this.xrLabel1,
+                                this.xrLabel8,
+                                this.xrLabel2,
+                                this.xrLabel6,
+                                this.xrLabel7,
+                                this.xrLine1,
+                                this.xrPanel14,
+                                this.xrLabel5});
                     int_leitura = (int_leitura + 1);
                 }
                 DataBindingControl(xr_PageHeader, dtb_binding, 37);
