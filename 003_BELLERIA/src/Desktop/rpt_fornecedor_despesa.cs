@@ -370,7 +370,7 @@ namespace BELLERIA.Desktop
 			this.lblEmpresa.Text = "Empresa";
 			this.ReportFooter.HeightF = 0f;
 			this.ReportFooter.Name = "ReportFooter";
-			this.picLogo.Image = (System.Drawing.Image)componentResourceManager.GetObject("udcGtVU4Tys.Image");
+			this.picLogo.Image = (System.Drawing.Image)componentResourceManager.GetObject("picLogo.Image");
 			this.picLogo.LocationFloat = new DevExpress.Utils.PointFloat(0f, 2.000008f);
 			this.picLogo.Name = "picLogo";
 			this.picLogo.SizeF = new System.Drawing.SizeF(175f, 43f);

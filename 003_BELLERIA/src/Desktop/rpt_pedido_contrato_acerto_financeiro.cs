@@ -174,7 +174,7 @@ namespace BELLERIA.Desktop
             this.xrRichObservacao.Font = new System.Drawing.Font("Arial", 7.25F);
             this.xrRichObservacao.LocationFloat = new DevExpress.Utils.PointFloat(0.000005086263F, 205.2334F);
             this.xrRichObservacao.Name = "xrRichObservacao";
-            this.xrRichObservacao.SerializableRtfString = resources.GetString("Bm3fVxrGJh3.SerializableRtfString");
+            this.xrRichObservacao.SerializableRtfString = resources.GetString("xrRichObservacao.SerializableRtfString");
             this.xrRichObservacao.SizeF = new System.Drawing.SizeF(932.5F, 56.21343F);
             this.xrRichObservacao.StylePriority.UseFont = false;
             // 
