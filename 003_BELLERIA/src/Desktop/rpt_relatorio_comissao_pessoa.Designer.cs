@@ -87,7 +87,7 @@ namespace BELLERIA.Desktop
             dtb_relatorio.Columns.Add("dbl_porcentagem", typeof(Decimal));
             dtb_relatorio.Columns.Add("dbl_valor_comissao", typeof(Decimal));
             dtb_relatorio.Columns.Add("dtb_desc_usuario_fechamento", typeof(String));
-            dtb_relatorio.Columns.Add("y7q1WCJmAc1g11Xu4ke2s31CWuX", typeof(String));
+            dtb_relatorio.Columns.Add("REPRESENTANTE", typeof(String));
 
             for (int i = 0; i < dtb_fechamento.Rows.Count; ++i)
             {
@@ -124,7 +124,7 @@ namespace BELLERIA.Desktop
                     linha["dbl_valor_comissao"] = dtb_fechamento.Rows[i]["dbl_valor_comissao"];
 
                 linha["dtb_desc_usuario_fechamento"] = dtb_fechamento.Rows[i]["dtb_desc_usuario_fechamento"];
-                linha["y7q1WCJmAc1g11Xu4ke2s31CWuX"] = dtb_fechamento.Rows[i]["dtb_desc_filial_loja"] + " - " + dtb_fechamento.Rows[i]["dtb_filial_desc"] + " " + dtb_fechamento.Rows[i]["c_codrep"] + " - " + dtb_fechamento.Rows[i]["descri_representante"];
+                linha["REPRESENTANTE"] = dtb_fechamento.Rows[i]["dtb_desc_filial_loja"] + " - " + dtb_fechamento.Rows[i]["dtb_filial_desc"] + " " + dtb_fechamento.Rows[i]["c_codrep"] + " - " + dtb_fechamento.Rows[i]["descri_representante"];
                 dtb_relatorio.Rows.Add(linha);
             }
 

@@ -134,10 +134,10 @@ namespace BELLERIA.Desktop
             this.GroupFooter1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.lbl_total_1, this.lbl_total_2, this.lbl_total_3, this.lbl_total_4, this.lbl_total_5, this.lbl_total_6, this.linha_total });
             // Os títulos, e as colunas das linhas que cada rótulo mostra (DataBinding as liga à tabela).
             this.lbl_titulo.Text = "COMISSÕES POR PESSOA";
-            this.lbl_grupo_1.DataBindings.Add("Text", null, "y7q1WCJmAc1g11Xu4ke2s31CWuX");
+            this.lbl_grupo_1.DataBindings.Add("Text", null, "REPRESENTANTE");
             this.lbl_grupo_2.DataBindings.Add("Text", null, "FILIAL");
             // Um grupo por pessoa, fechado com as somas do valor base e da comissão das suas linhas.
-            this.GroupHeader1.GroupFields.Add(new DevExpress.XtraReports.UI.GroupField("y7q1WCJmAc1g11Xu4ke2s31CWuX"));
+            this.GroupHeader1.GroupFields.Add(new DevExpress.XtraReports.UI.GroupField("REPRESENTANTE"));
             this.lbl_total_4.DataBindings.Add("Text", null, "dbl_valor_a_fechar");
             this.lbl_total_4.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Group, FormatString = "Valor base: {0:n2}" };
             this.lbl_total_5.DataBindings.Add("Text", null, "dbl_valor_comissao");
