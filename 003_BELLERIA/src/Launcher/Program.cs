@@ -41,8 +41,8 @@ namespace BELLERIA.Launcher
 			Application.DoEvents();
 			Erro errorHandler = new Erro();
 			errorHandler.RestartApp = true;
-			errorHandler.OnShowErrorReport += new Erro.SendExceptionClickHandler(sHuV2EcbIOQ);
-			errorHandler.OnSendExceptionClick += new Erro.SendExceptionClickHandler(N8VV2yd3vtO);
+			errorHandler.OnShowErrorReport += new Erro.SendExceptionClickHandler(MostrarRelatorioErro);
+			errorHandler.OnSendExceptionClick += new Erro.SendExceptionClickHandler(EnviarRelatorioErro);
 			SkinManager.Default.RegisterAssembly(Type.GetTypeFromHandle(TeKbWxO6rf5xgRAC4m.MDS34UcDgWpbPGPAsb.OjgfeRapqwCEd(16778491)).Assembly);
 			XtraMessageBox.AllowCustomLookAndFeel = true;
 			SkinManager.EnableFormSkins();
@@ -77,11 +77,11 @@ namespace BELLERIA.Launcher
 					Process runningInstance = null;
 					if (!ignoreRunningInstance && !restarted)
 					{
-						runningInstance = fHyV2O5o7YU();
+						runningInstance = InstanciaEmExecucao();
 					}
 					if (runningInstance != null)
 					{
-						UUbV27QTgu8(runningInstance);
+						TrazerParaFrente(runningInstance);
 						return;
 					}
 				}
@@ -901,7 +901,7 @@ namespace BELLERIA.Launcher
 								}
 								backupLog._bln_BacLogOk = true;
 								backupLog.Logar();
-								Thread backupThread = new Thread(new ParameterizedThreadStart(kwsV2FRxZ54));
+								Thread backupThread = new Thread(new ParameterizedThreadStart(CopiarBackup));
 								backupThread.IsBackground = false;
 								backupThread.Start(machineCopy + StringTable.SWQGaCFimZ0(474998) + backupLog._int_BacLogCod.ToString());
 								int countdown = 6;
@@ -1167,14 +1167,14 @@ namespace BELLERIA.Launcher
 					}
 					if (!hasFirstFont)
 					{
-						VJbV2flJGAQ(StringTable.SWQGaCFimZ0(328448), StringTable.SWQGaCFimZ0(811200));
+						InstalarFonte(StringTable.SWQGaCFimZ0(328448), StringTable.SWQGaCFimZ0(811200));
 					}
 					if (!hasSecondFont)
 					{
-						VJbV2flJGAQ(StringTable.SWQGaCFimZ0(9008), StringTable.SWQGaCFimZ0(811224));
-						VJbV2flJGAQ(StringTable.SWQGaCFimZ0(811250), StringTable.SWQGaCFimZ0(811278));
-						VJbV2flJGAQ(StringTable.SWQGaCFimZ0(811306), StringTable.SWQGaCFimZ0(811338));
-						VJbV2flJGAQ(StringTable.SWQGaCFimZ0(811366), StringTable.SWQGaCFimZ0(811408));
+						InstalarFonte(StringTable.SWQGaCFimZ0(9008), StringTable.SWQGaCFimZ0(811224));
+						InstalarFonte(StringTable.SWQGaCFimZ0(811250), StringTable.SWQGaCFimZ0(811278));
+						InstalarFonte(StringTable.SWQGaCFimZ0(811306), StringTable.SWQGaCFimZ0(811338));
+						InstalarFonte(StringTable.SWQGaCFimZ0(811366), StringTable.SWQGaCFimZ0(811408));
 					}
 					if (!hasFirstFont || !hasSecondFont)
 					{
@@ -1509,7 +1509,7 @@ namespace BELLERIA.Launcher
 			}
 			Cursor.Current = Cursors.WaitCursor;
 			Application.DoEvents();
-			if (!X6SV2sGbW1e())
+			if (!Entrar())
 			{
 				Global.DestroyInstance();
 				XtraMessageBox.Show(StringTable.SWQGaCFimZ0(814386), StringTable.SWQGaCFimZ0(814452), MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -1588,7 +1588,7 @@ namespace BELLERIA.Launcher
 				Application.Run(new BELLERIA.Desktop.frm_principal_mdi_nfe_autocloud(args));
 				return;
 			}
-			ApplicationIdleTimer.ApplicationIdle += new ApplicationIdleTimer.ApplicationIdleEventHandler(obXV2G528Bp);
+			ApplicationIdleTimer.ApplicationIdle += new ApplicationIdleTimer.ApplicationIdleEventHandler(LiberarMemoria);
 			Application.Run(new BELLERIA.Desktop.frm_principal_mdi(args));
 		}
 	}

@@ -24,7 +24,7 @@ namespace BELLERIA.Tests.Inicio
             Assert.False(new BackupLog().BackupMaquinaFalhouHoje());
 
             // The launcher's copy thread, with a backup file that is not there.
-            Program.kwsV2FRxZ54(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bak") + StringTable.SWQGaCFimZ0(474998) + novo._int_BacLogCod);
+            Program.CopiarBackup(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bak") + StringTable.SWQGaCFimZ0(474998) + novo._int_BacLogCod);
 
             Assert.True(new BackupLog().BackupMaquinaFalhouHoje());
             BackupLog ultimo = new BackupLog();

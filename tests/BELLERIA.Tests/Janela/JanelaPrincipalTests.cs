@@ -62,7 +62,7 @@ namespace BELLERIA.Tests.Janela
         }
 
         /// <summary>
-        /// The launcher's login (Program.X6SV2sGbW1e): its dialog, answered with the login and the
+        /// The launcher's login (Program.Entrar): its dialog, answered with the login and the
         /// password again after each refusal's message; a fifth time, cancelled.
         /// </summary>
         private static bool Logar(string login, string senha, Mensagens mensagens)
@@ -76,7 +76,7 @@ namespace BELLERIA.Tests.Janela
                 Apoio.Controle<TextBox>(dialogo, "txt_senha").Text = senha;
                 Apoio.Controle<Button>(dialogo, ++tentativas > 4 ? "btn_cancelar" : "btn_ok").PerformClick();
             }))
-                return (bool)typeof(BELLERIA.Launcher.Program).GetMethod("X6SV2sGbW1e", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                return (bool)typeof(BELLERIA.Launcher.Program).GetMethod("Entrar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
         }
 
         [Fact]
