@@ -1,5 +1,3 @@
-using BELLERIA.Framework;
-
 namespace BELLERIA.Framework
 {
     /// <summary>The data-access object that Negociacao opens when no caller hands it one.</summary>
