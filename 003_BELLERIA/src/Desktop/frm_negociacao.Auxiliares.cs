@@ -134,7 +134,6 @@ namespace BELLERIA.Desktop
                 return;
 
             rpt_negociacao_veiculo_entrada rpt_relatorio = new rpt_negociacao_veiculo_entrada(dtb_veiculo_entrada);
-            rpt_relatorio.DataSource = dtb_veiculo_entrada;
             rpt_relatorio.ShowPreview();
         }
 
