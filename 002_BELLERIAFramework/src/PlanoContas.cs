@@ -93,6 +93,32 @@ namespace BELLERIA.Framework
             }
         }
 
+        /// <summary>Fills the fields from the stored account of this code; false when there is none.</summary>
+        public bool Detalhe()
+        {
+            using (DataBase dataBase = new DataBase(Global._str_database))
+            {
+                dataBase.CommandText("SELECT * FROM " + TABELA + " WHERE age_cod = @age_cod AND pla_con_cod = @pla_con_cod");
+                dataBase.AddInParameter("@age_cod", DbType.Int32, Global.int_age_cod);
+                dataBase.AddInParameter("@pla_con_cod", DbType.Int16, this.sht_pla_con_cod);
+                DataTable dtb_conta = dataBase.SelectCommand();
+                if (dtb_conta.Rows.Count == 0)
+                    return false;
+                DataRow dtr_conta = dtb_conta.Rows[0];
+                this.str_pla_con_dsc = Convert.ToString(dtr_conta["pla_con_dsc"]);
+                this.val_ind_red = dtr_conta["ind_red"] == DBNull.Value ? 0 : Convert.ToDecimal(dtr_conta["ind_red"]);
+                this.sht_per_apl = dtr_conta["per_apl"] == DBNull.Value ? (short)0 : Convert.ToInt16(dtr_conta["per_apl"]);
+                this.str_cta_red = Convert.ToString(dtr_conta["cta_red"]);
+                this.cod_sin_ati = Convert.ToString(dtr_conta["sin_ati"]);
+                this.sht_pla_con_nvl_ant = dtr_conta["pla_con_nvl_ant"] == DBNull.Value ? (short)0 : Convert.ToInt16(dtr_conta["pla_con_nvl_ant"]);
+                this.str_cen_cus = Convert.ToString(dtr_conta["cen_cus"]);
+                this.str_cen_cus_des = Convert.ToString(dtr_conta["cen_cus_des"]);
+                this.sht_pla_con_tip = dtr_conta["pla_con_tip"] == DBNull.Value ? (short)0 : Convert.ToInt16(dtr_conta["pla_con_tip"]);
+                this.cod_apr_cec = Convert.ToString(dtr_conta["apr_cec"]);
+                return true;
+            }
+        }
+
         /// <summary>
         /// Writes the fields to the table: inserts a new account (after Incluir), else updates the
         /// account of this code. FuncionouSalvar then tells whether a row was written; a failure

@@ -106,9 +106,9 @@ namespace BELLERIA.Desktop {
 
          this.lkpNivelAnterior.Properties.DataSource = BELLERIA.Framework.Rotinas.Listar("FPLACON-2");
 
-         // Only the key is set here; the other fields of cls_conta stay at their defaults until
-         // something loads them.
+         // The stored account of this code fills the other fields of cls_conta.
          this.cls_conta.sht_pla_con_cod = sht_pla_con_cod;
+         this.cls_conta.Detalhe();
 
          AtualizarTela();
 

@@ -50,6 +50,12 @@ namespace BELLERIA.Tests.Contas
             Controle<Button>(conta, "btnSalvar").PerformClick();
             Assert.Equal(codigo, conta.cls_conta.sht_pla_con_cod);
             Assert.Equal("Conta alterada " + Global.sht_usu_cod, Valor("SELECT pla_con_dsc FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
+            // Opened by its code, the window shows the stored account.
+            using (var reaberta = new frm_conta(codigo))
+            {
+                Assert.Equal("Conta alterada " + Global.sht_usu_cod, Controle<TextBox>(reaberta, "txtDescricaoCompleta").Text);
+                Assert.Equal("1.1", Controle<TextBox>(reaberta, "txtContaReduzida").Text);
+            }
 
             Controle<Button>(conta, "btnExcluir").PerformClick();
             Assert.Null(Valor("SELECT pla_con_dsc FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
