@@ -39,11 +39,12 @@ namespace BELLERIA.Desktop
 
         /// <summary>
         /// The bool comes first only so this overload's signature differs from the (int, bool)
-        /// reversal constructor.
+        /// reversal constructor. Opened only to consult, the order cannot be saved.
         /// </summary>
         public frm_pedido(bool bln_apenas_consulta, int int_ped_cod)
         {
             Contrutor(0, string.Empty, string.Empty, int_ped_cod, false, 0, 0, string.Empty);
+            btn_gravar.Enabled = !bln_apenas_consulta;
         }
 
         /// <summary>

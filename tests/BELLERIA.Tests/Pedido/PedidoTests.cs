@@ -81,6 +81,12 @@ namespace BELLERIA.Tests.Pedido
             Assert.Equal(veiculo.ToString(), Controle<TextBox>(aberto, "txt_vei_cod").Text);
             Assert.Equal("Entrega em 10 dias", Controle<TextBox>(aberto, "txt_ped_obs_ext").Text);
             Assert.Equal(45000.5m, decimal.Parse(Controle<TextBox>(aberto, "txt_ped_val").Text));
+            // Opened only to consult, the order shows its values and cannot be saved.
+            using (var consulta = new frm_pedido(true, codigo))
+            {
+                Assert.Equal(cliente.ToString(), Controle<TextBox>(consulta, "txt_cli_pes_cod").Text);
+                Assert.False(Controle<Button>(consulta, "btn_gravar").Enabled);
+            }
 
             Assert.Contains("Maria Souza", Visualizar(aberto, "btn_contrato_veiculo_saida"));
             string saida = Visualizar(aberto, "btn_contrato_veiculo_saida");
