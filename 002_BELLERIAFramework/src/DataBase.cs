@@ -528,11 +528,17 @@ namespace BELLERIA.Framework
             }
         }
 
-        /// <summary>Writes a changed row back to its table, the row found by the key columns given.</summary>
+        /// <summary>
+        /// Writes a row to its table: a new (Added) row is inserted; a changed one updates the row
+        /// found by the key columns given.
+        /// </summary>
         public void SaveDataRow(DataRow row, params string[] keys)
         {
             List<DataColumn> colunas = row.Table.Columns.Cast<DataColumn>().Where(c => !keys.Contains(c.ColumnName)).ToList();
-            DbCommand comando = this.NovoComando("UPDATE " + row.Table.TableName + " SET " + string.Join(", ", colunas.Select(c => c.ColumnName + " = @" + c.ColumnName))
+            DbCommand comando = this.NovoComando(row.RowState == DataRowState.Added
+                ? "INSERT INTO " + row.Table.TableName + " (" + string.Join(", ", row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) + ") VALUES ("
+                    + string.Join(", ", row.Table.Columns.Cast<DataColumn>().Select(c => "@" + c.ColumnName)) + ")"
+                : "UPDATE " + row.Table.TableName + " SET " + string.Join(", ", colunas.Select(c => c.ColumnName + " = @" + c.ColumnName))
                 + " WHERE " + string.Join(" AND ", keys.Select(k => k + " = @" + k)));
             foreach (DataColumn coluna in row.Table.Columns)
                 comando.Parameters.Add(this.NovoParametro(coluna.ColumnName, row[coluna]));

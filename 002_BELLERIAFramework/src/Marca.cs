@@ -229,9 +229,9 @@ namespace BELLERIA.Framework {
                 FROM    marca
             ";
                                 
-            // Deletes every brand row. The result counts as success only when ExecuteNonQuery
-            // returns 0.
-            Boolean bRetorno =  ( ( this.dataBase == null ? new DataBase(Global._str_database) : this.dataBase).ExecuteNonQuery(sql) == 0 );
+            // Deletes every brand row. The result counts as success when ExecuteNonQuery ran (it
+            // returns the rows deleted).
+            Boolean bRetorno =  ( ( this.dataBase == null ? new DataBase(Global._str_database) : this.dataBase).ExecuteNonQuery(sql) >= 0 );
 		
 			if(!bRetorno)
 				this.error = String.Mensagem("zTNNK");

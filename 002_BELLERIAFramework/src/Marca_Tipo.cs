@@ -133,9 +133,9 @@ namespace BELLERIA.Framework {
 
                 dataBase.StartTransaction();
 
-                // Only rows in the Modified state are written, keyed by mar_cod and tip_vei_sig.
-                // Added rows are committed without being saved.
-                if (dataRow.RowState == System.Data.DataRowState.Modified)
+                // A new (Added) row is inserted; a Modified one is updated, keyed by mar_cod and
+                // tip_vei_sig.
+                if (dataRow.RowState == System.Data.DataRowState.Added || dataRow.RowState == System.Data.DataRowState.Modified)
                 {
 
                     dataBase.SaveDataRow(dataRow, "mar_cod", "tip_vei_sig");
@@ -156,8 +156,8 @@ namespace BELLERIA.Framework {
                 FROM    marca_tipo
             ";
                     
-            // Deletes every link. Success means ExecuteNonQuery returned 0.
-            Boolean bRetorno = ((this.dataBase == null ? new DataBase(Global._str_database) : this.dataBase).ExecuteNonQuery(sql) == 0);
+            // Deletes every link. Success means ExecuteNonQuery ran (it returns the rows deleted).
+            Boolean bRetorno = ((this.dataBase == null ? new DataBase(Global._str_database) : this.dataBase).ExecuteNonQuery(sql) >= 0);
             
             if (!bRetorno)
                 this.error = String.Mensagem("zTNNK");
