@@ -1354,10 +1354,10 @@ namespace BELLERIA.Framework
             str_sql = str_sql + ", " + Convert.ToString(Negociacao.C_byt_NEG_STA_COD_INTERESSE);
             str_sql = str_sql + ") AND A.NegTipCod = " + Convert.ToString(byt_neg_tip_cod);
             // The end bound is the last day at 23:59:00, so a deal concluded at 23:59:30 on that
-            // day falls outside the range. Both bounds are written with Convert.ToString and so
-            // follow the current culture's date format.
+            // day falls outside the range. Both bounds are written as dates alone (yyyyMMdd), the
+            // end one followed by its time.
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             str_sql = str_sql + " ORDER BY A.NegCod";
 
             obj_data_table = this.m_itf_data_base.get_data_table(str_sql);
@@ -1393,7 +1393,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + ", " + Convert.ToString(Negociacao.C_byt_NEG_STA_COD_INTERESSE);
             str_sql = str_sql + ") AND A.NegTipCod = " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_TIP_COD_TROCA);
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             str_sql = str_sql + " ORDER BY A.NegCod";
 
             obj_data_table = this.m_itf_data_base.get_data_table(str_sql);
@@ -1431,7 +1431,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + ", " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_STA_COD_INTERESSE);
             str_sql = str_sql + ") AND A.NegTipCod =" + Convert.ToString(byt_neg_tip_cod);
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             str_sql = str_sql + " ORDER BY A.NegCod";
 
             obj_data_table = this.m_itf_data_base.get_data_table(str_sql);
@@ -1468,7 +1468,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + ", " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_STA_COD_INTERESSE);
             str_sql = str_sql + ") AND A.NegTipCod =" + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_TIP_COD_TROCA);
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             str_sql = str_sql + " ORDER BY A.NegCod";
 
             obj_data_table = this.m_itf_data_base.get_data_table(str_sql);
@@ -1507,7 +1507,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + ", " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_STA_COD_INTERESSE);
             str_sql = str_sql + ") AND A.NegTipCod = " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_TIP_COD_CONSIGNACAO);
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             str_sql = str_sql + " ORDER BY A.NegCod";
 
             obj_data_table = this.m_itf_data_base.get_data_table(str_sql);
@@ -1537,7 +1537,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + ", " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_STA_COD_INTERESSE);
             str_sql = str_sql + ") AND A.NegTipCod <> " + Convert.ToString(BELLERIA.Framework.Negociacao.C_byt_NEG_TIP_COD_SERVICO);
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             str_sql = str_sql + " ORDER BY A.NegCod";
 
             obj_data_table = this.m_itf_data_base.get_data_table(str_sql);
@@ -1886,7 +1886,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + " AND C.CliCod = A.CliCod ";
             str_sql = str_sql + " WHERE A.AgeCod = " + Convert.ToString(this._int_AgeCod);
             if (Information.IsDate(dat_de) && Information.IsDate(dat_ate))
-                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + Convert.ToString(dat_de.Date) + "' AND '" + Convert.ToString(dat_ate.Date) + " 23:59" + "'";
+                str_sql = str_sql + " AND A.NegDatCon BETWEEN '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_de.Date) + "' AND '" + BELLERIA.Framework.Utils.ConvertDateTimeSql(dat_ate.Date) + " 23:59" + "'";
             // A salesperson code of 0 or below means all salespeople.
             if (int_ven_cod > 0)
                 str_sql = str_sql + " AND A.VenCod = " + Convert.ToString(int_ven_cod) + " ";
