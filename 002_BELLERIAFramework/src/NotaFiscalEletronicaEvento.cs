@@ -429,9 +429,9 @@ namespace BELLERIA.Framework
                         this._str_NfeEveMot = (string)dr_nfe_emissao_evento["NfeEveMot"];
                         this._str_NfeEveUsuAtu = (string)dr_nfe_emissao_evento["NfeEveUsuAtu"];
                         this._dat_NfeEveDatAtu = (DateTime)dr_nfe_emissao_evento["NfeEveDatAtu"];
-                        // A cast on a null authorisation date throws, so an event without
-                        // NfeEveDatAut cannot be loaded this way.
-                        this._dat_NfeEveDatAut = (DateTime)dr_nfe_emissao_evento["NfeEveDatAut"];
+                        // An event not yet authorised (Incluir writes no NfeEveDatAut) loads
+                        // DateTime.MinValue as its authorisation date.
+                        this._dat_NfeEveDatAut = Convert.IsDBNull(dr_nfe_emissao_evento["NfeEveDatAut"]) ? DateTime.MinValue : (DateTime)dr_nfe_emissao_evento["NfeEveDatAut"];
                         // ToString turns a null XML column into an empty string instead of
                         // throwing.
                         this._str_NfeEveXml = dr_nfe_emissao_evento["NfeEveXml"].ToString();
