@@ -23,6 +23,7 @@ namespace BELLERIA.Framework
 
         public PessoaTipo()
         {
+            itf = new DataBase();
         }
 
         public PessoaTipo(IDataBase itf_data_base_transacao)
