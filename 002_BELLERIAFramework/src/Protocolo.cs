@@ -156,10 +156,10 @@ namespace BELLERIA.Framework
 
             try
             {
-                // When exactly one row matches, this call reloads every property from the
-                // database. That happens before the values below are copied into the update, so
-                // caller-set values can be replaced here.
-                if (this.Pesquisar(_byt_PesTipCod, _int_PesCod).Rows.Count == 0)
+                // The person's protocols are looked up on another instance, since a search that
+                // finds exactly one reloads every property of the instance it runs on; the
+                // values set by the caller are the ones copied into the update below.
+                if (new Protocolo(_itf_data_base).Pesquisar(_byt_PesTipCod, _int_PesCod).Rows.Count == 0)
                 {
                 }
                 _protocolo._protocolo.pro_ass = _str_ProAss;
