@@ -162,7 +162,7 @@ namespace BELLERIA.Desktop
         private void CarregarPaginaAdmin(string argAccessToken)
         {
             string mstrUrl =
-                    "http://www.admin-portal.example/admin" +
+                    "https://www.admin-portal.example/admin" +
                     "?do=" +
                     "oauth2_login" +
                     "&provider=" +
