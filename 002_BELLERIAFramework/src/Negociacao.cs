@@ -960,13 +960,14 @@ namespace BELLERIA.Framework
             str_sql = str_sql + " INNER JOIN (  ";
 
             //inicio da subconsulta que le do cliente de negociação de entrada e dos veiculos da negociação de saida
-            str_sql = str_sql + " SELECT C.VeiControle, C._AgeCod, C._VeiCod,  ";
+            str_sql = str_sql + " SELECT DISTINCT C.VeiControle, C._AgeCod, C._VeiCod,  ";
             str_sql = str_sql + " C.CflCod, C.CatTipVeiCod, ";
             str_sql = str_sql + " C.CatCod, C.CatSubCod, C.ModCod, C.CorCod, C.VeiAnoFab, C.VeiAnoMod, C.VeiPlaCod, C.VeiChaCod, C.VeiNom VeiNomCom  ";
 
             // K and L are listed without a join condition between them, so the subquery pairs
             // every K row with every L row. The OR below matches a vehicle that is either K's
-            // incoming or L's outgoing vehicle.
+            // incoming or L's outgoing vehicle; DISTINCT keeps one row per vehicle, however many
+            // pairs match it.
             str_sql = str_sql + " FROM fdiNegociacao K, fdiNegociacao L, ";
 
             str_sql = str_sql + " (Select E.AgeCod _AgeCod, E.VeiCod _VeiCod, E.VeiControle VeiControle, ";
