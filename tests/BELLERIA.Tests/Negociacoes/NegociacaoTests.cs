@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using BELLERIA.Desktop;
 using BELLERIA.Framework;
@@ -186,6 +188,28 @@ namespace BELLERIA.Tests.Negociacoes
             DataRow linha = Linha(cliente);
             Assert.NotEqual(99999, Convert.ToInt32(linha["NegCod"]));
             Assert.Equal(12000m, Convert.ToDecimal(linha["VeiSaiValVen"]));
+        }
+
+        [Fact]
+        public void Valor_com_centavos_grava_sob_a_cultura_do_Brasil()
+        {
+            frm_principal_mdi janela = Entrar();
+            int cliente = proximoCliente++;
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                frm_negociacao venda = Abrir(janela, "Venda");
+                Preencher(venda, cliente, "25000,50", "0");
+                using (new Mensagens())
+                    Controle<SimpleButton>(venda, "sbt_1").PerformClick();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+
+            Assert.Equal(25000.5m, Convert.ToDecimal(Linha(cliente)["VeiSaiValVen"]));
         }
 
         /// <summary>
