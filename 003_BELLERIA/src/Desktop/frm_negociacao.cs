@@ -732,13 +732,14 @@ namespace BELLERIA.Desktop
             CarregarVendedores();
             cmb_ven_ger.Visible = false;
             CarregarGerentes();
-            // Convert.ToInt32 throws when Vendedor.Codigo is not a numeric string. A null converts
+            // Convert.ToInt32 throws when str_ven_cod is not a numeric string. A null converts
             // to 0.
-            Vendedor.CodigoCompleto = Convert.ToInt32(Vendedor.Codigo);
+            Vendedor.CodigoCompleto = Convert.ToInt32(str_ven_cod);
             cmb_ven.SelectedValue = Vendedor.CodigoCompleto;
 
             // The deal is created before the title and the form setup, so ConfigurarFormulario
             // sees an existing record.
+            negociacao.neg_tip_cod = byt_neg_tip_cod;
             IncluirNegociacao();
             frm_janela.Text = frm_janela.Text + " - Nova " + str_neg_tip_nom;
 

@@ -212,6 +212,21 @@ namespace BELLERIA.Tests.Negociacoes
             Assert.Equal(25000.5m, Convert.ToDecimal(Linha(cliente)["VeiSaiValVen"]));
         }
 
+        [Fact]
+        public void Nova_negociacao_com_o_vendedor_dado_grava_o_tipo_e_esse_vendedor()
+        {
+            Entrar();
+            var venda = new frm_negociacao(1, "Venda", "8", "Vendedor 8");
+            GC.SuppressFinalize(venda);  // its Dispose ends the program
+
+            using (var banco = new DataBase())
+            {
+                DataRow linha = banco.ExecuteDataTable("SELECT * FROM fdiNegociacao WHERE AgeCod = 1 ORDER BY NegCod DESC").Rows[0];
+                Assert.Equal(1, Convert.ToInt32(linha["NegTipCod"]));
+                Assert.Equal(8, Convert.ToInt32(linha["VenCod"]));
+            }
+        }
+
         /// <summary>
         /// Logs in as a new user (salesperson 7) at company 1, with salesperson 7 and manager 8 on
         /// the register, and opens the main window. A negotiation window ends its program when it
