@@ -789,7 +789,7 @@ namespace BELLERIA.Desktop {
          this.toolTipController.ReshowDelay = 200;
          this.toolTipController.ToolTipLocation = DevExpress.Utils.ToolTipLocation.RightCenter;
          this.toolTipController.ToolTipType = DevExpress.Utils.ToolTipType.SuperTip;
-         base.AcceptButton = this.btnCancelar;
+         base.AcceptButton = this.btnSalvar;
          base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
          base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
          base.ClientSize = new System.Drawing.Size(423, 346);

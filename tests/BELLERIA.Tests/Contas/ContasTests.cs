@@ -56,6 +56,10 @@ namespace BELLERIA.Tests.Contas
                 Assert.Equal("Conta alterada " + Global.sht_usu_cod, Controle<TextBox>(reaberta, "txtDescricaoCompleta").Text);
                 Assert.Equal("1.1", Controle<TextBox>(reaberta, "txtContaReduzida").Text);
             }
+            // Enter in a field saves, as Salvar does.
+            Controle<TextBox>(conta, "txtContaReduzida").Text = "1.2";
+            Chamar(conta, "ProcessDialogKey", Keys.Enter);
+            Assert.Equal("1.2", Valor("SELECT cta_red FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
 
             Controle<Button>(conta, "btnExcluir").PerformClick();
             Assert.Null(Valor("SELECT pla_con_dsc FROM plano_conta WHERE age_cod = 1 AND pla_con_cod = " + codigo));
