@@ -171,7 +171,7 @@ namespace BELLERIA.Framework
                         if (k == '0')
                             k = '?';
 
-                        s_valor_extenso = this.s_unidade[Convert.ToInt32(k) - 46] + s_valor_extenso;
+                        s_valor_extenso = this.s_unidade[Convert.ToInt32(k) - 49] + s_valor_extenso;
 
                         if (n_centavos == 1)
                             s_valor_extenso += " centavo";
