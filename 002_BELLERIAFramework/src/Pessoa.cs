@@ -26,6 +26,7 @@ namespace BELLERIA.Framework
 
         public Pessoa()
         {
+            itf = new DataBase();
         }
 
         public Pessoa(IDataBase itf_data_base_transacao)
