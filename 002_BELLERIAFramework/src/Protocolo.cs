@@ -163,7 +163,7 @@ namespace BELLERIA.Framework
                 {
                 }
                 _protocolo._protocolo.pro_ass = _str_ProAss;
-                if (_int_AgeCod == 0)
+                if (_int_AgeCod != 0)
                 {
                     _protocolo._protocolo.age_cod = _int_AgeCod;
                 }

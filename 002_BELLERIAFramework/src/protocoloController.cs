@@ -50,13 +50,14 @@ namespace BELLERIA.Framework
 
         /// <summary>
         /// Rewrites the row whose subject (pro_ass) is the one in _protocolo, the subject being
-        /// what finds a protocol (Protocolo.Detalhe); agency and code stay as stored.
+        /// what finds a protocol (Protocolo.Detalhe); the code stays as stored, and so does the
+        /// agency when _protocolo holds none (0).
         /// </summary>
         public void update()
         {
             using (DataBase db = new DataBase())
             {
-                db.ExecuteNonQuery("UPDATE dbo.protocolo SET pro_tip = @pro_tip, pro_sta_cod = @pro_sta_cod, pro_emi_dat = @pro_emi_dat, pro_pra_ent = @pro_pra_ent, " +
+                db.ExecuteNonQuery("UPDATE dbo.protocolo SET age_cod = COALESCE(NULLIF(@age_cod, 0), age_cod), pro_tip = @pro_tip, pro_sta_cod = @pro_sta_cod, pro_emi_dat = @pro_emi_dat, pro_pra_ent = @pro_pra_ent, " +
                     "pest_tip_cod = @pest_tip_cod, pes_cod = @pes_cod, pro_con = @pro_con, pro_det = @pro_det, pro_obs = @pro_obs, pro_rec_dat = @pro_rec_dat, " +
                     "pro_rec_nom = @pro_rec_nom, pro_aut_nom = @pro_aut_nom, pro_rev_usu = @pro_rev_usu, pro_dat_atu = @pro_dat_atu WHERE pro_ass = @pro_ass",
                     this.Parametros(db));
