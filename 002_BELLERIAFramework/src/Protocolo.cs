@@ -430,8 +430,9 @@ namespace BELLERIA.Framework
                     _str_ProAss = Convert.ToString(this.Protocolo_CurrentRow["pro_ass"]);
                     _dat_ProEmiDat = Convert.ToDateTime(this.Protocolo_CurrentRow["pro_emi_dat"]);
                     _dat_ProPraEnt = Convert.ToDateTime(this.Protocolo_CurrentRow["pro_pra_ent"]);
-                    _byt_PesTipCod = Convert.ToByte(this.Protocolo_CurrentRow["pest_tip_cod"]);
-                    _int_PesCod = Convert.ToInt32(this.Protocolo_CurrentRow["pes_cod"]);
+                    // A protocol saved with no linked person (codes below 1000000) reads back as 0.
+                    _byt_PesTipCod = Convert.IsDBNull(this.Protocolo_CurrentRow["pest_tip_cod"]) ? (byte)0 : Convert.ToByte(this.Protocolo_CurrentRow["pest_tip_cod"]);
+                    _int_PesCod = Convert.IsDBNull(this.Protocolo_CurrentRow["pes_cod"]) ? 0 : Convert.ToInt32(this.Protocolo_CurrentRow["pes_cod"]);
                     _str_PesCon = Convert.ToString(this.Protocolo_CurrentRow["pro_con"]);
                     _str_ProDet = Convert.ToString(this.Protocolo_CurrentRow["pro_det"]);
                     // Unlike the other columns, pro_obs is read with ToString(). A DBNull value
