@@ -194,6 +194,30 @@ namespace BELLERIA.Desktop {
 			this.xrLabelFinal.Text = "Final";
 			this.xrLabelFinal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			// 
+			// xrLabelSaldoInicial
+			// 
+			this.xrLabelSaldoInicial.Dpi = 254F;
+			this.xrLabelSaldoInicial.LocationFloat = new DevExpress.Utils.PointFloat(775F, 348F);
+			this.xrLabelSaldoInicial.SizeF = new System.Drawing.SizeF(225F, 58F);
+			// 
+			// xrLabelEntrada
+			// 
+			this.xrLabelEntrada.Dpi = 254F;
+			this.xrLabelEntrada.LocationFloat = new DevExpress.Utils.PointFloat(775F, 406F);
+			this.xrLabelEntrada.SizeF = new System.Drawing.SizeF(225F, 58F);
+			// 
+			// xrLabelSaida
+			// 
+			this.xrLabelSaida.Dpi = 254F;
+			this.xrLabelSaida.LocationFloat = new DevExpress.Utils.PointFloat(775F, 464F);
+			this.xrLabelSaida.SizeF = new System.Drawing.SizeF(225F, 58F);
+			// 
+			// xrLabelSaldoFinal
+			// 
+			this.xrLabelSaldoFinal.Dpi = 254F;
+			this.xrLabelSaldoFinal.LocationFloat = new DevExpress.Utils.PointFloat(775F, 522F);
+			this.xrLabelSaldoFinal.SizeF = new System.Drawing.SizeF(225F, 58F);
+			// 
 			// xrLabelAte
 			// 
 			this.xrLabelAte.Dpi = 254F;

@@ -155,7 +155,11 @@ namespace BELLERIA.Tests.Contas
             Assert.Contains(porPlano, l => l.Contains("Vendas " + marca));
             Assert.Contains(porPlano, l => l.Contains("Pago " + marca));
             Assert.Contains(Relatorio(janela, "Financeiro", "Pendências a receber"), l => l.Contains("Vendas " + marca) && l.Contains("Aberto " + marca));
-            Assert.Contains(Relatorio(janela, "Caixa", "Extrato bancário"), l => l.Contains("Recebido " + marca) && l.Contains("150"));
+            List<string> extrato = Relatorio(janela, "Caixa", "Extrato bancário");
+            Assert.Contains(extrato, l => l.Contains("Recebido " + marca) && l.Contains("150"));
+            // Below the rows, each total beside its caption.
+            Assert.Equal(new[] { "Inicial  " + 0m.ToString("n"), "Entrada  " + 175m.ToString("n"), "Saída  " + 40m.ToString("n"), "Final  " + 135m.ToString("n") },
+                extrato.SkipWhile(l => l != "Inicial  " + 0m.ToString("n")).Take(4));
             List<string> baixados = Relatorio(janela, "Financeiro", "Lançamentos baixados");
             Assert.Contains(baixados, l => l.Contains("Recebido " + marca) && l.Contains("Vendas " + marca));
             Assert.DoesNotContain(baixados, l => l.Contains("Aberto " + marca) || l.Contains("Mês passado " + marca));
