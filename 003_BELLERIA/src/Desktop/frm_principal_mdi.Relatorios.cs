@@ -132,7 +132,7 @@ namespace BELLERIA.Desktop
                         return rpt; }),
                     this.Relatorio("Despesas por fornecedor, mês a mês", () => {
                         DataTable dtb = DespesasFornecedor();
-                        return ComDados(new rpt_relatorio_despesa_fornecedor(dtb, Periodo), dtb); }),
+                        return new rpt_relatorio_despesa_fornecedor(dtb, Periodo); }),
                     this.Relatorio("Fechamento (gráfico)", () => {
                         DataTable dtb = Linhas(new Lancamento().RptFechamentoGrafico(null, "", MesAno, Data(DataInicial), Data(DateTime.Today), false, false, ""));
                         return ComDados(new rpt_relatorio_fechamento_grafico(dtb, Periodo), dtb); }),

@@ -114,6 +114,7 @@ namespace BELLERIA.Desktop
         /// <param name="dtb_binding"></param>
         public void DataBinding(DataTable dtb_binding)
         {
+            this.DataSource = dtb_binding;
             // Configurar componentes gráficos do relatório
             BindReportControls();
         }

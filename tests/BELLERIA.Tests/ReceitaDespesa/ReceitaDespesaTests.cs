@@ -250,8 +250,8 @@ namespace BELLERIA.Tests.ReceitaDespesa
             Executar("DELETE FROM lancamento");
             Executar("INSERT INTO despesa_diversa (age_cod, des_div_cod, des_div_dat, des_div_des, des_div_val, des_div_sit, des_div_ati) VALUES (1, @p0, @p1, @p2, 123.45, 'A', 1), (1, @p3, @p1, @p4, 67.8, 'A', 1)",
                 NovoCodigo(), DateTime.Today, "Energia " + marca, NovoCodigo(), "Seguro " + marca);
-            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_ven_dat, lan_tip, lan_val, pes_tip_cod, pes_cod, lan_des) VALUES (1, @p0, @p1, @p1, 'P', 777, 1, 4242, @p2)",
-                NovoCodigo(), DateTime.Today, "Peças " + marca);
+            Executar("INSERT INTO lancamento (age_cod, lan_cod, lan_emi_dat, lan_ven_dat, lan_tip, lan_val, pes_tip_cod, pes_cod, lan_des) VALUES (1, @p0, @p1, @p1, 'P', 777, 1, 4242, @p2), (1, @p3, @p1, @p1, 'P', 333, 1, 4243, @p4)",
+                NovoCodigo(), DateTime.Today, "Peças " + marca, NovoCodigo(), "Frete " + marca);
 
             Assert.Contains("Energia " + marca, Relatorio(this.janela, "Financeiro", "Despesas diversas"));
             string despesas = Relatorio(this.janela, "Resultado operacional", "Despesas");
@@ -263,7 +263,9 @@ namespace BELLERIA.Tests.ReceitaDespesa
                 banco.SelectByCommand("SELECT SUM(lan_val) AS total FROM lancamento WHERE age_cod = 1 AND lan_tip = 'P' AND lan_emi_dat >= @p0", ref debito, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1));
             Assert.Contains(Convert.ToDecimal(debito.Rows[0]["total"]).ToString(CultureInfo.InvariantCulture), fechamento);
             Assert.Contains("Peças " + marca, Relatorio(this.janela, "Financeiro", "Despesas por fornecedor"));
-            Assert.Contains("Peças " + marca, Relatorio(this.janela, "Financeiro", "Despesas por fornecedor, mês a mês"));
+            string mensal = Relatorio(this.janela, "Financeiro", "Despesas por fornecedor, mês a mês");
+            Assert.Contains("4242  Peças " + marca, mensal);
+            Assert.Contains("4243  Frete " + marca, mensal);
 
             // The month's concluded sale and brokerage orders, the salespeople's payroll.
             int venda = NovoCodigo(), intermediacao = NovoCodigo(), vendedor = NovoCodigo();
