@@ -302,10 +302,9 @@ namespace BELLERIA.Desktop
 
 		/// <summary>
 		/// Binds each XRLabel, in traversal order, to the column at int_coluna and moves to the
-		/// next column. Each nested call gets its own copy of int_coluna. Labels after a panel
-		/// therefore restart from the index held before that panel.
+		/// next column. A panel's labels continue the count, and the next column is returned.
 		/// </summary>
-		public void DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, System.Data.DataTable dtb_binding, int int_coluna)
+		public int DataBindingControl(DevExpress.XtraReports.UI.XRControlCollection xr_control, System.Data.DataTable dtb_binding, int int_coluna)
 		{
 			System.Collections.IEnumerator ienum = xr_control.GetEnumerator();
 			while (ienum.MoveNext())
@@ -326,9 +325,9 @@ namespace BELLERIA.Desktop
 					continue;
 				}
 
-				// Any advance made inside this call is not returned to the caller.
-				DataBindingControl(xr_ctr.Controls, dtb_binding, int_coluna);
+				int_coluna = DataBindingControl(xr_ctr.Controls, dtb_binding, int_coluna);
 			}
+			return int_coluna;
 		}
 	}
 }
