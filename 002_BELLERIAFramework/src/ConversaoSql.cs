@@ -6,7 +6,7 @@ namespace BELLERIA.Framework
 {
     /// <summary>
     /// The row access and the conversions that the classes writing their values into SQL text share
-    /// (FinanciamentoSituacao, PedidoLancamento).
+    /// (FinanciamentoSituacao, PedidoLancamento, Negociacao).
     /// </summary>
     internal static class ConversaoSql
     {
