@@ -95,8 +95,8 @@ namespace BELLERIA.Framework
                 _protocolo._protocolo.pro_tip = _chr_ProTip;
                 _protocolo._protocolo.pro_aut_nom = _str_ProAneNom;
                 // Person codes below 1000000 are saved with no linked person and an empty pro_con.
-                // For example, 999999 saves pes_cod as null, while 1000000 saves both the code and
-                // its type.
+                // For example, 999999 saves pes_cod as null, while 1000000 saves the code, its type
+                // and the contact.
                 if (_int_PesCod < 1000000)
                 {
                     _protocolo._protocolo.pes_cod = null;
@@ -106,6 +106,7 @@ namespace BELLERIA.Framework
                 {
                     _protocolo._protocolo.pes_cod = _int_PesCod;
                     _protocolo._protocolo.pest_tip_cod = _byt_PesTipCod;
+                    _protocolo._protocolo.pro_con = _str_PesCon;
                 }
 
                 _protocolo.insert();
@@ -168,7 +169,7 @@ namespace BELLERIA.Framework
                     _protocolo._protocolo.age_cod = _int_AgeCod;
                 }
                 // Same person-code rule as Incluir. Codes below 1000000 clear the person link and
-                // pro_con, and higher codes store the code and its type.
+                // pro_con, and higher codes store the code, its type and the contact.
                 if (_int_PesCod < 1000000)
                 {
                     _protocolo._protocolo.pes_cod = null;
@@ -178,6 +179,7 @@ namespace BELLERIA.Framework
                 {
                     _protocolo._protocolo.pes_cod = _int_PesCod;
                     _protocolo._protocolo.pest_tip_cod = _byt_PesTipCod;
+                    _protocolo._protocolo.pro_con = _str_PesCon;
                 }
                 _protocolo._protocolo.pro_dat_atu = _dat_ProDatAtu;
                 _protocolo._protocolo.pro_dat_rec = _dat_ProRecDat;

@@ -100,11 +100,13 @@ namespace BELLERIA.Tests.Inicial
             string assunto = "Documentos " + Guid.NewGuid().ToString("N").Substring(0, 8);
             short codigo_protocolo = short.MaxValue - 1;
             var protocolo = new Protocolo { _int_AgeCod = 1, _sht_ProCod = codigo_protocolo, _chr_ProTip = 'E', _str_ProAss = assunto,
-                _dat_ProEmiDat = new DateTime(2026, 3, 5), _str_ProRecNom = "Maria Recebedora", _dat_ProDatAtu = DateTime.Now };
+                _dat_ProEmiDat = new DateTime(2026, 3, 5), _str_ProRecNom = "Maria Recebedora", _dat_ProDatAtu = DateTime.Now,
+                _int_PesCod = 1000000, _byt_PesTipCod = 1, _str_PesCon = "João Contato" };
             protocolo.Incluir();
             using (var banco = new DataBase())
             {
                 Assert.Equal(1, Convert.ToInt32(((IDataBase)banco).ExecScalar("SELECT age_cod FROM protocolo WHERE pro_ass = @p0", assunto)));
+                Assert.Equal("João Contato", ((IDataBase)banco).ExecScalar("SELECT pro_con FROM protocolo WHERE pro_ass = @p0", assunto));
                 foreach (var (empresa, codigo, descricao) in new[] { (1, 1, "CRV original"), (1, 2, "Manual do proprietário"), (2, 3, "Chave reserva") })
                     Executar("INSERT INTO protocolo_item (age_cod, pro_cod, pro_ite_cod, pro_ite_des, pro_ite_ret) VALUES (@p0, @p1, @p2, @p3, 0)",
                         empresa, codigo_protocolo, codigo, descricao);
