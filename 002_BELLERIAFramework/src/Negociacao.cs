@@ -749,11 +749,12 @@ namespace BELLERIA.Framework
             str_sql = str_sql + " INNER JOIN fdiVeiculoBasico D ON D.VeiNum = F.VeiNum ";
             str_sql = str_sql + " INNER JOIN fdiCor E ON E.CorCod = A.CorCod ";
             // AgeCod is compared against a quoted value. The join also matches on the outgoing
-            // vehicle and NegCod, but not on NegTipCod.
+            // vehicle, NegCod and NegTipCod.
             str_sql = str_sql + " INNER JOIN fdiNegociacao B ON B.AgeCod = '" + Convert.ToString(this._int_AgeCod) + "' ";
             str_sql = str_sql + " AND B.AgeVeiCodSai = A.AgeCod ";
             str_sql = str_sql + " AND B.VeiCodSai = A.VeiCod ";
             str_sql = str_sql + " AND B.NegCod = " + Convert.ToString(this._int_NegCod) + " ";
+            str_sql = str_sql + " AND B.NegTipCod = " + Convert.ToString(this._byt_NegTipCod) + " ";
             // The status filter is part of the ON clause of the deal join. Because that join is
             // INNER, rows whose status is outside the list still drop out of the result.
             if (bln_somente_concretizada)
@@ -774,8 +775,7 @@ namespace BELLERIA.Framework
             this.m_obj_data_row = obj_data_table.Rows[0];
 
             this.CampoInteiro(ref this.m_obj_data_row, "VeiCod", ref this.int_VeiCodSai);
-            // Reads NegTipCod from the joined deal, which overwrites the field with the stored
-            // type of the matched deal.
+            // Reads NegTipCod from the joined deal, which is the object's own type.
             this.CampoInteiroCurto(ref this.m_obj_data_row, "NegTipCod", ref this.byt_NegTipCod);
             this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValCom", ref this.dec_VeiSaiValCom);
             this.CampoDecimal(ref this.m_obj_data_row, "VeiSaiValVen", ref this.dec_VeiSaiValVen);
@@ -838,6 +838,7 @@ namespace BELLERIA.Framework
             str_sql = str_sql + " AND B.AgeVeiCodSai = A.AgeCod ";
             str_sql = str_sql + " AND B.VeiCodSai = A.VeiCod ";
             str_sql = str_sql + " AND B.NegCod = " + Convert.ToString(this._int_NegCod) + " ";
+            str_sql = str_sql + " AND B.NegTipCod = " + Convert.ToString(this._byt_NegTipCod) + " ";
             if (bln_somente_concretizada)
                 str_sql = str_sql + "  AND NegStaCod IN(1,2,3,4,6,7) ";
             else
